@@ -1,0 +1,19 @@
+using EvvoNor.Clases;
+using EvvoNor.Entidades.Globales;
+using EvvoNor.Negocio.Globales;
+using EvvoNor.Util;
+using System.Windows.Forms;
+
+namespace EvvoNor.Controles
+{
+    public partial class ctrlProcesarCorte : UserControl
+    {
+        /// <summary>
+        /// Holds no controls; only the designer setup runs.
+        /// </summary>
+        public ctrlProcesarCorte()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,62 @@
+-- Esquema de la base EvvoNor en SQL de MariaDB: tablas, catalogos, primer establecimiento,
+-- primer usuario y parametros. Los procedimientos estan en db/procedimientos/D_<Nombre>.sql.
+
+CREATE TABLE CTL_Establecimientos (
+  nEstablecimiento INT AUTO_INCREMENT PRIMARY KEY,
+  cNombre VARCHAR(150) NOT NULL,
+  cAbreviatura VARCHAR(20),
+  cCorreoElectronico VARCHAR(150),
+  cTelefono VARCHAR(30),
+  cNumeroIdentificacionEstab VARCHAR(50),
+  cDomicilio VARCHAR(300),
+  cCorreoElectronicoNotificaciones VARCHAR(150),
+  cLogoEmpresa LONGBLOB,
+  cRedesSociales VARCHAR(300),
+  nRegimenFiscal INT,
+  cRazonSocial VARCHAR(300),
+  cRFC VARCHAR(13),
+  cRutaCertificado VARCHAR(300),
+  cRutaKey VARCHAR(300),
+  cClaveCertificado VARCHAR(100),
+  cRutaGuardadoXML VARCHAR(300),
+  cCodigoPostal VARCHAR(10),
+  cUsuarioAPI_Timbrado VARCHAR(100),
+  cClaveAPI_Timbrado VARCHAR(100),
+  cNoCertificado VARCHAR(30),
+  cDomicilioFiscal VARCHAR(300),
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+
+CREATE TABLE CTL_Roles (
+  nRol INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+
+CREATE TABLE CTL_Usuarios (
+  nUsuario INT AUTO_INCREMENT PRIMARY KEY,
+  cUsuario VARCHAR(50) NOT NULL UNIQUE,
+  cClave VARBINARY(64) NOT NULL,
+  nRol INT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  cNombreYApellidos VARCHAR(200) NOT NULL,
+  cEmail VARCHAR(150),
+  cTelefonoMovil VARCHAR(30),
+  cFotoUsuario LONGBLOB,
+  cFirma LONGBLOB,
+  cCedulaProfecional VARCHAR(50),
+  cNumeroIdentificacion VARCHAR(50),
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  FOREIGN KEY (nRol) REFERENCES CTL_Roles (nRol),
+  FOREIGN KEY (nEstablecimiento) REFERENCES CTL_Establecimientos (nEstablecimiento)
+);
+
+INSERT INTO CTL_Roles (cDescripcion) VALUES ('Administrador'), ('Medico veterinario'), ('Recepcion');
+
+INSERT INTO CTL_Establecimientos (cNombre, cAbreviatura, cCorreoElectronico, cTelefono, cDomicilio, cRazonSocial, cRFC, cCodigoPostal, nRegimenFiscal)
+VALUES ('Clinica Veterinaria EvvoNor', 'EVN', 'contacto@evvonor.local', '5550000000', 'Av. Principal 100, Centro', 'Clinica Veterinaria EvvoNor', 'EKU9003173C9', '26015', 601);
+
+-- Primer usuario: admin / admin (la clave se guarda como la da FUN_EncriptaClave).
+INSERT INTO CTL_Usuarios (cUsuario, cClave, nRol, nEstablecimiento, cNombreYApellidos, cEmail)
+VALUES ('admin', UNHEX(SHA2('admin', 256)), 1, 1, 'Administrador del Sistema', 'admin@evvonor.local');

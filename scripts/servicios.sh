@@ -1,0 +1,58 @@
+#!/usr/bin/env bash
+# Instala lo que falte y arranca los servicios del programa: MariaDB con el esquema de db/,
+# el sustituto de SQL Server (stubs/SqlServer) en 127.0.0.1:1433 y, sin pantalla, Xvfb.
+# Lo cargan scripts/test.sh y scripts/start.sh.
+set -e
+RAIZ="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
+export MONO_IOMAP=all
+
+faltan=""
+command -v mono >/dev/null || faltan="$faltan mono-complete"
+command -v mariadbd >/dev/null || faltan="$faltan mariadb-server"
+command -v Xvfb >/dev/null || faltan="$faltan xvfb"
+if [ -n "$faltan" ]; then
+  apt-get update -qq
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $faltan >/dev/null
+fi
+
+# MariaDB
+if ! mariadb-admin ping >/dev/null 2>&1; then
+  (service mariadb start || service mysql start) >/dev/null 2>&1 || true
+  for i in $(seq 1 30); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; done
+fi
+# scripts/test.sh pide una base nueva (EVVONOR_BASE_NUEVA=1); scripts/start.sh conserva los datos.
+if [ "$EVVONOR_BASE_NUEVA" = "1" ] || ! mariadb -e "USE EvvoNor" 2>/dev/null; then
+  mariadb -e "DROP DATABASE IF EXISTS EvvoNor; DROP DATABASE IF EXISTS EvvoNorWeb;"
+  mariadb -e "CREATE DATABASE EvvoNor CHARACTER SET utf8mb4; CREATE DATABASE EvvoNorWeb CHARACTER SET utf8mb4;"
+  mariadb EvvoNor < "$RAIZ/db/tablas.sql"
+fi
+mariadb <<SQL
+CREATE USER IF NOT EXISTS 'evvonor'@'localhost' IDENTIFIED BY 'EvvoNor.2026';
+CREATE USER IF NOT EXISTS 'evvonor'@'127.0.0.1' IDENTIFIED BY 'EvvoNor.2026';
+GRANT ALL ON EvvoNor.* TO 'evvonor'@'localhost';
+GRANT ALL ON EvvoNor.* TO 'evvonor'@'127.0.0.1';
+GRANT ALL ON EvvoNorWeb.* TO 'evvonor'@'localhost';
+GRANT ALL ON EvvoNorWeb.* TO 'evvonor'@'127.0.0.1';
+GRANT SELECT ON mysql.proc TO 'evvonor'@'localhost';
+GRANT SELECT ON mysql.proc TO 'evvonor'@'127.0.0.1';
+SQL
+for f in "$RAIZ"/db/procedimientos/*.sql; do
+  case "$(basename "$f")" in
+    Web_*) mariadb EvvoNorWeb < "$f" ;;
+    *) mariadb EvvoNor < "$f" ;;
+  esac
+done
+
+# Sustituto de SQL Server
+if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
+  dotnet build "$RAIZ/stubs/SqlServer/SqlServer.csproj" -c Release -v q -nologo >/dev/null
+  nohup dotnet "$RAIZ/stubs/SqlServer/bin/Release/net10.0/SqlServer.dll" >/tmp/evvonor-sqlserver.log 2>&1 &
+  for i in $(seq 1 30); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 1; done
+fi
+
+# Pantalla
+if [ -z "$DISPLAY" ]; then
+  export DISPLAY=:99
+  pgrep -f "Xvfb :99" >/dev/null || (nohup Xvfb :99 -screen 0 1600x1000x24 >/dev/null 2>&1 &)
+  sleep 1
+fi

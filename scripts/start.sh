@@ -1,0 +1,10 @@
+#!/usr/bin/env bash
+# Arranca el programa con todo lo que necesita: MariaDB, el sustituto de SQL Server y, sin
+# pantalla, Xvfb (:99); luego EvvoNor.exe con mono.
+set -e
+RAIZ="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
+cd "$RAIZ"
+source scripts/servicios.sh
+dotnet build 001_EvvoNor/EvvoNor.csproj -v q -nologo
+cd 001_EvvoNor/bin/Debug/net48
+exec mono EvvoNor.exe

@@ -60,3 +60,40 @@ VALUES ('Clinica Veterinaria EvvoNor', 'EVN', 'contacto@evvonor.local', '5550000
 -- Primer usuario: admin / admin (la clave se guarda como la da FUN_EncriptaClave).
 INSERT INTO CTL_Usuarios (cUsuario, cClave, nRol, nEstablecimiento, cNombreYApellidos, cEmail)
 VALUES ('admin', UNHEX(SHA2('admin', 256)), 1, 1, 'Administrador del Sistema', 'admin@evvonor.local');
+
+CREATE TABLE CONFIG_ParametrosAdministrados (
+  nParametroAdministrado INT AUTO_INCREMENT PRIMARY KEY,
+  cNombreParametro VARCHAR(100) NOT NULL UNIQUE,
+  cValor VARCHAR(1000),
+  cDescripcion VARCHAR(300),
+  bValorNumerico TINYINT(1) NOT NULL DEFAULT 0,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+
+-- Los parametros apuntan a esta maquina (base web en MariaDB, FTP y servicios en 127.0.0.1).
+-- bPlanFacturacion (el plan de facturacion de pago) queda en False.
+INSERT INTO CONFIG_ParametrosAdministrados (cNombreParametro, cValor, cDescripcion) VALUES
+  ('CadenaConexionMySQL', 'Server=127.0.0.1;Port=3306;Database=EvvoNorWeb;Uid=evvonor;Pwd=EvvoNor.2026;', 'Base de citas web'),
+  ('FTP_hostname', '127.0.0.1', 'Servidor FTP de recetas'),
+  ('FTP_hostname_cotizaciones', '127.0.0.1', 'Servidor FTP de cotizaciones'),
+  ('username_FTP_recetas', 'evvonorftp', 'Usuario FTP de recetas'),
+  ('username_FTP_cotizaciones', 'evvonorftp', 'Usuario FTP de cotizaciones'),
+  ('password_FTP', 'EvvoNor.2026', 'Clave FTP'),
+  ('url_documentos_recetas', 'ftp://127.0.0.1/recetas/', 'Direccion publica de las recetas'),
+  ('url_documentos_cotizaciones', 'ftp://127.0.0.1/cotizaciones/', 'Direccion publica de las cotizaciones'),
+  ('urlWhatsApp', 'http://127.0.0.1:5081/v1/messages', 'API de mensajes de WhatsApp'),
+  ('tokenWhatsapp', 'token-local', 'Token de la API de WhatsApp'),
+  ('RutaCadenaOriginal40', 'cadenaoriginal_4_0.xslt', 'Transformacion de la cadena original CFDI 4.0'),
+  ('bPlanFacturacion', 'False', 'Plan de facturacion contratado');
+
+CREATE TABLE CONFIG_ColumnasGrid (
+  nGrid INT NOT NULL,
+  nColumna INT NOT NULL,
+  nLongigutdColumna INT NOT NULL,
+  cNombreColumna VARCHAR(100) NOT NULL,
+  nAnchoDivisor INT NOT NULL DEFAULT 0,
+  bColumnaVisible TINYINT(1) NOT NULL DEFAULT 1,
+  PRIMARY KEY (nGrid, nColumna)
+);

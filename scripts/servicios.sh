@@ -50,6 +50,13 @@ if ! (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then
   for i in $(seq 1 30); do (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break; sleep 1; done
 fi
 
+# Sustituto del servicio de timbrado de CFDI (stubs/Timbrado) en 127.0.0.1:5082
+if ! (exec 3<>/dev/tcp/127.0.0.1/5082) 2>/dev/null; then
+  dotnet build "$RAIZ/stubs/Timbrado/Timbrado.csproj" -c Release -v q -nologo >/dev/null
+  nohup dotnet "$RAIZ/stubs/Timbrado/bin/Release/net10.0/Timbrado.dll" >/tmp/evvonor-timbrado.log 2>&1 &
+  for i in $(seq 1 30); do (exec 3<>/dev/tcp/127.0.0.1/5082) 2>/dev/null && break; sleep 1; done
+fi
+
 # Pantalla
 if [ -z "$DISPLAY" ]; then
   export DISPLAY=:99

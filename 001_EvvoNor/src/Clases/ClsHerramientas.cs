@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Xsl;
-using EvvoNor.Clases.Utils;
 
 namespace EvvoNor.Clases
 {

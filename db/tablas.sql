@@ -97,3 +97,78 @@ CREATE TABLE CONFIG_ColumnasGrid (
   bColumnaVisible TINYINT(1) NOT NULL DEFAULT 1,
   PRIMARY KEY (nGrid, nColumna)
 );
+
+CREATE TABLE CTL_TiposProductos (
+  nTipo INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+
+CREATE TABLE CTL_SubTiposProductos (
+  nSubTipo INT AUTO_INCREMENT PRIMARY KEY,
+  nTipo INT NOT NULL,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  FOREIGN KEY (nTipo) REFERENCES CTL_TiposProductos (nTipo)
+);
+
+CREATE TABLE CTL_Productos (
+  nProducto BIGINT AUTO_INCREMENT PRIMARY KEY,
+  cNombre VARCHAR(200) NOT NULL,
+  cNombreCorto VARCHAR(60),
+  nTipo INT NOT NULL,
+  nSubTipo INT NOT NULL,
+  cCodigoBarras VARCHAR(60),
+  cInstruccionesProducto VARCHAR(1000),
+  nUnidadMedida INT,
+  bManejaLote TINYINT(1) NOT NULL DEFAULT 0,
+  nStockMinimo DECIMAL(18,2) NOT NULL DEFAULT 0,
+  cImagen LONGBLOB,
+  cSAT_Unidad VARCHAR(10),
+  cSAT_ClaveProdServ VARCHAR(10),
+  bExentoIva TINYINT(1) NOT NULL DEFAULT 0,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  FOREIGN KEY (nTipo) REFERENCES CTL_TiposProductos (nTipo),
+  FOREIGN KEY (nSubTipo) REFERENCES CTL_SubTiposProductos (nSubTipo)
+);
+
+-- Costo y precio de cada producto en cada establecimiento.
+CREATE TABLE ProductosEstablecimientos (
+  nProducto BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  nCosto DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nPrecioPublico DECIMAL(18,2) NOT NULL DEFAULT 0,
+  PRIMARY KEY (nProducto, nEstablecimiento),
+  FOREIGN KEY (nProducto) REFERENCES CTL_Productos (nProducto),
+  FOREIGN KEY (nEstablecimiento) REFERENCES CTL_Establecimientos (nEstablecimiento)
+);
+
+CREATE TABLE HistorialCostos (
+  nHistorialCosto BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nProducto BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  nCostoAnterior DECIMAL(18,2),
+  nCostoNuevo DECIMAL(18,2) NOT NULL,
+  cMotivoCambio VARCHAR(300),
+  nUsuarioCambio INT NOT NULL,
+  dFechaCambio DATETIME NOT NULL DEFAULT NOW()
+);
+
+CREATE TABLE HistorialPrecios (
+  nHistorialPrecio BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nProducto BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  nPrecioAnterior DECIMAL(18,2),
+  nPrecioNuevo DECIMAL(18,2) NOT NULL,
+  nUsuarioMovimiento INT NOT NULL,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+
+INSERT INTO CTL_TiposProductos (cDescripcion) VALUES ('Medicamento'), ('Alimento'), ('Servicio');
+INSERT INTO CTL_SubTiposProductos (nTipo, cDescripcion) VALUES (1, 'Antiparasitario'), (2, 'Croquetas'), (3, 'Estetica');
+INSERT INTO CTL_Productos (cNombre, cNombreCorto, nTipo, nSubTipo, cCodigoBarras, cSAT_Unidad, cSAT_ClaveProdServ) VALUES
+  ('Desparasitante oral 10 kg', 'Desparasitante', 1, 1, '7501000000011', 'H87', '51101800'),
+  ('Croquetas adulto 2 kg', 'Croquetas 2 kg', 2, 2, '7501000000028', 'H87', '10121500'),
+  ('Baño y corte', 'Baño', 3, 3, 'SERV-0001', 'E48', '10191500');
+INSERT INTO ProductosEstablecimientos (nProducto, nEstablecimiento, nCosto, nPrecioPublico) VALUES
+  (1, 1, 80.00, 150.00), (2, 1, 220.00, 349.90), (3, 1, 0.00, 250.00);

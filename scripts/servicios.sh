@@ -5,6 +5,8 @@
 set -e
 RAIZ="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
 export MONO_IOMAP=all
+# Cultura de la clinica (moneda y fechas de Mexico) para mono.
+export LANG=es_MX.UTF-8
 
 faltan=""
 command -v mono >/dev/null || faltan="$faltan mono-complete"

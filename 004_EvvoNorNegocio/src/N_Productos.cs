@@ -231,13 +231,13 @@ namespace EvvoNor.Negocio
         }
 
         /// <summary>
-        /// ModCosto and ModPrecio are passed with both new values, so the data layer decides which
+        /// bModificarCosto and bModificarPrecio are passed with both new values, so the data layer decides which
         /// of the two values to apply.
         /// </summary>
-        public DataTable GuardarCostoPrecioPorProducto(long nProducto, int nEstablecimiento, decimal nNuevoCosto, decimal nNuevoPrecio, string cDescripcionMovimiento, int nUsuarioMovimiento,  bool ModCosto,  bool ModPrecio)
+        public DataTable GuardarCostoPrecioPorProducto(long nProducto, int nEstablecimiento, decimal nCostoNuevo, decimal nPrecioNuevo, string cMotivo, int nUsuarioMov,  bool bModificarCosto,  bool bModificarPrecio)
         {
             D_Productos productos = new D_Productos();
-            return productos.GuardarCostoPrecioPorProducto(nProducto, nEstablecimiento, nNuevoCosto, nNuevoPrecio,  cDescripcionMovimiento,  nUsuarioMovimiento, ModCosto, ModPrecio);
+            return productos.GuardarCostoPrecioPorProducto(nProducto, nEstablecimiento, nCostoNuevo, nPrecioNuevo,  cMotivo,  nUsuarioMov, bModificarCosto, bModificarPrecio);
         }
 
 

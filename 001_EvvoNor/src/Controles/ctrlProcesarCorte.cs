@@ -1,7 +1,4 @@
 using EvvoNor.Clases;
-using EvvoNor.Entidades.Globales;
-using EvvoNor.Negocio.Globales;
-using EvvoNor.Util;
 using System.Windows.Forms;
 
 namespace EvvoNor.Controles

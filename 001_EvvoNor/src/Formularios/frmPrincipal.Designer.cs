@@ -147,7 +147,6 @@ namespace EvvoNor.Formularios
             // 
             this.btnCostosPreciosMasivo.BorderRadius = 3;
             this.btnCostosPreciosMasivo.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnCostosPreciosMasivo.Enabled = false;
             this.btnCostosPreciosMasivo.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnCostosPreciosMasivo.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnCostosPreciosMasivo.ForeColor = System.Drawing.Color.Gray;
@@ -157,6 +156,7 @@ namespace EvvoNor.Formularios
             this.btnCostosPreciosMasivo.Size = new System.Drawing.Size(316, 36);
             this.btnCostosPreciosMasivo.TabIndex = 5;
             this.btnCostosPreciosMasivo.Text = "Costos y precios masivos";
+            this.btnCostosPreciosMasivo.Click += new System.EventHandler(this.btnCostosPreciosMasivo_Click);
             // 
             // btnHistorialVentas
             // 

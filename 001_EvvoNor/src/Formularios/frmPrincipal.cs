@@ -1,3 +1,4 @@
+using EvvoNor.Formularios.Productos;
 using System;
 using System.Windows.Forms;
 
@@ -27,6 +28,11 @@ namespace EvvoNor.Formularios
         {
             lblUsuario.Text = atrNombreUsuario;
             lblEstablecimiento.Text = atrNombreEstablecimiento;
+        }
+
+        private void btnCostosPreciosMasivo_Click(object sender, EventArgs e)
+        {
+            new frmCostosPreciosMasivo(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
         }
     }
 }

@@ -184,7 +184,7 @@ namespace EvvoNor.Formularios.Productos
             // cSubTipo
             // 
             this.cSubTipo.HeaderText = "Sub tipo de producto";
-            this.cSubTipo.Name = "cSubTipo";
+            this.cSubTipo.Name = "cSubtipo";
             this.cSubTipo.ReadOnly = true;
             this.cSubTipo.Width = 191;
             // 

@@ -54,8 +54,10 @@ CREATE TABLE CTL_Usuarios (
 
 INSERT INTO CTL_Roles (cDescripcion) VALUES ('Administrador'), ('Medico veterinario'), ('Recepcion');
 
-INSERT INTO CTL_Establecimientos (cNombre, cAbreviatura, cCorreoElectronico, cTelefono, cDomicilio, cRazonSocial, cRFC, cCodigoPostal, nRegimenFiscal)
-VALUES ('Clinica Veterinaria EvvoNor', 'EVN', 'contacto@evvonor.local', '5550000000', 'Av. Principal 100, Centro', 'Clinica Veterinaria EvvoNor', 'EKU9003173C9', '26015', 601);
+-- El logo es una imagen en blanco (el arte original no viene con el codigo).
+INSERT INTO CTL_Establecimientos (cNombre, cAbreviatura, cCorreoElectronico, cTelefono, cDomicilio, cRazonSocial, cRFC, cCodigoPostal, nRegimenFiscal, cLogoEmpresa)
+VALUES ('Clinica Veterinaria EvvoNor', 'EVN', 'contacto@evvonor.local', '5550000000', 'Av. Principal 100, Centro', 'Clinica Veterinaria EvvoNor', 'EKU9003173C9', '26015', 601,
+  UNHEX('89504E470D0A1A0A0000000D4948445200000040000000400802000000250BE6890000004B4944415478DAEDCF310D00000C03A0FA37DD4AD8BD041C903E170101010101010101010101010101010101010101010101010101010101010101010101010101010101010101010181CB00CA53D2C21C35B7040000000049454E44AE426082'));
 
 -- Primer usuario: admin / admin (la clave se guarda como la da FUN_EncriptaClave).
 INSERT INTO CTL_Usuarios (cUsuario, cClave, nRol, nEstablecimiento, cNombreYApellidos, cEmail)
@@ -172,3 +174,56 @@ INSERT INTO CTL_Productos (cNombre, cNombreCorto, nTipo, nSubTipo, cCodigoBarras
   ('Baño y corte', 'Baño', 3, 3, 'SERV-0001', 'E48', '10191500');
 INSERT INTO ProductosEstablecimientos (nProducto, nEstablecimiento, nCosto, nPrecioPublico) VALUES
   (1, 1, 80.00, 150.00), (2, 1, 220.00, 349.90), (3, 1, 0.00, 250.00);
+
+-- Cotizaciones: encabezado, renglones (nProducto 0 = concepto libre, en cProducto) y el
+-- propietario al que se cotiza (nPropietario 0 = publico en general).
+CREATE TABLE CTL_Propietarios (
+  nPropietario BIGINT AUTO_INCREMENT PRIMARY KEY,
+  cNombre VARCHAR(100) NOT NULL,
+  cApellidoPaterno VARCHAR(100),
+  cApellidoMaterno VARCHAR(100),
+  cNombre_Completo VARCHAR(300),
+  nTipoDocumento INT,
+  nSexo INT,
+  dFechaNacimiento DATE,
+  cDireccion VARCHAR(300),
+  cFotoPropietario LONGBLOB,
+  cEmail VARCHAR(150),
+  cTelefonoMovil VARCHAR(30),
+  cTelefonoMovilAdicional VARCHAR(30),
+  cRazonSocial VARCHAR(300),
+  cDomicilioFiscal VARCHAR(300),
+  cCodigoPostal VARCHAR(10),
+  cRFC VARCHAR(13),
+  nRegimenFiscal INT,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+
+CREATE TABLE Cotizaciones (
+  nCotizacion BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nEstablecimiento INT NOT NULL,
+  nPropietario BIGINT NOT NULL DEFAULT 0,
+  nMascota BIGINT NOT NULL DEFAULT 0,
+  dFechaExpiracion DATETIME,
+  cNotas VARCHAR(1000),
+  nTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nEstatus SMALLINT NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT NOT NULL,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW(),
+  FOREIGN KEY (nEstablecimiento) REFERENCES CTL_Establecimientos (nEstablecimiento)
+);
+
+CREATE TABLE CotizacionesDetalle (
+  nCotizacionDetalle BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nCotizacion BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  nProducto BIGINT NOT NULL DEFAULT 0,
+  cProducto VARCHAR(300),
+  cLote VARCHAR(60),
+  nCantidad DECIMAL(18,2) NOT NULL,
+  nPrecioUnitario DECIMAL(18,2) NOT NULL,
+  nTotal DECIMAL(18,2) NOT NULL,
+  nDescuento DECIMAL(18,2) NOT NULL DEFAULT 0,
+  FOREIGN KEY (nCotizacion) REFERENCES Cotizaciones (nCotizacion)
+);

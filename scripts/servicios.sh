@@ -12,6 +12,8 @@ faltan=""
 command -v mono >/dev/null || faltan="$faltan mono-complete"
 command -v mariadbd >/dev/null || faltan="$faltan mariadb-server"
 command -v Xvfb >/dev/null || faltan="$faltan xvfb"
+# Fuente cercana a la Segoe UI de los disenos, para los reportes.
+fc-list 2>/dev/null | grep -q "Open Sans" || faltan="$faltan fonts-open-sans"
 if [ -n "$faltan" ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $faltan >/dev/null
@@ -26,7 +28,7 @@ fi
 if [ "$EVVONOR_BASE_NUEVA" = "1" ] || ! mariadb -e "USE EvvoNor" 2>/dev/null; then
   mariadb -e "DROP DATABASE IF EXISTS EvvoNor; DROP DATABASE IF EXISTS EvvoNorWeb;"
   mariadb -e "CREATE DATABASE EvvoNor CHARACTER SET utf8mb4; CREATE DATABASE EvvoNorWeb CHARACTER SET utf8mb4;"
-  mariadb EvvoNor < "$RAIZ/db/tablas.sql"
+  mariadb --default-character-set=utf8mb4 EvvoNor < "$RAIZ/db/tablas.sql"
 fi
 mariadb <<SQL
 CREATE USER IF NOT EXISTS 'evvonor'@'localhost' IDENTIFIED BY 'EvvoNor.2026';
@@ -40,8 +42,8 @@ GRANT SELECT ON mysql.proc TO 'evvonor'@'127.0.0.1';
 SQL
 for f in "$RAIZ"/db/procedimientos/*.sql; do
   case "$(basename "$f")" in
-    Web_*) mariadb EvvoNorWeb < "$f" ;;
-    *) mariadb EvvoNor < "$f" ;;
+    Web_*) mariadb --default-character-set=utf8mb4 EvvoNorWeb < "$f" ;;
+    *) mariadb --default-character-set=utf8mb4 EvvoNor < "$f" ;;
   esac
 done
 

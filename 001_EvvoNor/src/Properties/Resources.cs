@@ -18,6 +18,7 @@ namespace EvvoNor.Properties
         internal static Bitmap EvvoNor => FlImagenEnBlanco(32);
         internal static Bitmap usuario => FlImagenEnBlanco(128);
         internal static Bitmap perro_128 => FlImagenEnBlanco(128);
+        internal static Bitmap gato_128 => FlImagenEnBlanco(128);
         internal static Bitmap flecha_hacia_arriba => FlImagenEnBlanco(16);
         internal static Bitmap flecha_hacia_abajo => FlImagenEnBlanco(16);
         internal static Bitmap circulo_cirugias => FlImagenEnBlanco(32);

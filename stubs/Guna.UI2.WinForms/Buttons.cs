@@ -121,6 +121,22 @@ namespace Guna.UI2.WinForms
         }
     }
 
+    /// <summary>Clips a control to the ellipse inscribed in its bounds (circle button and picture box).</summary>
+    internal static class Recorte
+    {
+        internal static void Elipse(Control control)
+        {
+            if (control.Width <= 0 || control.Height <= 0) return;
+            using (var path = new GraphicsPath())
+            {
+                path.AddEllipse(0, 0, control.Width, control.Height);
+                var old = control.Region;
+                control.Region = new Region(path);
+                old?.Dispose();
+            }
+        }
+    }
+
     /// <summary>A Guna2Button clipped to the ellipse inscribed in its bounds.</summary>
     public class Guna2CircleButton : Guna2Button
     {
@@ -129,14 +145,7 @@ namespace Guna.UI2.WinForms
         protected override void OnSizeChanged(EventArgs e)
         {
             base.OnSizeChanged(e);
-            if (Width <= 0 || Height <= 0) return;
-            using (var path = new GraphicsPath())
-            {
-                path.AddEllipse(0, 0, Width, Height);
-                var old = Region;
-                Region = new Region(path);
-                old?.Dispose();
-            }
+            Recorte.Elipse(this);
         }
     }
 

@@ -3,7 +3,6 @@
 // Guna2VSeparator, Guna2CirclePictureBox.
 using System;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Guna.UI2.WinForms.Enums;
 
@@ -168,14 +167,7 @@ namespace Guna.UI2.WinForms
         protected override void OnSizeChanged(EventArgs e)
         {
             base.OnSizeChanged(e);
-            if (Width <= 0 || Height <= 0) return;
-            using (var path = new GraphicsPath())
-            {
-                path.AddEllipse(0, 0, Width, Height);
-                var old = Region;
-                Region = new Region(path);
-                old?.Dispose();
-            }
+            Recorte.Elipse(this);
         }
     }
 }

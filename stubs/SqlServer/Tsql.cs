@@ -36,10 +36,6 @@ static class Tsql
         t = Regex.Replace(t, @"\(\s*NOLOCK\s*\)", " ", I);
         t = Regex.Replace(t, @"(?<![\w`.])(?:dbo|`dbo`)\s*\.\s*", "", I);
         t = Regex.Replace(t, @"\bGETDATE\s*\(\s*\)", "NOW()", I);
-        t = Regex.Replace(t, @"\bGETUTCDATE\s*\(\s*\)", "UTC_TIMESTAMP()", I);
-        t = Regex.Replace(t, @"\bSCOPE_IDENTITY\s*\(\s*\)", "LAST_INSERT_ID()", I);
-        t = Regex.Replace(t, @"\bISNULL\s*\(", "IFNULL(", I);
-        t = Regex.Replace(t, @"\bLEN\s*\(", "CHAR_LENGTH(", I);
         t = IfExists(t);
         t = BitCasts(t);
         t = Top(t);

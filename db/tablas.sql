@@ -140,6 +140,7 @@ CREATE TABLE ProductosEstablecimientos (
   nEstablecimiento INT NOT NULL,
   nCosto DECIMAL(18,2) NOT NULL DEFAULT 0,
   nPrecioPublico DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nExistencia DECIMAL(18,2) NOT NULL DEFAULT 0,
   PRIMARY KEY (nProducto, nEstablecimiento),
   FOREIGN KEY (nProducto) REFERENCES CTL_Productos (nProducto),
   FOREIGN KEY (nEstablecimiento) REFERENCES CTL_Establecimientos (nEstablecimiento)
@@ -226,4 +227,66 @@ CREATE TABLE CotizacionesDetalle (
   nTotal DECIMAL(18,2) NOT NULL,
   nDescuento DECIMAL(18,2) NOT NULL DEFAULT 0,
   FOREIGN KEY (nCotizacion) REFERENCES Cotizaciones (nCotizacion)
+);
+
+-- Existencias por lote (productos con bManejaLote) y el kardex de cada movimiento de inventario;
+-- la existencia sin lote esta en ProductosEstablecimientos.nExistencia.
+CREATE TABLE ProductosLotes (
+  nLoteProducto BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nProducto BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  cLote VARCHAR(60) NOT NULL,
+  cDescripcion VARCHAR(300),
+  dFechaExpiracion DATE,
+  nExistenciaInicial DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nExistenciaActual DECIMAL(18,2) NOT NULL DEFAULT 0,
+  UNIQUE (nProducto, nEstablecimiento, cLote),
+  FOREIGN KEY (nProducto) REFERENCES CTL_Productos (nProducto)
+);
+
+CREATE TABLE MovimientosInventario (
+  nMovimientoInventario BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nProducto BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  cLote VARCHAR(60) NOT NULL DEFAULT '',
+  cDescripcionMovimiento VARCHAR(300),
+  nCantidad DECIMAL(18,2) NOT NULL,
+  nExistenciaAnterior DECIMAL(18,2) NOT NULL,
+  nExistenciaNueva DECIMAL(18,2) NOT NULL,
+  nUsuarioMovimiento INT,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+
+-- Tipos de registro del expediente (los numeros de frmRegistroMascotas.eRegistroMascotas).
+CREATE TABLE CTL_Transacciones (
+  nTransaccion INT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_Transacciones (nTransaccion, cDescripcion) VALUES
+  (1, 'Consultas'), (2, 'Vacunas'), (3, 'Fórmulas médicas'), (4, 'Desparasitaciones'), (5, 'Hospitalizaciones'),
+  (6, 'Órdenes'), (7, 'Exámenes de laboratorio'), (8, 'Imágenes diagnósticas'), (9, 'Peluquería y spa'),
+  (10, 'Guardería'), (11, 'Citas'), (13, 'Cirugías'), (14, 'Remisiones'), (15, 'Punto de venta');
+
+-- Mascotas de cada propietario.
+CREATE TABLE CTL_Mascotas (
+  nMascota BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nPropietario BIGINT NOT NULL,
+  cNHC VARCHAR(60),
+  cNombreMascota VARCHAR(150) NOT NULL,
+  nEspecie INT,
+  nRaza INT,
+  nSexoMascota INT,
+  dFechaNacimiento DATE,
+  cFotoMascota LONGBLOB,
+  nPeso DECIMAL(18,2) NOT NULL DEFAULT 0,
+  bPedigri TINYINT(1) NOT NULL DEFAULT 0,
+  bAptoAlimento TINYINT(1) NOT NULL DEFAULT 0,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  bEsterilizado TINYINT(1) NOT NULL DEFAULT 0,
+  nTamaño INT,
+  cColorMascota VARCHAR(60),
+  nUsuarioMovimiento INT,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  FOREIGN KEY (nPropietario) REFERENCES CTL_Propietarios (nPropietario)
 );

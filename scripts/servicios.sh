@@ -64,6 +64,6 @@ fi
 # Pantalla
 if [ -z "$DISPLAY" ]; then
   export DISPLAY=:99
-  pgrep -f "Xvfb :99" >/dev/null || (nohup Xvfb :99 -screen 0 1600x1000x24 >/dev/null 2>&1 &)
+  pgrep -f "Xvfb :99" >/dev/null || (nohup Xvfb :99 -screen 0 1920x1080x24 >/dev/null 2>&1 &)
   sleep 1
 fi

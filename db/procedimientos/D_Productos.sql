@@ -33,4 +33,27 @@ BEGIN
   ON DUPLICATE KEY UPDATE nPrecioPublico = nPrecioNuevo;
 END//
 
+-- Existencia de un producto: la del lote cuando llega cLote, si no la del producto en el establecimiento.
+CREATE OR REPLACE FUNCTION FN_ObtenExistenciaActualProducto(nEstablecimiento INT, nProducto BIGINT, cLote VARCHAR(60)) RETURNS DECIMAL(18,2) NOT DETERMINISTIC
+RETURN IF(IFNULL(cLote, '') = '',
+  (SELECT IFNULL(SUM(pe.nExistencia), 0) FROM ProductosEstablecimientos pe WHERE pe.nEstablecimiento = nEstablecimiento AND pe.nProducto = nProducto),
+  (SELECT IFNULL(SUM(l.nExistenciaActual), 0) FROM ProductosLotes l WHERE l.nEstablecimiento = nEstablecimiento AND l.nProducto = nProducto AND l.cLote = cLote))//
+
+-- Uso interno de los procedimientos que mueven inventario (ajustes, entradas, ventas, recetas):
+-- suma nCantidad (negativa para salidas) a la existencia del lote o del producto y lo anota en el kardex.
+CREATE OR REPLACE PROCEDURE SP_INV_RegistraMovimiento(IN nEstablecimiento INT, IN nProducto BIGINT, IN cLote VARCHAR(60), IN nCantidad DECIMAL(18,2),
+  IN cDescripcionMovimiento VARCHAR(300), IN nUsuarioMovimiento INT)
+BEGIN
+  DECLARE vAnterior DECIMAL(18,2) DEFAULT FN_ObtenExistenciaActualProducto(nEstablecimiento, nProducto, cLote);
+  IF IFNULL(cLote, '') = '' THEN
+    INSERT INTO ProductosEstablecimientos (nProducto, nEstablecimiento, nExistencia) VALUES (nProducto, nEstablecimiento, nCantidad)
+    ON DUPLICATE KEY UPDATE nExistencia = nExistencia + nCantidad;
+  ELSE
+    UPDATE ProductosLotes l SET l.nExistenciaActual = l.nExistenciaActual + nCantidad
+    WHERE l.nEstablecimiento = nEstablecimiento AND l.nProducto = nProducto AND l.cLote = cLote;
+  END IF;
+  INSERT INTO MovimientosInventario (nProducto, nEstablecimiento, cLote, cDescripcionMovimiento, nCantidad, nExistenciaAnterior, nExistenciaNueva, nUsuarioMovimiento)
+  VALUES (nProducto, nEstablecimiento, IFNULL(cLote, ''), cDescripcionMovimiento, nCantidad, vAnterior, vAnterior + nCantidad, nUsuarioMovimiento);
+END//
+
 DELIMITER ;

@@ -290,3 +290,98 @@ CREATE TABLE CTL_Mascotas (
   dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
   FOREIGN KEY (nPropietario) REFERENCES CTL_Propietarios (nPropietario)
 );
+
+-- Caja: cajas, cajeros (usuario asignado a una caja), cada apertura de caja (asignacion, con su fondo)
+-- y sus movimientos (pagos de ventas, ingresos, retiros, devoluciones).
+CREATE TABLE CTL_TiposMovimientosCaja (
+  nTipo SMALLINT PRIMARY KEY,
+  cDescripcion VARCHAR(50) NOT NULL
+);
+INSERT INTO CTL_TiposMovimientosCaja (nTipo, cDescripcion) VALUES (1, 'Entrada'), (2, 'Salida');
+
+CREATE TABLE CTL_MetodosPago (
+  nMetodoPago INT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_MetodosPago (nMetodoPago, cDescripcion) VALUES
+  (1, 'Efectivo'), (2, 'Tarjeta de crédito'), (3, 'Tarjeta de débito'), (4, 'Transferencia');
+
+CREATE TABLE CTL_Cajas (
+  nCaja INT AUTO_INCREMENT PRIMARY KEY,
+  nEstablecimiento INT NOT NULL,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_Cajas (nEstablecimiento, cDescripcion) VALUES (1, 'Caja 1');
+
+CREATE TABLE Cajeros (
+  nCajero INT AUTO_INCREMENT PRIMARY KEY,
+  nUsuario INT NOT NULL,
+  nCaja INT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  nRolCaja INT NOT NULL DEFAULT 1,
+  nTopeEfectivoCaja DECIMAL(18,2) NOT NULL DEFAULT 0,
+  bOperando TINYINT(1) NOT NULL DEFAULT 0,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+INSERT INTO Cajeros (nUsuario, nCaja, nEstablecimiento, nUsuarioMovimiento) VALUES (1, 1, 1, 1);
+
+CREATE TABLE AsignacionesCaja (
+  nAsignacion BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nCajero INT NOT NULL,
+  nCaja INT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  nFondoInicial DECIMAL(18,2) NOT NULL DEFAULT 0,
+  dFechaApertura DATETIME NOT NULL DEFAULT NOW(),
+  dFechaCierre DATETIME,
+  nCorteCaja BIGINT
+);
+
+CREATE TABLE MovimientosCaja (
+  nMovimientoCaja BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nAsignacion BIGINT NOT NULL,
+  nCajero INT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  nTipoMovimiento SMALLINT NOT NULL,
+  nMetodoPago INT NOT NULL DEFAULT 1,
+  nConceptoPago INT NOT NULL DEFAULT 0,
+  nMotivo INT NOT NULL DEFAULT 0,
+  nImporte DECIMAL(18,2) NOT NULL,
+  nVenta BIGINT NOT NULL DEFAULT 0,
+  cReferencia VARCHAR(300),
+  bCancelado TINYINT(1) NOT NULL DEFAULT 0,
+  nUsuarioMovimiento INT,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+
+-- Ventas: encabezado y renglones (nProducto 0 = concepto libre, en cProducto).
+CREATE TABLE Ventas (
+  nVenta BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nEstablecimiento INT NOT NULL,
+  nCotizacion BIGINT NOT NULL DEFAULT 0,
+  nCajero INT NOT NULL DEFAULT 0,
+  dFechaVenta DATETIME NOT NULL DEFAULT NOW(),
+  nPropietario BIGINT NOT NULL DEFAULT 0,
+  nMascota BIGINT NOT NULL DEFAULT 0,
+  nEstatus SMALLINT NOT NULL DEFAULT 1,
+  nTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nUsuarioMovimiento INT,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+
+CREATE TABLE VentasDetalle (
+  nVentaDetalle BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nVenta BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  nProducto BIGINT NOT NULL DEFAULT 0,
+  cProducto VARCHAR(300),
+  cLote VARCHAR(60) NOT NULL DEFAULT '',
+  nCantidad DECIMAL(18,2) NOT NULL,
+  nPrecioUnitario DECIMAL(18,2) NOT NULL,
+  nDescuento DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nTotal DECIMAL(18,2) NOT NULL,
+  FOREIGN KEY (nVenta) REFERENCES Ventas (nVenta)
+);

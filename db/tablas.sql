@@ -54,6 +54,24 @@ CREATE TABLE CTL_Usuarios (
 
 INSERT INTO CTL_Roles (cDescripcion) VALUES ('Administrador'), ('Medico veterinario'), ('Recepcion');
 
+-- Permisos que se dan a cada usuario (los numeros de las constantes de N_Usuarios).
+CREATE TABLE CTL_Permisos (
+  nPermisoID INT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL
+);
+INSERT INTO CTL_Permisos (nPermisoID, cDescripcion) VALUES
+  (1, 'Caja: acceder'), (2, 'Caja: cobrar'), (3, 'Caja: devoluciones'), (4, 'Precios: modificar'), (5, 'Precios: descuentos'),
+  (6, 'Inventario: agregar'), (7, 'Inventario: editar'), (8, 'Inventario: eliminar'), (9, 'Inventario: ajustes');
+
+CREATE TABLE UsuariosPermisos (
+  nUsuario INT NOT NULL,
+  nPermisoID INT NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW(),
+  PRIMARY KEY (nUsuario, nPermisoID)
+);
+
 -- El logo es una imagen en blanco (el arte original no viene con el codigo).
 INSERT INTO CTL_Establecimientos (cNombre, cAbreviatura, cCorreoElectronico, cTelefono, cDomicilio, cRazonSocial, cRFC, cCodigoPostal, nRegimenFiscal, cLogoEmpresa)
 VALUES ('Clinica Veterinaria EvvoNor', 'EVN', 'contacto@evvonor.local', '5550000000', 'Av. Principal 100, Centro', 'Clinica Veterinaria EvvoNor', 'EKU9003173C9', '26015', 601,
@@ -62,6 +80,7 @@ VALUES ('Clinica Veterinaria EvvoNor', 'EVN', 'contacto@evvonor.local', '5550000
 -- Primer usuario: admin / admin (la clave se guarda como la da FUN_EncriptaClave).
 INSERT INTO CTL_Usuarios (cUsuario, cClave, nRol, nEstablecimiento, cNombreYApellidos, cEmail)
 VALUES ('admin', UNHEX(SHA2('admin', 256)), 1, 1, 'Administrador del Sistema', 'admin@evvonor.local');
+INSERT INTO UsuariosPermisos (nUsuario, nPermisoID, nUsuarioMovimiento) SELECT 1, p.nPermisoID, 1 FROM CTL_Permisos p;
 
 CREATE TABLE CONFIG_ParametrosAdministrados (
   nParametroAdministrado INT AUTO_INCREMENT PRIMARY KEY,
@@ -369,6 +388,7 @@ CREATE TABLE Ventas (
   nEstatus SMALLINT NOT NULL DEFAULT 1,
   nTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
   nUsuarioMovimiento INT,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
   dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
 );
 
@@ -384,4 +404,60 @@ CREATE TABLE VentasDetalle (
   nDescuento DECIMAL(18,2) NOT NULL DEFAULT 0,
   nTotal DECIMAL(18,2) NOT NULL,
   FOREIGN KEY (nVenta) REFERENCES Ventas (nVenta)
+);
+
+-- Configuracion del sistema: impresoras de cada informe, mensajes de recordatorio por tipo de registro,
+-- catalogos que se pueden consultar, especialidades, licencias guardadas y respaldos.
+CREATE TABLE CONFIG_Impresoras (
+  cNombreImpFormulaMedica VARCHAR(200),
+  cNombreImpOrdenes VARCHAR(200),
+  cNombreImpRecetaConsulta VARCHAR(200),
+  cNombreImpTicketCorte VARCHAR(200),
+  cNombreImpTicketVenta VARCHAR(200)
+);
+
+CREATE TABLE CONFIG_MensajesPersonalizados (
+  nTransaccion INT PRIMARY KEY,
+  cMensajeRecordatorio VARCHAR(1000),
+  cMensajeRecordatorioAnticipado VARCHAR(1000)
+);
+
+CREATE TABLE CONFIG_Catalogos (
+  nCatalogo INT PRIMARY KEY,
+  cNombreTabla VARCHAR(100) NOT NULL,
+  cAliasCatalogo VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CONFIG_Catalogos (nCatalogo, cNombreTabla, cAliasCatalogo) VALUES
+  (1, 'CTL_Roles', 'Roles'), (2, 'CTL_TiposProductos', 'Tipos de productos'), (3, 'CTL_SubTiposProductos', 'Subtipos de productos'),
+  (4, 'CTL_Especialidades', 'Especialidades'), (5, 'CTL_MetodosPago', 'Métodos de pago');
+
+CREATE TABLE CTL_Especialidades (
+  nEspecialidad INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_Especialidades (cDescripcion) VALUES ('Medicina general'), ('Cirugía'), ('Dermatología'), ('Estética');
+
+CREATE TABLE UsuariosEspecialidades (
+  nUsuario INT NOT NULL,
+  nEspecialidad INT NOT NULL,
+  PRIMARY KEY (nUsuario, nEspecialidad)
+);
+
+CREATE TABLE LicenciasSistema (
+  nLicencia INT AUTO_INCREMENT PRIMARY KEY,
+  cClaveLicencia VARCHAR(500),
+  nEstablecimiento INT NOT NULL,
+  nUsuarioRegistro INT,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW()
+);
+
+CREATE TABLE CONFIG_Respaldos (
+  nRespaldo INT AUTO_INCREMENT PRIMARY KEY,
+  cNombre VARCHAR(150),
+  cRutaDestino VARCHAR(300),
+  cNombreCarpetaTemporal VARCHAR(150),
+  bEnviarNotificacion TINYINT(1) NOT NULL DEFAULT 0,
+  nUsuario INT
 );

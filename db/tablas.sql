@@ -216,7 +216,10 @@ CREATE TABLE CTL_Propietarios (
   cCodigoPostal VARCHAR(10),
   cRFC VARCHAR(13),
   nRegimenFiscal INT,
-  bActivo TINYINT(1) NOT NULL DEFAULT 1
+  cDocumento VARCHAR(60),
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaModificacion DATETIME
 );
 
 CREATE TABLE Cotizaciones (
@@ -461,3 +464,56 @@ CREATE TABLE CONFIG_Respaldos (
   bEnviarNotificacion TINYINT(1) NOT NULL DEFAULT 0,
   nUsuario INT
 );
+
+-- Propietarios: catalogos de sus datos, notas de propietario y mascota, y los catalogos del SAT para facturar.
+CREATE TABLE CTL_Sexos (
+  nSexo INT PRIMARY KEY,
+  cDescripcion VARCHAR(50) NOT NULL
+);
+INSERT INTO CTL_Sexos VALUES (1, 'Femenino'), (2, 'Masculino');
+
+CREATE TABLE CTL_TiposDocumentos (
+  nTipoDocumento INT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL
+);
+INSERT INTO CTL_TiposDocumentos VALUES (1, 'INE'), (2, 'Pasaporte'), (3, 'Licencia de conducir'), (4, 'CURP');
+
+CREATE TABLE NotasPropietariosMascotas (
+  nNota BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nPropietario BIGINT NOT NULL,
+  nMascota BIGINT NOT NULL DEFAULT 0,
+  cNota VARCHAR(2000) NOT NULL,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW()
+);
+
+CREATE TABLE SAT_RegimenFiscal (
+  regimen_fiscal INT PRIMARY KEY,
+  nombre VARCHAR(200) NOT NULL
+);
+INSERT INTO SAT_RegimenFiscal VALUES
+  (601, 'General de Ley Personas Morales'), (603, 'Personas Morales con Fines no Lucrativos'),
+  (605, 'Sueldos y Salarios e Ingresos Asimilados a Salarios'), (606, 'Arrendamiento'),
+  (612, 'Personas Físicas con Actividades Empresariales y Profesionales'), (616, 'Sin obligaciones fiscales'),
+  (621, 'Incorporación Fiscal'), (626, 'Régimen Simplificado de Confianza');
+
+CREATE TABLE SAT_UsoCFDI (
+  clave VARCHAR(5) PRIMARY KEY,
+  nombre VARCHAR(200) NOT NULL
+);
+INSERT INTO SAT_UsoCFDI VALUES
+  ('G01', 'Adquisición de mercancías'), ('G03', 'Gastos en general'), ('D01', 'Honorarios médicos, dentales y gastos hospitalarios'),
+  ('S01', 'Sin efectos fiscales'), ('CP01', 'Pagos');
+
+CREATE TABLE SAT_FormasPago (
+  clave VARCHAR(3) PRIMARY KEY,
+  nombre VARCHAR(200) NOT NULL
+);
+INSERT INTO SAT_FormasPago VALUES
+  ('01', 'Efectivo'), ('02', 'Cheque nominativo'), ('03', 'Transferencia electrónica de fondos'),
+  ('04', 'Tarjeta de crédito'), ('28', 'Tarjeta de débito'), ('99', 'Por definir');
+
+CREATE TABLE SAT_MetodosPago (
+  clave VARCHAR(3) PRIMARY KEY,
+  nombre VARCHAR(200) NOT NULL
+);
+INSERT INTO SAT_MetodosPago VALUES ('PUE', 'Pago en una sola exhibición'), ('PPD', 'Pago en parcialidades o diferido');

@@ -385,3 +385,39 @@ CREATE TABLE VentasDetalle (
   nTotal DECIMAL(18,2) NOT NULL,
   FOREIGN KEY (nVenta) REFERENCES Ventas (nVenta)
 );
+
+-- Productos e inventario (issue 16): subtipo 0 = sin subtipo (la carga masiva lo usa), el nombre
+-- corto de hasta 100 caracteres que arma la carga masiva, unidades de medida, catalogos del SAT y
+-- el producto de acceso rapido de cada tipo de registro.
+SET SESSION sql_mode = CONCAT(@@sql_mode, ',NO_AUTO_VALUE_ON_ZERO');
+INSERT INTO CTL_SubTiposProductos (nSubTipo, nTipo, cDescripcion) VALUES (0, 1, 'Sin subtipo');
+ALTER TABLE CTL_Productos MODIFY cNombreCorto VARCHAR(100);
+
+CREATE TABLE CTL_UnidadesMedidaProducto (
+  nUnidadMedida INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_UnidadesMedidaProducto (cDescripcion) VALUES ('Pieza'), ('Caja'), ('Frasco'), ('Kilogramo'), ('Mililitro'), ('Servicio');
+
+CREATE TABLE CTL_SAT_Unidades (
+  cClave VARCHAR(10) PRIMARY KEY,
+  cDescripcion VARCHAR(200) NOT NULL
+);
+INSERT INTO CTL_SAT_Unidades (cClave, cDescripcion) VALUES
+  ('H87', 'Pieza'), ('E48', 'Unidad de servicio'), ('KGM', 'Kilogramo'), ('LTR', 'Litro'), ('MLT', 'Mililitro'), ('XBX', 'Caja');
+
+CREATE TABLE CTL_SAT_ClaveProdServ (
+  cClave VARCHAR(10) PRIMARY KEY,
+  cDescripcion VARCHAR(300) NOT NULL
+);
+INSERT INTO CTL_SAT_ClaveProdServ (cClave, cDescripcion) VALUES
+  ('51101800', 'Antihelmínticos'), ('10121500', 'Alimento para ganado'), ('10191500', 'Pesticidas o repelentes de plagas'),
+  ('85121800', 'Laboratorios médicos'), ('70122000', 'Salud animal'), ('01010101', 'No existe en el catálogo');
+
+CREATE TABLE ProductosAccesoRapido (
+  nTransaccion INT PRIMARY KEY,
+  nProducto BIGINT NOT NULL DEFAULT 0,
+  nUsuarioMovimiento INT,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);

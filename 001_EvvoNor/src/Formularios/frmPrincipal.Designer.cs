@@ -117,7 +117,6 @@ namespace EvvoNor.Formularios
             // 
             this.btnInventario.BorderRadius = 3;
             this.btnInventario.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnInventario.Enabled = false;
             this.btnInventario.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnInventario.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnInventario.ForeColor = System.Drawing.Color.Gray;
@@ -127,12 +126,12 @@ namespace EvvoNor.Formularios
             this.btnInventario.Size = new System.Drawing.Size(316, 36);
             this.btnInventario.TabIndex = 3;
             this.btnInventario.Text = "Inventario";
+            this.btnInventario.Click += new System.EventHandler(this.btnInventario_Click);
             // 
             // btnAgregarProductoMasivo
             // 
             this.btnAgregarProductoMasivo.BorderRadius = 3;
             this.btnAgregarProductoMasivo.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnAgregarProductoMasivo.Enabled = false;
             this.btnAgregarProductoMasivo.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnAgregarProductoMasivo.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnAgregarProductoMasivo.ForeColor = System.Drawing.Color.Gray;
@@ -142,6 +141,7 @@ namespace EvvoNor.Formularios
             this.btnAgregarProductoMasivo.Size = new System.Drawing.Size(316, 36);
             this.btnAgregarProductoMasivo.TabIndex = 4;
             this.btnAgregarProductoMasivo.Text = "Carga masiva de productos";
+            this.btnAgregarProductoMasivo.Click += new System.EventHandler(this.btnAgregarProductoMasivo_Click);
             // 
             // btnCostosPreciosMasivo
             // 

@@ -1,3 +1,4 @@
+using EvvoNor.Formularios.Inventario;
 using EvvoNor.Formularios.Productos;
 using System;
 using System.Windows.Forms;
@@ -33,6 +34,16 @@ namespace EvvoNor.Formularios
         private void btnCostosPreciosMasivo_Click(object sender, EventArgs e)
         {
             new frmCostosPreciosMasivo(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+        }
+
+        private void btnInventario_Click(object sender, EventArgs e)
+        {
+            new frmInventario(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+        }
+
+        private void btnAgregarProductoMasivo_Click(object sender, EventArgs e)
+        {
+            new frmAgregarProductoMasivo(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
         }
     }
 }

@@ -327,7 +327,8 @@ CREATE TABLE Cajeros (
   nUsuarioMovimiento INT,
   dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
 );
-INSERT INTO Cajeros (nUsuario, nCaja, nEstablecimiento, nUsuarioMovimiento) VALUES (1, 1, 1, 1);
+-- El usuario inicial es cajero de la Caja 1 y la tiene abierta (con su fondo) para que la pantalla de caja tenga que mostrar.
+INSERT INTO Cajeros (nUsuario, nCaja, nEstablecimiento, bOperando, nUsuarioMovimiento) VALUES (1, 1, 1, 1, 1);
 
 CREATE TABLE AsignacionesCaja (
   nAsignacion BIGINT AUTO_INCREMENT PRIMARY KEY,
@@ -337,8 +338,10 @@ CREATE TABLE AsignacionesCaja (
   nFondoInicial DECIMAL(18,2) NOT NULL DEFAULT 0,
   dFechaApertura DATETIME NOT NULL DEFAULT NOW(),
   dFechaCierre DATETIME,
-  nCorteCaja BIGINT
+  nCorteCaja BIGINT,
+  nUsuarioMovimiento INT
 );
+INSERT INTO AsignacionesCaja (nCajero, nCaja, nEstablecimiento, nFondoInicial, nUsuarioMovimiento) VALUES (1, 1, 1, 500.00, 1);
 
 CREATE TABLE MovimientosCaja (
   nMovimientoCaja BIGINT AUTO_INCREMENT PRIMARY KEY,
@@ -384,4 +387,56 @@ CREATE TABLE VentasDetalle (
   nDescuento DECIMAL(18,2) NOT NULL DEFAULT 0,
   nTotal DECIMAL(18,2) NOT NULL,
   FOREIGN KEY (nVenta) REFERENCES Ventas (nVenta)
+);
+
+-- Caja (issue 15): roles de cajero, motivos de retiros e ingresos de efectivo y cortes de caja.
+-- En MovimientosCaja, nMotivo es el motivo del retiro o del ingreso y cReferencia su texto libre.
+CREATE TABLE CTL_RolesCaja (
+  nRolCaja INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_RolesCaja (cDescripcion) VALUES ('Cajero'), ('Supervisor de caja');
+
+CREATE TABLE CTL_MotivosRetirosCaja (
+  nMotivoRetiroCaja INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_MotivosRetirosCaja (cDescripcion) VALUES ('Retiro parcial de efectivo'), ('Pago a proveedor'), ('Gastos de operación'), ('Otro');
+
+CREATE TABLE CTL_MotivosIngresosEfectivoCaja (
+  nMotivoIngresoEfectivoCaja INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_MotivosIngresosEfectivoCaja (cDescripcion) VALUES ('Cambio'), ('Reposición de fondo'), ('Otro');
+
+CREATE TABLE CortesCaja (
+  nCorteCaja BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nAsignacion BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  nCajero INT NOT NULL,
+  nCaja INT NOT NULL,
+  dFechaCorte DATETIME NOT NULL,
+  nDevolucionesVenta DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nTotalVentasEfectivo DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nTotalVentasTarjeta DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nTotalVentasTransferencia DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nTotalVentasCredito DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nTotalEfectivo DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nTotalTarjeta DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nTotalTransferencia DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nTotalCredito DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nDiferenciaEfectivo DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nDiferenciaTarjeta DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nDiferenciaTransferencia DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nDiferenciaCredito DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nMontoInicial DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nIngresos DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nEgresos DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nMontoFinal DECIMAL(18,2) NOT NULL DEFAULT 0,
+  cObservaciones VARCHAR(1000),
+  nUsuarioMovimiento INT,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
 );

@@ -33,7 +33,7 @@ namespace EvvoNor.Negocio
         {
             // Returns a DataSet, so the caller gets more than one result table in a single round
             // trip.
-            return new D_Caja().ObtenInformacionCaja(nUsuario, nEstablecimiento);
+            return new D_Caja().ObtenInformacionCaja(nEstablecimiento, nUsuario);
         }
         /// <summary>
         /// OBTIENE LAS CAJAS NO ASIGNADAS AL USUARIO

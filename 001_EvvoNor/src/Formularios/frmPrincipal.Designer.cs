@@ -102,7 +102,6 @@ namespace EvvoNor.Formularios
             // 
             this.btnCaja.BorderRadius = 3;
             this.btnCaja.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnCaja.Enabled = false;
             this.btnCaja.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnCaja.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnCaja.ForeColor = System.Drawing.Color.Gray;
@@ -112,6 +111,7 @@ namespace EvvoNor.Formularios
             this.btnCaja.Size = new System.Drawing.Size(316, 36);
             this.btnCaja.TabIndex = 2;
             this.btnCaja.Text = "Caja";
+            this.btnCaja.Click += new System.EventHandler(this.btnCaja_Click);
             // 
             // btnInventario
             // 

@@ -1,3 +1,4 @@
+using EvvoNor.Formularios.Caja;
 using EvvoNor.Formularios.Productos;
 using System;
 using System.Windows.Forms;
@@ -33,6 +34,11 @@ namespace EvvoNor.Formularios
         private void btnCostosPreciosMasivo_Click(object sender, EventArgs e)
         {
             new frmCostosPreciosMasivo(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+        }
+
+        private void btnCaja_Click(object sender, EventArgs e)
+        {
+            new frmCaja(atrUsuarioMovimiento, atrEstablecimiento).ShowDialog(this);
         }
     }
 }

@@ -192,7 +192,7 @@ namespace EvvoNor.Formularios.Caja
             this.lblEncabezadoEsperado.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.lblEncabezadoEsperado.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.lblEncabezadoEsperado.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.lblEncabezadoEsperado.Location = new System.Drawing.Point(200, 127);
+            this.lblEncabezadoEsperado.Location = new System.Drawing.Point(190, 127);
             this.lblEncabezadoEsperado.Name = "lblEncabezadoEsperado";
             this.lblEncabezadoEsperado.Size = new System.Drawing.Size(130, 20);
             this.lblEncabezadoEsperado.TabIndex = 12;
@@ -204,7 +204,7 @@ namespace EvvoNor.Formularios.Caja
             this.lblEncabezadoContado.Appearance.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.lblEncabezadoContado.Appearance.Options.UseFont = true;
             this.lblEncabezadoContado.Appearance.Options.UseForeColor = true;
-            this.lblEncabezadoContado.Location = new System.Drawing.Point(330, 127);
+            this.lblEncabezadoContado.Location = new System.Drawing.Point(345, 127);
             this.lblEncabezadoContado.Name = "lblEncabezadoContado";
             this.lblEncabezadoContado.Size = new System.Drawing.Size(130, 20);
             this.lblEncabezadoContado.TabIndex = 13;

@@ -1,3 +1,4 @@
+using EvvoNor.Formularios.Caja;
 using EvvoNor.Formularios.Inventario;
 using EvvoNor.Formularios.Productos;
 using System;
@@ -44,6 +45,11 @@ namespace EvvoNor.Formularios
         private void btnAgregarProductoMasivo_Click(object sender, EventArgs e)
         {
             new frmAgregarProductoMasivo(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+        }
+
+        private void btnCaja_Click(object sender, EventArgs e)
+        {
+            new frmCaja(atrUsuarioMovimiento, atrEstablecimiento).ShowDialog(this);
         }
     }
 }

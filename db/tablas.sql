@@ -385,3 +385,184 @@ CREATE TABLE VentasDetalle (
   nTotal DECIMAL(18,2) NOT NULL,
   FOREIGN KEY (nVenta) REFERENCES Ventas (nVenta)
 );
+
+-- Expediente II: ordenes, examenes de laboratorio, imagenes diagnosticas, peluqueria y spa,
+-- guarderia. Cada registro lleva mascota, propietario, establecimiento, su folio, bActivo, el
+-- usuario y sus fechas.
+CREATE TABLE CTL_Laboratorios (
+  nLaboratorio INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(150) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+INSERT INTO CTL_Laboratorios (cDescripcion) VALUES ('Laboratorio de la clínica'), ('Laboratorio de referencia');
+
+-- Tipos de orden y sus estudios (los examenes de laboratorio son del tipo 1, las ayudas
+-- diagnosticas de imagen del tipo 2).
+CREATE TABLE CTL_TiposOrdenes (
+  nTipoOrden INT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_TiposOrdenes (nTipoOrden, cDescripcion) VALUES (1, 'Laboratorio clínico'), (2, 'Imagenología');
+
+CREATE TABLE CTL_SubTiposOrdenes (
+  nSubTipoOrden INT AUTO_INCREMENT PRIMARY KEY,
+  nTipoOrden INT NOT NULL,
+  cDescripcion VARCHAR(150) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  FOREIGN KEY (nTipoOrden) REFERENCES CTL_TiposOrdenes (nTipoOrden)
+);
+INSERT INTO CTL_SubTiposOrdenes (nTipoOrden, cDescripcion) VALUES
+  (1, 'Hemograma completo'), (1, 'Química sanguínea'), (1, 'Urianálisis'), (1, 'Coproparasitoscópico'),
+  (2, 'Radiografía'), (2, 'Ecografía'), (2, 'Tomografía'), (2, 'Otra');
+
+CREATE TABLE Ordenes (
+  nOrden BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nPropietario BIGINT NOT NULL,
+  nMascota BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  nLaboratorio INT NOT NULL,
+  dFechaOrden DATETIME NOT NULL,
+  cObservaciones VARCHAR(2000),
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT NOT NULL,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+
+CREATE TABLE OrdenesDetalle (
+  nOrdenDetalle BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nOrden BIGINT NOT NULL,
+  nTipoOrden INT NOT NULL,
+  nSubTipoOrden INT NOT NULL,
+  nCantidad INT NOT NULL DEFAULT 1,
+  FOREIGN KEY (nOrden) REFERENCES Ordenes (nOrden)
+);
+
+CREATE TABLE ExamenesLaboratorio (
+  nExamenLaboratorio BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nPropietario BIGINT NOT NULL,
+  nMascota BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  dFecha DATE NOT NULL,
+  dHora TIME NOT NULL,
+  nLaboratorio INT NOT NULL,
+  nSubTipoOrden INT NOT NULL,
+  cObservaciones VARCHAR(2000),
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT NOT NULL,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+
+CREATE TABLE ExamenesLaboratorioDocumentos (
+  nExamenLaboratorioDocumento BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nExamenLaboratorio BIGINT NOT NULL,
+  cRutaDocumento VARCHAR(500) NOT NULL,
+  cNombreArchivo VARCHAR(260) NOT NULL,
+  FOREIGN KEY (nExamenLaboratorio) REFERENCES ExamenesLaboratorio (nExamenLaboratorio)
+);
+
+CREATE TABLE CTL_CentrosDiagnosticos (
+  nCentroDiagnostico INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(150) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_CentrosDiagnosticos (cDescripcion) VALUES ('Imagenología de la clínica'), ('Centro de diagnóstico externo');
+
+CREATE TABLE ImagenesDiagnosticas (
+  nImagenDiagnostica BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nPropietario BIGINT NOT NULL,
+  nMascota BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  dFecha DATETIME NOT NULL,
+  nCentroDiagnostico INT NOT NULL,
+  cSignosClinicos VARCHAR(2000),
+  cDiagnosticoPresuntivo VARCHAR(2000),
+  cTipoEstudio VARCHAR(300),
+  nSubTipoOrden INT NOT NULL,
+  cOtraAyudaDiagnostica VARCHAR(300),
+  cObservaciones VARCHAR(2000),
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT NOT NULL,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+
+CREATE TABLE ImagenesDiagnosticasDocumentos (
+  nImagenDiagnosticaDocumento BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nImagenDiagnostica BIGINT NOT NULL,
+  cRutaDocumento VARCHAR(500) NOT NULL,
+  cNombreArchivo VARCHAR(260) NOT NULL,
+  FOREIGN KEY (nImagenDiagnostica) REFERENCES ImagenesDiagnosticas (nImagenDiagnostica)
+);
+
+CREATE TABLE CTL_Perfumes (
+  nPerfume INT AUTO_INCREMENT PRIMARY KEY,
+  cNombrePerfume VARCHAR(150) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+INSERT INTO CTL_Perfumes (cNombrePerfume) VALUES ('Sin perfume'), ('Talco'), ('Coco'), ('Lavanda');
+
+-- Los servicios de cada visita son productos del tipo Servicio; sin proxima cita sus dos campos
+-- quedan en NULL.
+CREATE TABLE PeluqueriaSpa (
+  nPeluqueriaSpa BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nPropietario BIGINT NOT NULL,
+  nMascota BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  dFechaCita DATE NOT NULL,
+  dHoraCita TIME NOT NULL,
+  cObservaciones VARCHAR(2000),
+  dFechaProximaCita DATE,
+  dHoraProximaCita TIME,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT NOT NULL,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+
+CREATE TABLE PeluqueriaSpaDetalle (
+  nPeluqueriaSpaDetalle BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nPeluqueriaSpa BIGINT NOT NULL,
+  nServicio BIGINT NOT NULL,
+  nUsuarioAplicacion INT NOT NULL,
+  cComentario VARCHAR(500),
+  nPerfume INT NOT NULL,
+  nUsuarioMovimiento INT NOT NULL,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW(),
+  FOREIGN KEY (nPeluqueriaSpa) REFERENCES PeluqueriaSpa (nPeluqueriaSpa)
+);
+
+CREATE TABLE CTL_TiposAlimentosGuarderia (
+  nTipoAlimentoGuarderia INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_TiposAlimentosGuarderia (cDescripcion) VALUES ('Alimento de la clínica'), ('Alimento del propietario'), ('Dieta especial');
+
+-- Sin salida registrada, fecha y hora de salida quedan en NULL.
+CREATE TABLE Guarderias (
+  nGuarderia BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nPropietario BIGINT NOT NULL,
+  nMascota BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  dFechaIngreso DATE NOT NULL,
+  dHoraIngreso TIME NOT NULL,
+  dFechaSalida DATE,
+  dHoraSalida TIME,
+  nTipoAlimentoGuarderia INT NOT NULL,
+  cAlimento VARCHAR(300),
+  cCantidad VARCHAR(100),
+  cMedicamentos VARCHAR(1000),
+  cObjetosPropietario VARCHAR(1000),
+  cObservaciones VARCHAR(2000),
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT NOT NULL,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);

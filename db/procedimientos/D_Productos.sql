@@ -56,4 +56,13 @@ BEGIN
   VALUES (nProducto, nEstablecimiento, IFNULL(cLote, ''), cDescripcionMovimiento, nCantidad, vAnterior, vAnterior + nCantidad, nUsuarioMovimiento);
 END//
 
+-- Productos activos de un tipo en el establecimiento (nSubTipo 0: todos sus subtipos).
+CREATE OR REPLACE PROCEDURE SP_ListarProductosPorTipo(IN nTipo INT, IN nEstablecimiento INT, IN nSubTipo INT)
+BEGIN
+  SELECT p.nProducto, p.cNombre FROM CTL_Productos p
+  JOIN ProductosEstablecimientos pe ON pe.nProducto = p.nProducto AND pe.nEstablecimiento = nEstablecimiento
+  WHERE p.nTipo = nTipo AND (IFNULL(nSubTipo, 0) = 0 OR p.nSubTipo = nSubTipo) AND p.bActivo = 1
+  ORDER BY p.cNombre;
+END//
+
 DELIMITER ;

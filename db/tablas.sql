@@ -385,3 +385,142 @@ CREATE TABLE VentasDetalle (
   nTotal DECIMAL(18,2) NOT NULL,
   FOREIGN KEY (nVenta) REFERENCES Ventas (nVenta)
 );
+
+-- Expediente I (issue 9): vacunas, formulas medicas (con sus medicamentos), desparasitaciones,
+-- cirugias y remisiones. Cada registro lleva mascota, propietario, establecimiento, su folio,
+-- bActivo, el usuario que lo movio y sus fechas.
+CREATE TABLE Vacunas (
+  nVacuna BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nMascota BIGINT NOT NULL,
+  nPropietario BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  nProducto BIGINT NOT NULL,
+  dFechaVacuna DATETIME NOT NULL,
+  cObservaciones VARCHAR(1000),
+  nProductoProximaVacuna BIGINT,
+  dFechaProximaVacuna DATETIME,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT NOT NULL,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW(),
+  FOREIGN KEY (nMascota) REFERENCES CTL_Mascotas (nMascota)
+);
+
+CREATE TABLE CTL_UnidadesMedidaReceta (
+  nUnidadMedidaReceta INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+
+CREATE TABLE CTL_ViasAdministracion (
+  nViaAdministracion INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+
+CREATE TABLE FormulasMedicas (
+  nFormulaMedica BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nMascota BIGINT NOT NULL,
+  nPropietario BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  cDiagnostico VARCHAR(2000) NOT NULL,
+  cObservaciones VARCHAR(2000),
+  dFechaFormulaMedica DATETIME NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT NOT NULL,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW(),
+  FOREIGN KEY (nMascota) REFERENCES CTL_Mascotas (nMascota)
+);
+
+CREATE TABLE FormulasMedicasDetalle (
+  nFormulaMedicaDetalle BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nFormulaMedica BIGINT NOT NULL,
+  nMedicamento BIGINT NOT NULL,
+  cInstrucciones VARCHAR(1000),
+  cCantidad VARCHAR(60),
+  nUnidades INT NOT NULL,
+  nViaAdmin INT NOT NULL,
+  nFrecuencia INT NOT NULL,
+  cFrecuencia VARCHAR(100),
+  nDuracion INT NOT NULL,
+  cDuracion VARCHAR(100),
+  FOREIGN KEY (nFormulaMedica) REFERENCES FormulasMedicas (nFormulaMedica)
+);
+
+CREATE TABLE Desparasitaciones (
+  nDesparisitacion BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nMascota BIGINT NOT NULL,
+  nPropietario BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  nProducto BIGINT NOT NULL,
+  cDosis VARCHAR(100),
+  dFechaAplicacion DATETIME NOT NULL,
+  dFechaUltimaDesparasitacion DATETIME,
+  nProductoProximaAplicacion BIGINT,
+  dFechaProximaAplicacion DATETIME,
+  cObservaciones VARCHAR(1000),
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT NOT NULL,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW(),
+  FOREIGN KEY (nMascota) REFERENCES CTL_Mascotas (nMascota)
+);
+
+CREATE TABLE CTL_TiposCirugias (
+  nTipoCirugia INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+
+CREATE TABLE Cirugias (
+  nCirugia BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nMascota BIGINT NOT NULL,
+  nPropietario BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  dFecha DATE NOT NULL,
+  dHora DATETIME NOT NULL,
+  nTipoCirugia INT NOT NULL,
+  cDescripcionQuirurgica VARCHAR(2000),
+  cPreanestesico VARCHAR(1000),
+  cAnestesico VARCHAR(1000),
+  cComplicaciones VARCHAR(1000),
+  cNotas VARCHAR(2000),
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT NOT NULL,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW(),
+  FOREIGN KEY (nMascota) REFERENCES CTL_Mascotas (nMascota),
+  FOREIGN KEY (nTipoCirugia) REFERENCES CTL_TiposCirugias (nTipoCirugia)
+);
+
+CREATE TABLE Remisiones (
+  nRemision BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nMascota BIGINT NOT NULL,
+  nPropietario BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  dFecha DATE NOT NULL,
+  dHora DATETIME NOT NULL,
+  nUsuarioResponsable INT NOT NULL,
+  cUnidadReceptora VARCHAR(300) NOT NULL,
+  cRazon VARCHAR(2000),
+  cObservaciones VARCHAR(2000),
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT NOT NULL,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW(),
+  FOREIGN KEY (nMascota) REFERENCES CTL_Mascotas (nMascota)
+);
+
+INSERT INTO CTL_UnidadesMedidaReceta (cDescripcion) VALUES ('Tableta'), ('Cápsula'), ('Mililitro'), ('Gota'), ('Aplicación');
+INSERT INTO CTL_ViasAdministracion (cDescripcion) VALUES ('Oral'), ('Subcutánea'), ('Intramuscular'), ('Intravenosa'), ('Tópica'), ('Oftálmica'), ('Ótica');
+INSERT INTO CTL_TiposCirugias (cDescripcion) VALUES ('Esterilización (OVH)'), ('Orquiectomía'), ('Cesárea'), ('Extracción de masas'), ('Ortopédica'), ('Limpieza dental');
+-- Vacunas: medicamentos (tipo 1) del subtipo Vacuna.
+INSERT INTO CTL_SubTiposProductos (nTipo, cDescripcion) VALUES (1, 'Vacuna');
+INSERT INTO CTL_Productos (cNombre, cNombreCorto, nTipo, nSubTipo, cCodigoBarras, cSAT_Unidad, cSAT_ClaveProdServ)
+SELECT v.cNombre, v.cNombreCorto, 1, s.nSubTipo, v.cCodigoBarras, 'H87', '51201600'
+FROM (SELECT 'Vacuna antirrábica' AS cNombre, 'Antirrábica' AS cNombreCorto, 'VAC-0001' AS cCodigoBarras
+      UNION ALL SELECT 'Vacuna múltiple canina', 'Múltiple canina', 'VAC-0002') v
+JOIN CTL_SubTiposProductos s ON s.nTipo = 1 AND s.cDescripcion = 'Vacuna';
+INSERT INTO ProductosEstablecimientos (nProducto, nEstablecimiento, nCosto, nPrecioPublico)
+SELECT p.nProducto, 1, 120.00, 250.00 FROM CTL_Productos p WHERE p.cCodigoBarras IN ('VAC-0001', 'VAC-0002');

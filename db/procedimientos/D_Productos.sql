@@ -56,4 +56,25 @@ BEGIN
   VALUES (nProducto, nEstablecimiento, IFNULL(cLote, ''), cDescripcionMovimiento, nCantidad, vAnterior, vAnterior + nCantidad, nUsuarioMovimiento);
 END//
 
+-- Issue 9 (expediente): productos de un tipo (y subtipo, 0 = todos) con su existencia en el
+-- establecimiento; unidades de medida y vias de administracion de las recetas.
+CREATE OR REPLACE PROCEDURE SP_ListarProductosPorTipo(IN nTipo INT, IN nEstablecimiento INT, IN nSubTipo INT)
+BEGIN
+  SELECT p.nProducto, p.cNombre, p.cNombreCorto, p.cInstruccionesProducto, pe.nExistencia
+  FROM CTL_Productos p
+  INNER JOIN ProductosEstablecimientos pe ON pe.nProducto = p.nProducto AND pe.nEstablecimiento = nEstablecimiento
+  WHERE p.nTipo = nTipo AND (IFNULL(nSubTipo, 0) = 0 OR p.nSubTipo = nSubTipo) AND p.bActivo = 1
+  ORDER BY p.cNombre;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ListarUnidadesDeMedidaReceta()
+BEGIN
+  SELECT u.nUnidadMedidaReceta, u.cDescripcion FROM CTL_UnidadesMedidaReceta u WHERE u.bActivo = 1 ORDER BY u.nUnidadMedidaReceta;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ListaViasAdministracion()
+BEGIN
+  SELECT v.nViaAdministracion, v.cDescripcion FROM CTL_ViasAdministracion v WHERE v.bActivo = 1 ORDER BY v.nViaAdministracion;
+END//
+
 DELIMITER ;

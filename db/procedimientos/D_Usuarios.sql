@@ -4,4 +4,10 @@ DELIMITER //
 CREATE OR REPLACE FUNCTION FUN_EncriptaClave(cClave VARCHAR(100)) RETURNS VARBINARY(64) DETERMINISTIC
 RETURN UNHEX(SHA2(cClave, 256))//
 
+-- Issue 9 (remisiones): usuarios activos por nombre (frm_RPT_Hospitalizacion lee nUsuario y Nombre).
+CREATE OR REPLACE PROCEDURE SP_ListardoUsuarios()
+BEGIN
+  SELECT u.nUsuario, u.cNombreYApellidos AS Nombre FROM CTL_Usuarios u WHERE u.bActivo = 1 ORDER BY u.cNombreYApellidos;
+END//
+
 DELIMITER ;

@@ -292,7 +292,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas.FormulasMedicas
             this.label10.AutoSize = true;
             this.label10.Font = new Font("Segoe UI", 9F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.label10.ForeColor = Color.DimGray;
-            this.label10.Location = new Point(188, 280);
+            this.label10.Location = new Point(200, 280);
             this.label10.Name = "label10";
             this.label10.Size = new Size(83, 15);
             this.label10.TabIndex = 18;
@@ -303,9 +303,9 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas.FormulasMedicas
             this.txtIndicaciones.Properties.Appearance.Font = new Font("Segoe UI", 9F);
             this.txtIndicaciones.Properties.Appearance.Options.UseFont = true;
             this.txtIndicaciones.Properties.MaxLength = 1000;
-            this.txtIndicaciones.Location = new Point(188, 300);
+            this.txtIndicaciones.Location = new Point(200, 300);
             this.txtIndicaciones.Name = "txtIndicaciones";
-            this.txtIndicaciones.Size = new Size(330, 22);
+            this.txtIndicaciones.Size = new Size(318, 22);
             this.txtIndicaciones.TabIndex = 19;
             // 
             // btnAgregarMedicamento

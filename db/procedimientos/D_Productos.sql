@@ -303,4 +303,14 @@ RETURN IF((SELECT p.bManejaLote FROM CTL_Productos p WHERE p.nProducto = nProduc
   (SELECT IFNULL(SUM(l.nExistenciaActual), 0) FROM ProductosLotes l WHERE l.nEstablecimiento = nEstablecimiento AND l.nProducto = nProducto),
   FN_ObtenExistenciaActualProducto(nEstablecimiento, nProducto, ''))//
 
+CREATE OR REPLACE PROCEDURE SP_ListarUnidadesDeMedidaReceta()
+BEGIN
+  SELECT u.nUnidadMedidaReceta, u.cDescripcion FROM CTL_UnidadesMedidaReceta u WHERE u.bActivo = 1 ORDER BY u.nUnidadMedidaReceta;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ListaViasAdministracion()
+BEGIN
+  SELECT v.nViaAdministracion, v.cDescripcion FROM CTL_ViasAdministracion v WHERE v.bActivo = 1 ORDER BY v.nViaAdministracion;
+END//
+
 DELIMITER ;

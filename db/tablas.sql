@@ -310,6 +310,7 @@ CREATE TABLE CTL_Mascotas (
   cColorMascota VARCHAR(60),
   nUsuarioMovimiento INT,
   dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaModificacion DATETIME,
   FOREIGN KEY (nPropietario) REFERENCES CTL_Propietarios (nPropietario)
 );
 
@@ -928,3 +929,40 @@ FROM (SELECT 'Vacuna antirrábica' AS cNombre, 'Antirrábica' AS cNombreCorto, '
 JOIN CTL_SubTiposProductos s ON s.nTipo = 1 AND s.cDescripcion = 'Vacuna';
 INSERT INTO ProductosEstablecimientos (nProducto, nEstablecimiento, nCosto, nPrecioPublico)
 SELECT p.nProducto, 1, 120.00, 250.00 FROM CTL_Productos p WHERE p.cCodigoBarras IN ('VAC-0001', 'VAC-0002');
+
+-- Mascotas: catalogos de especies, razas, sexos y tamaños.
+CREATE TABLE CTL_Especies (
+  nEspecie INT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL
+);
+INSERT INTO CTL_Especies VALUES (1, 'Canino'), (2, 'Felino'), (3, 'Ave'), (4, 'Roedor'), (5, 'Reptil');
+
+CREATE TABLE CTL_Razas (
+  nRaza INT AUTO_INCREMENT PRIMARY KEY,
+  nEspecie INT NOT NULL,
+  cDescripcion VARCHAR(100) NOT NULL
+);
+INSERT INTO CTL_Razas (nEspecie, cDescripcion) VALUES
+  (1, 'Mestizo'), (1, 'Labrador'), (1, 'Chihuahua'), (1, 'Pastor alemán'), (1, 'Schnauzer'),
+  (2, 'Mestizo'), (2, 'Siamés'), (2, 'Persa'), (3, 'Perico'), (4, 'Hámster'), (5, 'Tortuga');
+
+CREATE TABLE CTL_SexosMascotas (
+  nSexoMascota INT PRIMARY KEY,
+  cDescripcion VARCHAR(50) NOT NULL
+);
+INSERT INTO CTL_SexosMascotas VALUES (1, 'Hembra'), (2, 'Macho');
+
+CREATE TABLE CTL_TamañosMascota (
+  nTamaño INT PRIMARY KEY,
+  cDescripcion VARCHAR(50) NOT NULL
+);
+INSERT INTO CTL_TamañosMascota VALUES (1, 'Pequeño'), (2, 'Mediano'), (3, 'Grande'), (4, 'Gigante');
+
+CREATE TABLE HistorialPesosMascotas (
+  nHistorialPeso BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nMascota BIGINT NOT NULL,
+  nPesoAnterior DECIMAL(18,2),
+  nPesoNuevo DECIMAL(18,2) NOT NULL,
+  nUsuarioMovimiento INT,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);

@@ -1,4 +1,19 @@
 -- Procedimientos que llama 002_EvvoNorDatos/src/D_Mascotas.cs
+
+-- Todos los registros del expediente de las mascotas: tipo (numero de frmRegistroMascotas.eRegistroMascotas
+-- y la clave que lee frmGestionPropietariosMascotas), folio, mascota, propietario, fecha y si sigue activo.
+CREATE OR REPLACE VIEW VW_TransaccionesMascotas AS
+          SELECT 2 AS nTransaccion, 'Vacunas' AS cTransaccion, t.nVacuna AS nFolio, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Vacunas t
+UNION ALL SELECT 3, 'FormulasMedicas', t.nFormulaMedica, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM FormulasMedicas t
+UNION ALL SELECT 4, 'Desparasitaciones', t.nDesparisitacion, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Desparasitaciones t
+UNION ALL SELECT 6, 'Ordenes', t.nOrden, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Ordenes t
+UNION ALL SELECT 7, 'ExamenesLaboratorio', t.nExamenLaboratorio, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM ExamenesLaboratorio t
+UNION ALL SELECT 8, 'ImagenesDiagnosticas', t.nImagenDiagnostica, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM ImagenesDiagnosticas t
+UNION ALL SELECT 9, 'PeluqueriaSpa', t.nPeluqueriaSpa, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM PeluqueriaSpa t
+UNION ALL SELECT 10, 'Guarderia', t.nGuarderia, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Guarderias t
+UNION ALL SELECT 13, 'Cirugias', t.nCirugia, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Cirugias t
+UNION ALL SELECT 14, 'Remisiones', t.nRemision, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Remisiones t;
+
 DELIMITER //
 
 -- nMascota 0: mascota nueva. Sin foto (@cFotoMascota no llega) conserva la que tenga.
@@ -13,7 +28,7 @@ BEGIN
     SET m.nPropietario = nPropietario, m.cNHC = cNHC, m.cNombreMascota = cNombreMascota, m.nEspecie = nEspecie, m.nRaza = nRaza,
         m.nSexoMascota = nSexoMascota, m.dFechaNacimiento = dFechaNacimiento, m.cFotoMascota = IFNULL(cFotoMascota, m.cFotoMascota),
         m.nPeso = nPeso, m.bPedigri = bPedigri, m.bAptoAlimento = bAptoAlimento, m.bActivo = bActivo, m.bEsterilizado = bEsterilizado,
-        m.nTamaño = nTamaño, m.cColorMascota = cColorMascota, m.nUsuarioMovimiento = cUsuarioModificacion
+        m.nTamaño = nTamaño, m.cColorMascota = cColorMascota, m.nUsuarioMovimiento = cUsuarioModificacion, m.dFechaModificacion = NOW()
     WHERE m.nMascota = nMascota;
   ELSE
     INSERT INTO CTL_Mascotas (nPropietario, cNHC, cNombreMascota, nEspecie, nRaza, nSexoMascota, dFechaNacimiento, cFotoMascota, nPeso,
@@ -23,6 +38,108 @@ BEGIN
     SET vMascota = LAST_INSERT_ID();
   END IF;
   SELECT vMascota AS nMascota;
+END//
+
+-- La mascota del propietario, con su ultima visita (1900-01-01 si no tiene registros).
+CREATE OR REPLACE PROCEDURE SP_ObtenMascotaPropietario(IN nPropietario BIGINT, IN nMascota BIGINT)
+BEGIN
+  SELECT m.nMascota, m.nPropietario, m.cNombreMascota, m.cNHC, m.nEspecie, m.nRaza, m.nSexoMascota, m.dFechaNacimiento, m.nPeso,
+         m.cColorMascota AS cColor, m.nTamaño, m.bPedigri, m.bAptoAlimento, m.bActivo, m.bEsterilizado, m.cFotoMascota,
+         m.dFechaRegistro, m.dFechaModificacion,
+         IFNULL((SELECT MAX(t.dFechaRegistro) FROM VW_TransaccionesMascotas t WHERE t.nMascota = m.nMascota AND t.bActivo = 1), '1900-01-01') AS dFechaUltimaVisita
+  FROM CTL_Mascotas m WHERE m.nPropietario = nPropietario AND m.nMascota = nMascota;
+END//
+
+-- Cuantos registros activos tiene la mascota de cada tipo.
+CREATE OR REPLACE PROCEDURE SP_ObtenConteoTodasTransacciones(IN nPropietario BIGINT, IN nMascota BIGINT)
+BEGIN
+  SELECT t.cTransaccion, COUNT(*) AS nRegistros FROM VW_TransaccionesMascotas t
+  WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.bActivo = 1
+  GROUP BY t.nTransaccion, t.cTransaccion;
+END//
+
+-- Mascotas del propietario por nombre; bActivo 1: activas, 0: inactivas, otro valor: todas.
+CREATE OR REPLACE PROCEDURE SP_ListarMascotasPropietario(IN nPropietario BIGINT, IN cNombreMascota VARCHAR(150), IN bActivo SMALLINT, IN nRegistros INT)
+BEGIN
+  SELECT m.nMascota, m.cNombreMascota, e.cDescripcion AS cEspecie, r.cDescripcion AS cRaza, m.bActivo
+  FROM CTL_Mascotas m LEFT JOIN CTL_Especies e ON e.nEspecie = m.nEspecie LEFT JOIN CTL_Razas r ON r.nRaza = m.nRaza
+  WHERE m.nPropietario = nPropietario AND m.cNombreMascota LIKE CONCAT('%', IFNULL(cNombreMascota, ''), '%')
+    AND (bActivo NOT IN (0, 1) OR m.bActivo = bActivo)
+  ORDER BY m.cNombreMascota LIMIT nRegistros;
+END//
+
+-- Mascotas activas de los propietarios cuyo nombre contiene cPropietario.
+CREATE OR REPLACE PROCEDURE SP_ListarCatalogoMascotasPorPropietario(IN cPropietario VARCHAR(300))
+BEGIN
+  SELECT m.nMascota, m.cNombreMascota, p.nPropietario, p.cNombre_Completo AS cPropietario
+  FROM CTL_Mascotas m JOIN CTL_Propietarios p ON p.nPropietario = m.nPropietario
+  WHERE m.bActivo = 1 AND p.cNombre_Completo LIKE CONCAT('%', IFNULL(cPropietario, ''), '%')
+  ORDER BY p.cNombre_Completo, m.cNombreMascota;
+END//
+
+-- Guarda el peso nuevo y su historial; devuelve si se guardo.
+CREATE OR REPLACE PROCEDURE SP_ActualizaPesoMascota(IN nPropietario BIGINT, IN nMascota BIGINT, IN nPesoNuevo DECIMAL(18,2), IN nUsuarioMovimiento INT)
+BEGIN
+  INSERT INTO HistorialPesosMascotas (nMascota, nPesoAnterior, nPesoNuevo, nUsuarioMovimiento)
+  SELECT m.nMascota, m.nPeso, nPesoNuevo, nUsuarioMovimiento FROM CTL_Mascotas m WHERE m.nPropietario = nPropietario AND m.nMascota = nMascota;
+  UPDATE CTL_Mascotas m SET m.nPeso = nPesoNuevo, m.dFechaModificacion = NOW() WHERE m.nPropietario = nPropietario AND m.nMascota = nMascota;
+  SELECT ROW_COUNT() > 0;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ListarEspecies()
+BEGIN
+  SELECT e.nEspecie, e.cDescripcion FROM CTL_Especies e ORDER BY e.cDescripcion;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ListarRazas(IN nEspecie INT)
+BEGIN
+  SELECT r.nRaza, r.cDescripcion FROM CTL_Razas r WHERE r.nEspecie = nEspecie ORDER BY r.cDescripcion;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ListarSexosMascotas()
+BEGIN
+  SELECT s.nSexoMascota, s.cDescripcion FROM CTL_SexosMascotas s ORDER BY s.nSexoMascota;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ListarTamañosMascota()
+BEGIN
+  SELECT t.nTamaño, t.cDescripcion FROM CTL_TamañosMascota t ORDER BY t.nTamaño;
+END//
+
+-- Datos fiscales del propietario de la clave "propietario-mascota".
+CREATE OR REPLACE PROCEDURE SP_ObtenerInformacionFiscalPropietario(IN cMascotaPropietario VARCHAR(50))
+BEGIN
+  SELECT p.nPropietario, p.cNombre_Completo, p.cRazonSocial, p.cRFC, p.cCodigoPostal, p.cDomicilioFiscal, p.nRegimenFiscal, p.cEmail
+  FROM CTL_Propietarios p WHERE p.nPropietario = CAST(SUBSTRING_INDEX(cMascotaPropietario, '-', 1) AS UNSIGNED);
+END//
+
+-- Datos del establecimiento, propietario, mascota y medico que firma los documentos de la mascota.
+CREATE OR REPLACE PROCEDURE SP_RPT_DocumentoMascota(IN nMascota BIGINT, IN nUsuarioMovimiento INT, IN nEstablecimiento INT)
+BEGIN
+  SELECT e.cNombre AS cEstablecimiento, e.cDomicilio, DATE_FORMAT(NOW(), '%d/%m/%Y') AS cFechaRegistro, e.cTelefono, e.cCorreoElectronico,
+         p.cNombre_Completo AS cPropietario, p.cDireccion, p.cTelefonoMovil, es.cDescripcion AS cEspecie, r.cDescripcion AS cRaza,
+         m.cNombreMascota, s.cDescripcion AS cSexo, m.cColorMascota AS cColor, m.dFechaNacimiento, u.cNombreYApellidos AS cFirmaUsuario,
+         u.cCedulaProfecional, m.cFotoMascota, e.cLogoEmpresa, u.cFirma
+  FROM CTL_Mascotas m JOIN CTL_Propietarios p ON p.nPropietario = m.nPropietario
+  JOIN CTL_Establecimientos e ON e.nEstablecimiento = nEstablecimiento JOIN CTL_Usuarios u ON u.nUsuario = nUsuarioMovimiento
+  LEFT JOIN CTL_Especies es ON es.nEspecie = m.nEspecie LEFT JOIN CTL_Razas r ON r.nRaza = m.nRaza
+  LEFT JOIN CTL_SexosMascotas s ON s.nSexoMascota = m.nSexoMascota
+  WHERE m.nMascota = nMascota;
+END//
+
+-- Certificado de salud: los datos, las vacunas y las desparasitaciones de la mascota.
+CREATE OR REPLACE PROCEDURE SP_RPT_CertificadoSalud(IN nMascota BIGINT, IN nUsuarioMovimiento INT, IN nEstablecimiento INT)
+BEGIN
+  CALL SP_RPT_DocumentoMascota(nMascota, nUsuarioMovimiento, nEstablecimiento);
+  SELECT CONCAT(DATE_FORMAT(v.dFechaVacuna, '%d/%m/%Y'), '  ', pr.cNombre) AS cVacuna
+  FROM Vacunas v JOIN CTL_Productos pr ON pr.nProducto = v.nProducto WHERE v.nMascota = nMascota AND v.bActivo = 1 ORDER BY v.dFechaVacuna;
+  SELECT CONCAT(DATE_FORMAT(d.dFechaAplicacion, '%d/%m/%Y'), '  ', pr.cNombre) AS cDesparasitacion
+  FROM Desparasitaciones d JOIN CTL_Productos pr ON pr.nProducto = d.nProducto WHERE d.nMascota = nMascota AND d.bActivo = 1 ORDER BY d.dFechaAplicacion;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_RPT_CartaResponsiva(IN nMascota BIGINT, IN nUsuarioMovimiento INT, IN nEstablecimiento INT, IN cPropietario VARCHAR(300))
+BEGIN
+  CALL SP_RPT_DocumentoMascota(nMascota, nUsuarioMovimiento, nEstablecimiento);
 END//
 
 DELIMITER ;

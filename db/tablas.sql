@@ -388,3 +388,88 @@ CREATE TABLE VentasDetalle (
   nTotal DECIMAL(18,2) NOT NULL,
   FOREIGN KEY (nVenta) REFERENCES Ventas (nVenta)
 );
+
+-- Consultas (issue 12): la consulta con sus signos vitales y examen fisico, y su receta (un renglon
+-- por medicamento, con el lote del que sale). nTipoMovimiento de la receta: 2 sale de inventario, 1 regresa.
+CREATE TABLE Consultas (
+  nConsulta BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nMascota BIGINT NOT NULL,
+  nPropietario BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  dFecha DATE NOT NULL,
+  dHora TIME NOT NULL,
+  nPeso DECIMAL(18,2) NOT NULL DEFAULT 0,
+  cICC VARCHAR(60),
+  nTemperatura DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nMotivo BIGINT NOT NULL DEFAULT 0,
+  cMotivo TEXT,
+  cDetallesExamen TEXT,
+  cListadoDeProblemas TEXT,
+  cDiagnosticoDiferencial TEXT,
+  cDiagnosticoPresuntivo TEXT,
+  cDiagnosticoFinal TEXT,
+  cIndicaciones TEXT,
+  nTLLC VARCHAR(60),
+  nFrecuenciaCardiaca VARCHAR(60),
+  nFrecuenciaRespiratoria VARCHAR(60),
+  cReflejos VARCHAR(300),
+  nSaturacion VARCHAR(60),
+  nPresionArterial VARCHAR(60),
+  nMucosasGeneral INT NOT NULL DEFAULT 0,
+  cPalpacion VARCHAR(1000),
+  cObservaciones VARCHAR(1000),
+  nActitud INT NOT NULL DEFAULT 0,
+  nHidratacion INT NOT NULL DEFAULT 0,
+  nEstadoNutricional INT NOT NULL DEFAULT 0,
+  nNodulosLinfaticosSuperficiales INT NOT NULL DEFAULT 0,
+  nMucosasEspecial INT NOT NULL DEFAULT 0,
+  nSisCardiovascular INT NOT NULL DEFAULT 0,
+  nSisRespiratorio INT NOT NULL DEFAULT 0,
+  nSisDigestivo INT NOT NULL DEFAULT 0,
+  nSisUrinario INT NOT NULL DEFAULT 0,
+  nSisReproductivo INT NOT NULL DEFAULT 0,
+  nSisMusculoesqueletico INT NOT NULL DEFAULT 0,
+  nSisNervioso INT NOT NULL DEFAULT 0,
+  nPielAnexos INT NOT NULL DEFAULT 0,
+  nOjos INT NOT NULL DEFAULT 0,
+  nOidos INT NOT NULL DEFAULT 0,
+  nCavidadOral INT NOT NULL DEFAULT 0,
+  dFechaProximoControl DATE,
+  dHoraProximoControl TIME,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW(),
+  FOREIGN KEY (nMascota) REFERENCES CTL_Mascotas (nMascota)
+);
+
+CREATE TABLE RecetasConsultas (
+  nReceta BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nConsulta BIGINT NOT NULL,
+  nMedicamento BIGINT NOT NULL,
+  cInstrucciones VARCHAR(1000),
+  cCantidad VARCHAR(30) NOT NULL,
+  nUnidades INT,
+  nViaAdmin INT,
+  nFrecuencia INT,
+  cFrecuencia VARCHAR(60),
+  nDuracion INT,
+  cDuracion VARCHAR(60),
+  cComentario VARCHAR(1000),
+  cLote VARCHAR(60) NOT NULL DEFAULT '',
+  FOREIGN KEY (nConsulta) REFERENCES Consultas (nConsulta),
+  FOREIGN KEY (nMedicamento) REFERENCES CTL_Productos (nProducto)
+);
+
+-- Especie y raza de la mascota para la receta (si el expediente de mascotas ya las creo, quedan las suyas).
+CREATE TABLE IF NOT EXISTS CTL_Especies (
+  nEspecie INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+CREATE TABLE IF NOT EXISTS CTL_Razas (
+  nRaza INT AUTO_INCREMENT PRIMARY KEY,
+  nEspecie INT NOT NULL,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);

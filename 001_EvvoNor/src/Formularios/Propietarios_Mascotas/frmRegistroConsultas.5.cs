@@ -5,8 +5,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using EvvoNor.Entidades;
-using EvvoNor.Entidades.BasesDeDatos;
-using EvvoNor.Formularios.Propietarios;
 using EvvoNor.Negocio;
 using System.Media;
 using System.Windows.Forms;

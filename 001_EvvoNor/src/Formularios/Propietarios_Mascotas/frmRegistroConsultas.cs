@@ -11,15 +11,12 @@ using EvvoNor.Entidades;
 using EvvoNor.Clases;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using EvvoNor.Formularios.Historial;
-using EvvoNor.Entidades.Clases;
 using DevExpress.XtraSplashScreen;
 using System.IO;
 using Newtonsoft.Json;
 using System.Net.Http;
 using FluentFTP;
 using Guna.UI2.WinForms;
-using static EvvoNor.Clases.ClsLowNubinoAI;
 using EvvoNor.Formularios.Propietarios_Mascotas;
 
 namespace EvvoNor.Formularios.Propietarios_Mascotas

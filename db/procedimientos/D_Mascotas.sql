@@ -3,7 +3,8 @@
 -- Todos los registros del expediente de las mascotas: tipo (numero de frmRegistroMascotas.eRegistroMascotas
 -- y la clave que lee frmGestionPropietariosMascotas), folio, mascota, propietario, fecha y si sigue activo.
 CREATE OR REPLACE VIEW VW_TransaccionesMascotas AS
-          SELECT 2 AS nTransaccion, 'Vacunas' AS cTransaccion, t.nVacuna AS nFolio, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Vacunas t
+          SELECT 1 AS nTransaccion, 'Consultas' AS cTransaccion, t.nConsulta AS nFolio, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Consultas t
+UNION ALL SELECT 2, 'Vacunas', t.nVacuna, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Vacunas t
 UNION ALL SELECT 3, 'FormulasMedicas', t.nFormulaMedica, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM FormulasMedicas t
 UNION ALL SELECT 4, 'Desparasitaciones', t.nDesparisitacion, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Desparasitaciones t
 UNION ALL SELECT 6, 'Ordenes', t.nOrden, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Ordenes t

@@ -385,3 +385,90 @@ CREATE TABLE VentasDetalle (
   nTotal DECIMAL(18,2) NOT NULL,
   FOREIGN KEY (nVenta) REFERENCES Ventas (nVenta)
 );
+
+-- Hospitalizaciones (issue 10): tipos, niveles de atencion, cada estancia, sus registros de
+-- revision (signos vitales) y la medicacion de cada registro; catalogos de la receta (unidades y
+-- vias de administracion) que usa frmAgregarMedicamento.
+CREATE TABLE CTL_TiposHospitalizaciones (
+  nTipoHospitalizacion INT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_TiposHospitalizaciones (nTipoHospitalizacion, cDescripcion) VALUES
+  (1, 'Médica'), (2, 'Quirúrgica'), (3, 'Infecciosa (aislamiento)'), (4, 'Observación');
+
+CREATE TABLE CTL_NivelesAtencionHospitalizaciones (
+  nNivelAtencionHospitalizacion INT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_NivelesAtencionHospitalizaciones (nNivelAtencionHospitalizacion, cDescripcion) VALUES
+  (1, 'Básico'), (2, 'Intermedio'), (3, 'Cuidados intensivos');
+
+CREATE TABLE Hospitalizaciones (
+  nHospitalizacion BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nPropietario BIGINT NOT NULL,
+  nMascota BIGINT NOT NULL,
+  nEstablecimiento INT NOT NULL,
+  dFechaIngreso DATETIME NOT NULL,
+  dFechaSalida DATETIME,
+  bAlta TINYINT(1) NOT NULL DEFAULT 0,
+  bDefuncion TINYINT(1) NOT NULL DEFAULT 0,
+  nTipoHospitalizacion INT,
+  nNivelAtencionHospitalizacion INT,
+  cMotivo VARCHAR(1000),
+  cObservaciones VARCHAR(2000),
+  nUsuarioMovimiento INT,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  FOREIGN KEY (nMascota) REFERENCES CTL_Mascotas (nMascota)
+);
+
+CREATE TABLE HospitalizacionesDetalleEncabezado (
+  nHospitalizacion BIGINT NOT NULL,
+  nRegistro INT NOT NULL,
+  nTemperatura DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nFC DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nFR DECIMAL(18,2) NOT NULL DEFAULT 0,
+  bDiarrea TINYINT(1) NOT NULL DEFAULT 0,
+  bAnorexia TINYINT(1) NOT NULL DEFAULT 0,
+  bVomito TINYINT(1) NOT NULL DEFAULT 0,
+  nUsuarioMovimiento INT,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  PRIMARY KEY (nHospitalizacion, nRegistro),
+  FOREIGN KEY (nHospitalizacion) REFERENCES Hospitalizaciones (nHospitalizacion)
+);
+
+CREATE TABLE HospitalizacionesDetalle (
+  nHospitalizacionDetalle BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nHospitalizacion BIGINT NOT NULL,
+  nRegistro INT NOT NULL,
+  nMedicamento BIGINT NOT NULL,
+  cInstrucciones VARCHAR(1000),
+  cCantidad VARCHAR(20),
+  nUnidades INT,
+  nViaAdmin INT,
+  nFrecuencia INT,
+  cFrecuencia VARCHAR(30),
+  nDuracion INT,
+  cDuracion VARCHAR(30),
+  cComentario VARCHAR(1000),
+  cLote VARCHAR(60) NOT NULL DEFAULT '',
+  FOREIGN KEY (nHospitalizacion, nRegistro) REFERENCES HospitalizacionesDetalleEncabezado (nHospitalizacion, nRegistro)
+);
+
+CREATE TABLE CTL_UnidadesMedidaReceta (
+  nUnidadMedida INT PRIMARY KEY,
+  cDescripcion VARCHAR(60) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_UnidadesMedidaReceta (nUnidadMedida, cDescripcion) VALUES
+  (1, 'Tableta'), (2, 'Cápsula'), (3, 'Mililitro'), (4, 'Gota'), (5, 'Aplicación'), (6, 'Ampolleta'), (7, 'Sobre');
+
+CREATE TABLE CTL_ViasAdministracion (
+  nViaAdministracion INT PRIMARY KEY,
+  cDescripcion VARCHAR(60) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_ViasAdministracion (nViaAdministracion, cDescripcion) VALUES
+  (1, 'Oral'), (2, 'Subcutánea'), (3, 'Intramuscular'), (4, 'Intravenosa'), (5, 'Tópica'), (6, 'Oftálmica'), (7, 'Ótica');

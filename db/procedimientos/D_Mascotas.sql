@@ -26,3 +26,24 @@ BEGIN
 END//
 
 DELIMITER ;
+
+-- Estancias de hospitalizacion buscadas por mascota o propietario (issue 10). bTodos: sin filtro de
+-- estatus; si no, las de ese alta y esa defuncion.
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SP_ObtenHospitalizaciones(IN cBusqueda VARCHAR(200), IN bAlta TINYINT(1), IN bDefuncion TINYINT(1), IN bTodos TINYINT(1))
+BEGIN
+  SELECT h.nHospitalizacion, h.nMascota, m.cNombreMascota, h.nPropietario,
+         IFNULL(p.cNombre_Completo, CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno)) AS cPropietario,
+         h.dFechaIngreso, h.dFechaSalida, h.bAlta, h.bDefuncion, h.cMotivo
+  FROM Hospitalizaciones h
+  INNER JOIN CTL_Mascotas m ON m.nMascota = h.nMascota
+  LEFT JOIN CTL_Propietarios p ON p.nPropietario = h.nPropietario
+  WHERE h.bActivo = 1
+    AND (bTodos = 1 OR (h.bAlta = bAlta AND h.bDefuncion = bDefuncion))
+    AND (IFNULL(cBusqueda, '') = '' OR m.cNombreMascota LIKE CONCAT('%', cBusqueda, '%')
+         OR CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno) LIKE CONCAT('%', cBusqueda, '%'))
+  ORDER BY h.dFechaIngreso DESC;
+END//
+
+DELIMITER ;

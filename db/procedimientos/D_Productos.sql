@@ -57,3 +57,38 @@ BEGIN
 END//
 
 DELIMITER ;
+
+-- Medicamentos y catalogos de la receta que usa frmAgregarMedicamento (issue 10).
+DELIMITER //
+
+-- nSubTipo 0: todos los subtipos del tipo.
+CREATE OR REPLACE PROCEDURE SP_ListarProductosPorTipo(IN nTipo INT, IN nEstablecimiento INT, IN nSubTipo INT)
+BEGIN
+  SELECT p.nProducto, IFNULL(p.cNombreCorto, p.cNombre) AS cNombreCorto, p.cNombre, IFNULL(pe.nExistencia, 0) AS nExistencia
+  FROM CTL_Productos p
+  LEFT JOIN ProductosEstablecimientos pe ON pe.nProducto = p.nProducto AND pe.nEstablecimiento = nEstablecimiento
+  WHERE p.bActivo = 1 AND p.nTipo = nTipo AND (IFNULL(nSubTipo, 0) = 0 OR p.nSubTipo = nSubTipo)
+  ORDER BY p.cNombre;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ObtenLotesProducto(IN nEstablecimiento INT, IN nProducto BIGINT)
+BEGIN
+  SELECT l.cLote,
+         CONCAT(l.cLote, ' - Cad. ', IFNULL(DATE_FORMAT(l.dFechaExpiracion, '%d/%m/%Y'), 'S/F'), ' - Exist. ', l.nExistenciaActual) AS cDescripcion,
+         l.dFechaExpiracion, l.nExistenciaActual
+  FROM ProductosLotes l
+  WHERE l.nEstablecimiento = nEstablecimiento AND l.nProducto = nProducto
+  ORDER BY l.dFechaExpiracion, l.cLote;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ListarUnidadesDeMedidaReceta()
+BEGIN
+  SELECT u.nUnidadMedida, u.cDescripcion FROM CTL_UnidadesMedidaReceta u WHERE u.bActivo = 1 ORDER BY u.nUnidadMedida;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ListaViasAdministracion()
+BEGIN
+  SELECT v.nViaAdministracion, v.cDescripcion FROM CTL_ViasAdministracion v WHERE v.bActivo = 1 ORDER BY v.nViaAdministracion;
+END//
+
+DELIMITER ;

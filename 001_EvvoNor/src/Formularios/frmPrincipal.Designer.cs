@@ -267,7 +267,6 @@ namespace EvvoNor.Formularios
             // 
             this.btnHospitalizaciones.BorderRadius = 3;
             this.btnHospitalizaciones.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnHospitalizaciones.Enabled = false;
             this.btnHospitalizaciones.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnHospitalizaciones.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnHospitalizaciones.ForeColor = System.Drawing.Color.Gray;
@@ -277,6 +276,7 @@ namespace EvvoNor.Formularios
             this.btnHospitalizaciones.Size = new System.Drawing.Size(316, 36);
             this.btnHospitalizaciones.TabIndex = 13;
             this.btnHospitalizaciones.Text = "Reporte de hospitalizaciones";
+            this.btnHospitalizaciones.Click += new System.EventHandler(this.btnHospitalizaciones_Click);
             // 
             // frmPrincipal
             // 

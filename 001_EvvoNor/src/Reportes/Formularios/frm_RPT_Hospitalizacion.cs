@@ -7,7 +7,6 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
-using EvvoNor.Catalogos.Formularios;
 using DevExpress.XtraPrinting;
 using System.Globalization;
 using DevExpress.XtraCharts;
@@ -126,6 +125,31 @@ namespace EvvoNor.Reportes.Formularios
                 // DataRowCount counts only rows the grid's column filters let through, so the
                 // count matches what is visible.
                 lblTotalMovimientos.Text = $"Número de registros: {gvRPT_Hospitalizaciones.DataRowCount.ToString()}";
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Grafica de las hospitalizaciones por dia de ingreso, una linea por estatus, con los
+        /// mismos filtros que la rejilla.
+        /// </summary>
+        private void PlLlenarChartHistorialMascota()
+        {
+            try
+            {
+                ccHospitalizacion.DataSource = null;
+                DataTable pTblChart = N_Hospitalizaciones.CHARTS_HospitalizacionPacientes(atrFiltroInicial, atrFiltroFechaFinal, FlObtenStatusHospitalizacion(), cbUsuarios.EditValue.ToString());
+
+                if (pTblChart.Rows.Count == 0) { return; }
+
+                ccHospitalizacion.SeriesDataMember = "cEstatus";
+                ccHospitalizacion.SeriesTemplate.ArgumentDataMember = "dFechaIngreso";
+                ccHospitalizacion.SeriesTemplate.ValueDataMembers.Clear();
+                ccHospitalizacion.SeriesTemplate.ValueDataMembers.AddRange("nHospitalizaciones");
+                ccHospitalizacion.DataSource = pTblChart;
             }
             catch (Exception ex)
             {

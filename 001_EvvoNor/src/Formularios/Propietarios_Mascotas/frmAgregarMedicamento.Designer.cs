@@ -156,7 +156,6 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
             // 
             // nudFrecuencia
             // 
-            this.nudFrecuencia.BackColor = Color.Transparent;
             this.nudFrecuencia.Font = new Font("Segoe UI", 12F);
             this.nudFrecuencia.Location = new Point(12, 151);
             this.nudFrecuencia.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
@@ -192,7 +191,6 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
             // 
             // nudDuracion
             // 
-            this.nudDuracion.BackColor = Color.Transparent;
             this.nudDuracion.Font = new Font("Segoe UI", 12F);
             this.nudDuracion.Location = new Point(264, 151);
             this.nudDuracion.Maximum = new decimal(new int[] { 999, 0, 0, 0 });

@@ -1,0 +1,151 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraScheduler;
+using EvvoNor.Controles;
+using EvvoNor.Datos;
+using EvvoNor.Entidades;
+using EvvoNor.Formularios.Propietarios_Mascotas;
+using EvvoNor.Formularios.Propietarios_Mascotas.Hospitalizaciones;
+using EvvoNor.Negocio;
+using EvvoNor.Reportes;
+using EvvoNor.Reportes.Formularios;
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using UglyToad.PdfPig;
+using Xunit;
+
+namespace EvvoNor.Tests
+{
+    /// <summary>
+    /// Hospitalizaciones: la estancia con sus registros de revision y medicacion
+    /// (frmGestionHospitalizaciones, ctrlRegistroHospitalizacion, frmAgregarMedicamento) y el
+    /// reporte frm_RPT_Hospitalizacion con xrHospitalizaciones.
+    /// </summary>
+    public class HospitalizacionesTests
+    {
+        /// <summary>Propietario por insercion directa y su mascota por N_Mascotas; da (propietario, mascota).</summary>
+        private static Tuple<long, long> FlMascota(string cNombreMascota)
+        {
+            long nPropietario;
+            using (SqlConnection cnn = Conexion.ObtenerInstancia().CrearConexion())
+            {
+                cnn.Open();
+                SqlCommand cmd = new SqlCommand("INSERT INTO CTL_Propietarios (cNombre, cApellidoPaterno) VALUES (@cNombre, 'Pruebas'); SELECT LAST_INSERT_ID();", cnn);
+                cmd.Parameters.AddWithValue("@cNombre", "Dueño de " + cNombreMascota);
+                nPropietario = Convert.ToInt64(cmd.ExecuteScalar());
+            }
+            E_Mascotas eMascota = new E_Mascotas { nPorpietario = nPropietario, cNombreMascota = cNombreMascota, dFechaNacimiento = new DateTime(2020, 5, 1), nPeso = 12m, bActivo = true };
+            long nMascota = Convert.ToInt64(new N_Mascotas().GuardarMascota(eMascota, 1).Rows[0]["nMascota"]);
+            return Tuple.Create(nPropietario, nMascota);
+        }
+
+        [Fact]
+        public void HospitalizacionConRegistroYMedicamentoSeGuardaYSeDescuentaDelInventario()
+        {
+            Tuple<long, long> mascota = FlMascota("Rocky");
+            decimal nExistenciaAntes = N_Productos.ObtenerExistenciaProducto(1, 1, "");
+            long nHospitalizacion = 0;
+            int nRegistro = 0;
+
+            Pantalla.Ejecutar(() =>
+            {
+                frmGestionHospitalizaciones frm = new frmGestionHospitalizaciones(mascota.Item2, mascota.Item1, 1, 1);
+                frm.Show();
+                Assert.Contains("motivo", Pantalla.Mensaje(() => Pantalla.Clic(frm, "btnGuardar_Click")));
+                Pantalla.Control<TextBox>(frm, "txtMotivo").Text = "Gastroenteritis";
+                Assert.Equal("Información guardada correctamente", Pantalla.Mensaje(() => Pantalla.Clic(frm, "btnGuardar_Click")));
+                nHospitalizacion = Pantalla.Control<long>(frm, "atrHospitalizacion");
+
+                Pantalla.Clic(frm, "btnAgregarRegistro_Click");
+                ctrlRegistroHospitalizacion ctrl = (ctrlRegistroHospitalizacion)Pantalla.Control<FlowLayoutPanel>(frm, "flpRegistros").Controls[0];
+                Pantalla.Control<TextEdit>(ctrl, "txtTemperatura").Text = "38.5";
+                Pantalla.Control<TextEdit>(ctrl, "txtFrecuenciaCardiaca").Text = "120";
+                Pantalla.Control<TextEdit>(ctrl, "txtFrecuenciaRespiratoria").Text = "30";
+                Pantalla.Control<CheckBox>(ctrl, "checkVomito").Checked = true;
+
+                // El dialogo modal de medicamento se llena desde un reloj mientras esta abierto.
+                Timer reloj = new Timer { Interval = 100 };
+                reloj.Tick += (s, e) =>
+                {
+                    if (!(Pantalla.Abierta("frmAgregarMedicamento") is frmAgregarMedicamento frmMedicamento)) return;
+                    reloj.Stop();
+                    Pantalla.Control<SearchLookUpEdit>(frmMedicamento, "slueMedicamento").EditValue = 1L;
+                    Pantalla.Control<TextBox>(frmMedicamento, "txtCantidad").Text = "2";
+                    Pantalla.Control<NumericUpDown>(frmMedicamento, "nudFrecuencia").Value = 8;
+                    Pantalla.Control<NumericUpDown>(frmMedicamento, "nudDuracion").Value = 3;
+                    Pantalla.Clic(frmMedicamento, "btnAgregar_Click");
+                };
+                reloj.Start();
+                Pantalla.Clic(ctrl, "btnAgregarMedicamento_Click");
+                reloj.Dispose();
+
+                Assert.Equal("Información guardada correctamente", Pantalla.Mensaje(() => Pantalla.Clic(ctrl, "btnGuardar_Click")));
+                nRegistro = Pantalla.Control<int>(ctrl, "atrRegistro");
+                frm.Close();
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            });
+
+            DataTable dtHospitalizacion = N_Hospitalizaciones.ObtenHospitalizacionMascota(nHospitalizacion);
+            Assert.Equal("Gastroenteritis", dtHospitalizacion.Rows[0]["cMotivo"]);
+            DataSet dsRegistro = N_HospitalizacionesDetalleEncabezado.ObtenHospitalizacionesDetalleEncabezado(nHospitalizacion, nRegistro);
+            Assert.Equal(38.5m, Convert.ToDecimal(dsRegistro.Tables[0].Rows[0]["nTemperatura"]));
+            Assert.Equal(120m, Convert.ToDecimal(dsRegistro.Tables[0].Rows[0]["nFC"]));
+            Assert.True(Convert.ToBoolean(dsRegistro.Tables[0].Rows[0]["bVomito"]));
+            DataRow drMedicamento = dsRegistro.Tables[1].Rows.Cast<DataRow>().Single();
+            Assert.Equal(1L, Convert.ToInt64(drMedicamento["nMedicamento"]));
+            Assert.Equal("2 TABLETA VIA ORAL CADA 8 HORAS DURANTE 3 DÍAS.", drMedicamento["cInstrucciones"]);
+            Assert.Equal(nExistenciaAntes - 2m, N_Productos.ObtenerExistenciaProducto(1, 1, ""));
+        }
+
+        [Fact]
+        public void ElReporteListaLaHospitalizacionSoloEnUnRangoQueLaContiene()
+        {
+            Tuple<long, long> mascota = FlMascota("Canela");
+            E_Hospitalizaciones eHospitalizacion = new E_Hospitalizaciones
+            {
+                Propietario = mascota.Item1, Mascota = mascota.Item2, Establecimiento = 1, FechaIngreso = new DateTime(2023, 2, 10, 9, 30, 0),
+                TipoHospitalizacion = 1, NivelAtencionHospitalizacion = 2, Motivo = "Fractura", Observaciones = "", UsuarioMovimiento = 1
+            };
+            long nHospitalizacion = Convert.ToInt64(new N_Hospitalizaciones().GuardarHospitalizacion(eHospitalizacion).Rows[0]["nHospitalizacion"]);
+
+            Pantalla.Ejecutar(() =>
+            {
+                frm_RPT_Hospitalizacion frm = new frm_RPT_Hospitalizacion(1, 1);
+                frm.Show();
+                Pantalla.Control<RadioButton>(frm, "rbTodos").Checked = true;
+                bool FlListada(DateTime dInicio, DateTime dFinal)
+                {
+                    Pantalla.Control<DateNavigator>(frm, "dnFechaInicio").DateTime = dInicio;
+                    Pantalla.Control<DateNavigator>(frm, "dnFechaFinal").DateTime = dFinal;
+                    Pantalla.Clic(frm, "btnAplicar_Click");
+                    return Pantalla.Control<GridControl>(frm, "dgvRPT_Hospitalizaciones").DataSource is DataTable dt
+                        && dt.Rows.Cast<DataRow>().Any(r => Convert.ToInt64(r["Folio"]) == nHospitalizacion);
+                }
+                Assert.True(FlListada(new DateTime(2023, 2, 1), new DateTime(2023, 2, 28)));
+                Assert.False(FlListada(new DateTime(2023, 3, 1), new DateTime(2023, 3, 31)));
+                frm.Close();
+            });
+
+            string cRuta = Path.Combine(Path.GetTempPath(), "EvvoNor_Hospitalizaciones_" + nHospitalizacion + ".pdf");
+            xrHospitalizaciones reporte = new xrHospitalizaciones();
+            reporte.Parameters["dFechaInicio"].Value = new DateTime(2023, 2, 10);
+            reporte.Parameters["dFechaFinal"].Value = new DateTime(2023, 2, 10);
+            reporte.Parameters["nEstatus"].Value = (short)2;
+            reporte.Parameters["cUsuarios"].Value = "1";
+            reporte.Parameters["nUsuarioMovimiento"].Value = 1;
+            reporte.Parameters["nEstablecimiento"].Value = 1;
+            reporte.ExportToPdf(cRuta);
+            using (PdfDocument pdf = PdfDocument.Open(cRuta))
+            {
+                string cTexto = string.Join("\n", pdf.GetPages().Select(p => p.Text));
+                Assert.Contains("REPORTE DE HOSPITALIZACIONES", cTexto);
+                Assert.Contains("Canela", cTexto);
+                Assert.Contains("10/02/2023 09:30", cTexto);
+            }
+        }
+    }
+}

@@ -7,6 +7,7 @@ CREATE OR REPLACE VIEW VW_TransaccionesMascotas AS
 UNION ALL SELECT 2, 'Vacunas', t.nVacuna, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Vacunas t
 UNION ALL SELECT 3, 'FormulasMedicas', t.nFormulaMedica, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM FormulasMedicas t
 UNION ALL SELECT 4, 'Desparasitaciones', t.nDesparisitacion, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Desparasitaciones t
+UNION ALL SELECT 5, 'Hospitalizaciones', t.nHospitalizacion, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Hospitalizaciones t
 UNION ALL SELECT 6, 'Ordenes', t.nOrden, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM Ordenes t
 UNION ALL SELECT 7, 'ExamenesLaboratorio', t.nExamenLaboratorio, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM ExamenesLaboratorio t
 UNION ALL SELECT 8, 'ImagenesDiagnosticas', t.nImagenDiagnostica, t.nMascota, t.nPropietario, t.nEstablecimiento, t.dFechaRegistro, t.bActivo FROM ImagenesDiagnosticas t
@@ -141,6 +142,27 @@ END//
 CREATE OR REPLACE PROCEDURE SP_RPT_CartaResponsiva(IN nMascota BIGINT, IN nUsuarioMovimiento INT, IN nEstablecimiento INT, IN cPropietario VARCHAR(300))
 BEGIN
   CALL SP_RPT_DocumentoMascota(nMascota, nUsuarioMovimiento, nEstablecimiento);
+END//
+
+DELIMITER ;
+
+-- Estancias de hospitalizacion buscadas por mascota o propietario (issue 10). bTodos: sin filtro de
+-- estatus; si no, las de ese alta y esa defuncion.
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SP_ObtenHospitalizaciones(IN cBusqueda VARCHAR(200), IN bAlta TINYINT(1), IN bDefuncion TINYINT(1), IN bTodos TINYINT(1))
+BEGIN
+  SELECT h.nHospitalizacion, h.nMascota, m.cNombreMascota, h.nPropietario,
+         IFNULL(p.cNombre_Completo, CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno)) AS cPropietario,
+         h.dFechaIngreso, h.dFechaSalida, h.bAlta, h.bDefuncion, h.cMotivo
+  FROM Hospitalizaciones h
+  INNER JOIN CTL_Mascotas m ON m.nMascota = h.nMascota
+  LEFT JOIN CTL_Propietarios p ON p.nPropietario = h.nPropietario
+  WHERE h.bActivo = 1
+    AND (bTodos = 1 OR (h.bAlta = bAlta AND h.bDefuncion = bDefuncion))
+    AND (IFNULL(cBusqueda, '') = '' OR m.cNombreMascota LIKE CONCAT('%', cBusqueda, '%')
+         OR CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno) LIKE CONCAT('%', cBusqueda, '%'))
+  ORDER BY h.dFechaIngreso DESC;
 END//
 
 DELIMITER ;

@@ -106,3 +106,4 @@ BEGIN
 END//
 
 DELIMITER ;
+

@@ -1,6 +1,7 @@
 using EvvoNor.Formularios.Caja;
 using EvvoNor.Formularios.Inventario;
 using EvvoNor.Formularios.Productos;
+using EvvoNor.Reportes.Formularios;
 using System;
 using System.Windows.Forms;
 
@@ -50,6 +51,11 @@ namespace EvvoNor.Formularios
         private void btnCaja_Click(object sender, EventArgs e)
         {
             new frmCaja(atrUsuarioMovimiento, atrEstablecimiento).ShowDialog(this);
+        }
+
+        private void btnHospitalizaciones_Click(object sender, EventArgs e)
+        {
+            new frm_RPT_Hospitalizacion(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
         }
     }
 }

@@ -53,7 +53,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
         private void PlConfiguracionInicial()
         {
             clsLeer.PgLlenarSearchLookUpEditDataTable(slueMedicamento, N_Productos.ObtenerListadoProductosPorTipo(nTipoMedicamento, atrEstablecimiento), "nProducto", "cNombreCorto", false);
-            clsLeer.PgLlenarComboboxCatalogoDataTable(cbUnidades, N_Productos.ObtenerListadoUnidadMedidaReceta(), "nUnidadMedida", "cDescripcion");
+            clsLeer.PgLlenarComboboxCatalogoDataTable(cbUnidades, N_Productos.ObtenerListadoUnidadMedidaReceta(), "nUnidadMedidaReceta", "cDescripcion");
             clsLeer.PgLlenarComboboxCatalogoDataTable(cbViaAdmin, N_Productos.ObtenerViasAdministracion(), "nViaAdministracion", "cDescripcion");
             cbFrecuencia.SelectedIndex = 0;
             cbDuracion.SelectedIndex = 0;

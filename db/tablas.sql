@@ -385,3 +385,63 @@ CREATE TABLE VentasDetalle (
   nTotal DECIMAL(18,2) NOT NULL,
   FOREIGN KEY (nVenta) REFERENCES Ventas (nVenta)
 );
+
+-- Citas (issue 14): la agenda de frmCitas (tablas del DataSet dsEvvoNor: Appointments, Resources,
+-- CTL_Citas_Estatus y el color de cada tipo de registro en CTL_Transacciones), y el historial de
+-- estatus de cada cita. Label de la agenda es nTransaccion.
+ALTER TABLE CTL_Transacciones ADD COLUMN Color VARCHAR(20);
+UPDATE CTL_Transacciones SET Color = ELT(nTransaccion, '#9CC3E6', '#A9D08E', '#FFD966', '#F4B183', '#FF9999', '#C9C9C9',
+  '#B4A7D6', '#8EA9DB', '#F8CBAD', '#D5A6BD', '#FFE699', NULL, '#E06666', '#93C47D', '#CCCCCC');
+
+CREATE TABLE CTL_Citas_Estatus (
+  nCitaEstatus INT AUTO_INCREMENT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  cMenuDescripcion VARCHAR(100),
+  cColor VARCHAR(20),
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+INSERT INTO CTL_Citas_Estatus (cDescripcion, cMenuDescripcion, cColor) VALUES
+  ('Pendiente', '&Pendiente', '#FFC000'), ('Confirmada', '&Confirmada', '#5B9BD5'), ('Atendida', '&Atendida', '#70AD47'),
+  ('Cancelada', 'C&ancelada', '#C00000'), ('No asistió', '&No asistió', '#7F7F7F');
+
+CREATE TABLE Resources (
+  ResourceID INT AUTO_INCREMENT PRIMARY KEY,
+  ResourceName VARCHAR(100) NOT NULL,
+  Color VARCHAR(20),
+  Image LONGBLOB,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+
+CREATE TABLE Appointments (
+  UniqueID INT AUTO_INCREMENT PRIMARY KEY,
+  Type INT NOT NULL DEFAULT 0,
+  StartDate DATETIME NOT NULL,
+  EndDate DATETIME NOT NULL,
+  AllDay TINYINT(1) NOT NULL DEFAULT 0,
+  Subject VARCHAR(300),
+  Location VARCHAR(300),
+  Description VARCHAR(2000),
+  Status INT NOT NULL DEFAULT 1,
+  nTransaccion INT NOT NULL DEFAULT 1,
+  ResourceID INT,
+  ReminderInfo TEXT,
+  RecurrenceInfo TEXT,
+  TimeZoneId VARCHAR(100),
+  nPropietario BIGINT NOT NULL DEFAULT 0,
+  nMascota BIGINT NOT NULL DEFAULT 0,
+  nFolioTransaccion BIGINT NOT NULL DEFAULT 0,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1,
+  nUsuarioMovimiento INT,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);
+
+CREATE TABLE CitasEstatusHistorial (
+  nCitaEstatusHistorial BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nCita INT NOT NULL,
+  nEstatus INT NOT NULL,
+  nUsuarioMovimiento INT,
+  dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
+);

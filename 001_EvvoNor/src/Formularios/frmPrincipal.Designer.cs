@@ -87,7 +87,6 @@ namespace EvvoNor.Formularios
             // 
             this.btnCitas.BorderRadius = 3;
             this.btnCitas.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnCitas.Enabled = false;
             this.btnCitas.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnCitas.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnCitas.ForeColor = System.Drawing.Color.Gray;
@@ -97,6 +96,7 @@ namespace EvvoNor.Formularios
             this.btnCitas.Size = new System.Drawing.Size(316, 36);
             this.btnCitas.TabIndex = 1;
             this.btnCitas.Text = "Citas";
+            this.btnCitas.Click += new System.EventHandler(this.btnCitas_Click);
             // 
             // btnCaja
             // 

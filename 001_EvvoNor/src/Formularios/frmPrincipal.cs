@@ -1,4 +1,5 @@
 using EvvoNor.Formularios.Productos;
+using EvvoNor.Formularios.Propietarios_Mascotas;
 using System;
 using System.Windows.Forms;
 
@@ -33,6 +34,19 @@ namespace EvvoNor.Formularios
         private void btnCostosPreciosMasivo_Click(object sender, EventArgs e)
         {
             new frmCostosPreciosMasivo(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+        }
+
+        /// <summary>
+        /// La agenda general (todas las citas). frmCitas no trae borde ni botones de ventana; aqui
+        /// se le dan para poder cerrarla.
+        /// </summary>
+        private void btnCitas_Click(object sender, EventArgs e)
+        {
+            frmCitas frm = new frmCitas(atrEstablecimiento, 0, 0, atrUsuarioMovimiento, true);
+            frm.FormBorderStyle = FormBorderStyle.Sizable;
+            frm.ControlBox = true;
+            frm.Text = "Citas";
+            frm.ShowDialog(this);
         }
     }
 }

@@ -157,6 +157,40 @@ namespace EvvoNor.Tests
         }
 
         [Fact]
+        public void CitasBorradasEnLaAgendaQuedanInactivasConElUsuarioQueLasBorro()
+        {
+            string cMascota = "Max" + FlUnico(), cTelefono = "59" + FlUnico();
+            var (nPropietario, nMascota) = FlMascota(cMascota, cTelefono);
+            Assert.True(new N_Mascotas().GuardarCitaWEB("Dueño " + cMascota, cTelefono, cMascota, new DateTime(2031, 8, 4), new TimeSpan(17, 0, 0)));
+            Assert.True(new N_Mascotas().GuardarCitaWEB("Dueño " + cMascota, cTelefono, cMascota, new DateTime(2031, 8, 5), new TimeSpan(17, 0, 0)));
+            long[] nCitas = null;
+            Pantalla.Ejecutar(() =>
+            {
+                frmCitas frm = new frmCitas(1, 0, 0, 1, true);
+                frm.Show();
+                nCitas = FlCitasMascota(frm, nMascota).Select(r => Convert.ToInt64(r["UniqueID"])).ToArray();
+                SchedulerDataStorage sdsCitas = Pantalla.Control<SchedulerDataStorage>(frm, "sdsCitas");
+                // Dos borrados seguidos: cada guardado agrega y quita su propio @nUsuarioMovimiento.
+                foreach (long nCita in nCitas)
+                {
+                    sdsCitas.Appointments.Remove(sdsCitas.Appointments.Single(a => Convert.ToInt64(a.Id) == nCita));
+                }
+                Pantalla.Clic(frm, "btnActualizarCitas_Click");
+                Assert.Empty(FlCitasMascota(frm, nMascota));
+                frm.Close();
+            });
+
+            Assert.Equal(2, nCitas.Length);
+            using (SqlConnection conexion = Conexion.ObtenerInstancia().CrearConexion())
+            {
+                conexion.Open();
+                SqlCommand cmd = new SqlCommand("SELECT COUNT(*) FROM Appointments WHERE nMascota = @nMascota AND bActivo = 0 AND nUsuarioMovimiento = 1", conexion);
+                cmd.Parameters.AddWithValue("@nMascota", nMascota);
+                Assert.Equal(2, Convert.ToInt32(cmd.ExecuteScalar()));
+            }
+        }
+
+        [Fact]
         public void AgendarCitaSinMascotaNoLaGuarda()
         {
             Pantalla.Ejecutar(() =>

@@ -1,6 +1,7 @@
 using EvvoNor.Formularios.Caja;
 using EvvoNor.Formularios.Inventario;
 using EvvoNor.Formularios.Productos;
+using EvvoNor.Formularios.Propietarios_Mascotas;
 using EvvoNor.Reportes.Formularios;
 using System;
 using System.Windows.Forms;
@@ -56,6 +57,19 @@ namespace EvvoNor.Formularios
         private void btnHospitalizaciones_Click(object sender, EventArgs e)
         {
             new frm_RPT_Hospitalizacion(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+        }
+
+        /// <summary>
+        /// La agenda general (todas las citas). frmCitas no trae borde ni botones de ventana; aqui
+        /// se le dan para poder cerrarla.
+        /// </summary>
+        private void btnCitas_Click(object sender, EventArgs e)
+        {
+            frmCitas frm = new frmCitas(atrEstablecimiento, 0, 0, atrUsuarioMovimiento, true);
+            frm.FormBorderStyle = FormBorderStyle.Sizable;
+            frm.ControlBox = true;
+            frm.Text = "Citas";
+            frm.ShowDialog(this);
         }
     }
 }

@@ -385,3 +385,25 @@ CREATE TABLE VentasDetalle (
   nTotal DECIMAL(18,2) NOT NULL,
   FOREIGN KEY (nVenta) REFERENCES Ventas (nVenta)
 );
+
+-- Punto de venta: estatus de las ventas (Ventas.nEstatus) y los permisos por rol que revisa
+-- N_Usuarios.TienePermiso (3: devoluciones de ventas).
+CREATE TABLE CTL_EstatusVentas (
+  nEstatus SMALLINT PRIMARY KEY,
+  cDescripcion VARCHAR(50) NOT NULL
+);
+INSERT INTO CTL_EstatusVentas (nEstatus, cDescripcion) VALUES
+  (1, 'Pendiente de pago'), (2, 'Pago Parcial'), (3, 'Pagada'), (4, 'Cancelada');
+
+CREATE TABLE CTL_Permisos (
+  nPermiso INT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL
+);
+INSERT INTO CTL_Permisos (nPermiso, cDescripcion) VALUES (3, 'Devoluciones de ventas');
+
+CREATE TABLE RolesPermisos (
+  nRol INT NOT NULL,
+  nPermiso INT NOT NULL,
+  PRIMARY KEY (nRol, nPermiso)
+);
+INSERT INTO RolesPermisos (nRol, nPermiso) VALUES (1, 3);

@@ -61,3 +61,16 @@ BEGIN
 END//
 
 DELIMITER ;
+
+-- cPropietarioMascota llega como '<propietario>-<mascota>' (la clave de SP_ListarMascotasPropietarios).
+DELIMITER //
+CREATE OR REPLACE PROCEDURE SP_ActualizaPropietarioMascotaCotizacion(IN nCotizacion BIGINT, IN cPropietarioMascota VARCHAR(60), IN nEstablecimiento INT, IN nUsuarioMovimiento INT)
+BEGIN
+  UPDATE Cotizaciones c
+  SET c.nPropietario = CAST(SUBSTRING_INDEX(cPropietarioMascota, '-', 1) AS INTEGER),
+      c.nMascota = CAST(SUBSTRING_INDEX(cPropietarioMascota, '-', -1) AS INTEGER),
+      c.nUsuarioMovimiento = nUsuarioMovimiento, c.dFechaMovimiento = NOW()
+  WHERE c.nCotizacion = nCotizacion AND c.nEstablecimiento = nEstablecimiento;
+  SELECT 1 AS bRealizado;
+END//
+DELIMITER ;

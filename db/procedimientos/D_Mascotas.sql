@@ -26,3 +26,19 @@ BEGIN
 END//
 
 DELIMITER ;
+
+-- Propietarios con cada una de sus mascotas (y solos, mascota 0) para elegir el cliente de una venta,
+-- cotizacion o factura: la clave es '<propietario>-<mascota>'.
+DELIMITER //
+CREATE OR REPLACE PROCEDURE SP_ListarMascotasPropietarios()
+BEGIN
+  SELECT CONCAT(p.nPropietario, '-', IFNULL(m.nMascota, 0)) AS Propietario_Mascota,
+         CONCAT_WS(' - ', IFNULL(p.cNombre_Completo, CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno)), m.cNombreMascota) AS Propietario,
+         IFNULL(p.cNombre_Completo, CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno)) AS cPropietario,
+         IFNULL(m.cNombreMascota, '') AS cMascota
+  FROM CTL_Propietarios p
+  LEFT JOIN CTL_Mascotas m ON m.nPropietario = p.nPropietario AND m.bActivo = 1
+  WHERE p.bActivo = 1
+  ORDER BY cPropietario, cMascota;
+END//
+DELIMITER ;

@@ -57,3 +57,63 @@ BEGIN
 END//
 
 DELIMITER ;
+
+-- Punto de venta: productos activos con precio en el establecimiento, por nombre, nombre corto,
+-- tipo y subtipo ('0' o vacio: todos) y codigo de barras; o uno por su codigo de barras o su numero.
+DELIMITER //
+
+CREATE OR REPLACE PROCEDURE SP_ObtenProductosPuntoVenta(IN nEstablecimiento INT, IN cNombre VARCHAR(200), IN cNombreCorto VARCHAR(60),
+  IN nTipo VARCHAR(10), IN nSubTipo VARCHAR(10), IN cCodigoBarras VARCHAR(60))
+BEGIN
+  SELECT p.nProducto, p.cNombre, IFNULL(p.cNombreCorto, '') AS cNombreCorto, CONCAT(t.cDescripcion, ' / ', s.cDescripcion) AS cTipo_SubTipo,
+         pe.nPrecioPublico, FN_ObtenExistenciaActualProducto(nEstablecimiento, p.nProducto, '') AS nExistencia, p.cCodigoBarras, p.cImagen
+  FROM CTL_Productos p
+  INNER JOIN ProductosEstablecimientos pe ON pe.nProducto = p.nProducto AND pe.nEstablecimiento = nEstablecimiento
+  INNER JOIN CTL_TiposProductos t ON t.nTipo = p.nTipo
+  INNER JOIN CTL_SubTiposProductos s ON s.nSubTipo = p.nSubTipo
+  WHERE p.bActivo = 1
+    AND p.cNombre LIKE CONCAT('%', IFNULL(cNombre, ''), '%')
+    AND IFNULL(p.cNombreCorto, '') LIKE CONCAT('%', IFNULL(cNombreCorto, ''), '%')
+    AND (IFNULL(nTipo, '') IN ('', '0') OR p.nTipo = nTipo)
+    AND (IFNULL(nSubTipo, '') IN ('', '0') OR p.nSubTipo = nSubTipo)
+    AND IFNULL(p.cCodigoBarras, '') LIKE CONCAT('%', IFNULL(cCodigoBarras, ''), '%')
+  ORDER BY p.cNombre;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ObtenProductoPuntoVentaCodigoBarras(IN cCodigoBarras VARCHAR(60), IN nEstablecimiento INT)
+BEGIN
+  SELECT p.nProducto, p.cNombre, IFNULL(p.cNombreCorto, '') AS cNombreCorto, CONCAT(t.cDescripcion, ' / ', s.cDescripcion) AS cTipo_SubTipo,
+         pe.nPrecioPublico, FN_ObtenExistenciaActualProducto(nEstablecimiento, p.nProducto, '') AS nExistencia, p.cCodigoBarras, p.cImagen
+  FROM CTL_Productos p
+  INNER JOIN ProductosEstablecimientos pe ON pe.nProducto = p.nProducto AND pe.nEstablecimiento = nEstablecimiento
+  INNER JOIN CTL_TiposProductos t ON t.nTipo = p.nTipo
+  INNER JOIN CTL_SubTiposProductos s ON s.nSubTipo = p.nSubTipo
+  WHERE p.bActivo = 1 AND p.cCodigoBarras = cCodigoBarras;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ObtenProductoPuntoVentaCodigoProducto(IN nProducto BIGINT, IN nEstablecimiento INT)
+BEGIN
+  SELECT p.nProducto, p.cNombre, IFNULL(p.cNombreCorto, '') AS cNombreCorto, CONCAT(t.cDescripcion, ' / ', s.cDescripcion) AS cTipo_SubTipo,
+         pe.nPrecioPublico, FN_ObtenExistenciaActualProducto(nEstablecimiento, p.nProducto, '') AS nExistencia, p.cCodigoBarras, p.cImagen
+  FROM CTL_Productos p
+  INNER JOIN ProductosEstablecimientos pe ON pe.nProducto = p.nProducto AND pe.nEstablecimiento = nEstablecimiento
+  INNER JOIN CTL_TiposProductos t ON t.nTipo = p.nTipo
+  INNER JOIN CTL_SubTiposProductos s ON s.nSubTipo = p.nSubTipo
+  WHERE p.bActivo = 1 AND p.nProducto = nProducto;
+END//
+
+-- Una venta guardada: el encabezado y sus renglones con las columnas de la venta.
+CREATE OR REPLACE PROCEDURE SP_ObtenVenta(IN nEstablecimiento INT, IN nVenta BIGINT)
+BEGIN
+  SELECT v.nVenta, v.nPropietario, v.nMascota, v.nTotal, v.nEstatus, v.nCotizacion
+  FROM Ventas v WHERE v.nVenta = nVenta AND v.nEstablecimiento = nEstablecimiento;
+
+  SELECT d.nCantidad AS `Cant.`, d.nProducto AS `Código`, IF(d.nProducto = 0, d.cProducto, p.cNombre) AS `Descripción`, d.cLote AS Lote,
+         d.nPrecioUnitario AS Precio, d.nDescuento AS `( % ) Descuento`, d.nTotal AS Total
+  FROM VentasDetalle d
+  LEFT JOIN CTL_Productos p ON p.nProducto = d.nProducto
+  WHERE d.nVenta = nVenta AND d.nEstablecimiento = nEstablecimiento
+  ORDER BY d.nVentaDetalle;
+END//
+
+DELIMITER ;

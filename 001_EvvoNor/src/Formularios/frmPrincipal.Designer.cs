@@ -162,7 +162,6 @@ namespace EvvoNor.Formularios
             // 
             this.btnHistorialVentas.BorderRadius = 3;
             this.btnHistorialVentas.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnHistorialVentas.Enabled = false;
             this.btnHistorialVentas.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnHistorialVentas.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnHistorialVentas.ForeColor = System.Drawing.Color.Gray;
@@ -172,6 +171,7 @@ namespace EvvoNor.Formularios
             this.btnHistorialVentas.Size = new System.Drawing.Size(316, 36);
             this.btnHistorialVentas.TabIndex = 6;
             this.btnHistorialVentas.Text = "Historial de ventas";
+            this.btnHistorialVentas.Click += new System.EventHandler(this.btnHistorialVentas_Click);
             // 
             // btnHistorialCotizaciones
             // 

@@ -1,4 +1,5 @@
 using EvvoNor.Formularios.Productos;
+using EvvoNor.Formularios.PuntoDeVenta;
 using System;
 using System.Windows.Forms;
 
@@ -33,6 +34,11 @@ namespace EvvoNor.Formularios
         private void btnCostosPreciosMasivo_Click(object sender, EventArgs e)
         {
             new frmCostosPreciosMasivo(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+        }
+
+        private void btnHistorialVentas_Click(object sender, EventArgs e)
+        {
+            new frmHistorialVentas(atrUsuarioMovimiento, atrEstablecimiento).ShowDialog(this);
         }
     }
 }

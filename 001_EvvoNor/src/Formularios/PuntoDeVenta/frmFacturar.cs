@@ -15,7 +15,6 @@ using EvvoNor.Clases;
 using EvvoNor.Entidades;
 using EvvoNor.Formularios;
 using EvvoNor.Negocio;
-using static EvvoNor.Entidades.Comprobante;
 
 namespace EvvoNor.Formularios.PuntoDeVenta
 {

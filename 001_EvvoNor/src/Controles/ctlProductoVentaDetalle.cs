@@ -1,0 +1,23 @@
+using System.Drawing;
+
+namespace EvvoNor.Controles
+{
+    /// <summary>
+    /// Renglon de un producto vendido o cotizado: imagen, descripcion, cantidad por precio y total.
+    /// </summary>
+    public partial class ctlProductoVentaDetalle : DevExpress.XtraEditors.XtraUserControl
+    {
+        public ctlProductoVentaDetalle(string cDescripcion, decimal nCantidad, decimal nPrecioUnitario, decimal nTotal, Image imgProducto)
+        {
+            InitializeComponent();
+            lblDescripcion.Text = cDescripcion;
+            lblCantidadPrecio.Text = nCantidad.ToString("n2") + " x " + nPrecioUnitario.ToString("c2");
+            lblTotal.Text = nTotal.ToString("c2");
+            // Sin imagen se queda el cuadro en blanco.
+            if (imgProducto != null)
+            {
+                pbProducto.Image = imgProducto;
+            }
+        }
+    }
+}

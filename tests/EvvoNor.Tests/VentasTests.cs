@@ -181,6 +181,30 @@ namespace EvvoNor.Tests
         }
 
         [Fact]
+        public void LaVentanaPrincipalAbreElHistorialDeVentas()
+        {
+            string cAbierta = null;
+            Pantalla.Ejecutar(() =>
+            {
+                EvvoNor.Formularios.frmPrincipal frmPrincipal = new EvvoNor.Formularios.frmPrincipal(1, 1, "Administrador del Sistema", "Clinica Veterinaria EvvoNor");
+                frmPrincipal.Show();
+                Timer reloj = new Timer { Interval = 200 };
+                reloj.Tick += (s, e) =>
+                {
+                    Form frmHistorial = Pantalla.Abierta("frmHistorialVentas");
+                    if (frmHistorial == null) return;
+                    cAbierta = frmHistorial.Name;
+                    frmHistorial.Close();
+                };
+                reloj.Start();
+                Pantalla.Clic(frmPrincipal, "btnHistorialVentas_Click");
+                reloj.Stop();
+                frmPrincipal.Close();
+            });
+            Assert.Equal("frmHistorialVentas", cAbierta);
+        }
+
+        [Fact]
         public void UnaVentaSinProductosSeRechaza()
         {
             Pantalla.Ejecutar(() =>

@@ -19,7 +19,8 @@ namespace EvvoNor.Controles
         {
             this.pbProducto = new DevExpress.XtraEditors.PictureEdit();
             this.lblDescripcion = new DevExpress.XtraEditors.LabelControl();
-            this.lblCantidadPrecio = new DevExpress.XtraEditors.LabelControl();
+            this.lblPrecioUnitario = new DevExpress.XtraEditors.LabelControl();
+            this.lblCantidad = new DevExpress.XtraEditors.LabelControl();
             this.lblTotal = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.pbProducto.Properties)).BeginInit();
             this.SuspendLayout();
@@ -47,26 +48,35 @@ namespace EvvoNor.Controles
             this.lblDescripcion.TabIndex = 1;
             this.lblDescripcion.Text = "Producto";
             // 
-            // lblCantidadPrecio
+            // lblPrecioUnitario
             // 
-            this.lblCantidadPrecio.Appearance.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblCantidadPrecio.Appearance.ForeColor = System.Drawing.Color.DimGray;
-            this.lblCantidadPrecio.Appearance.Options.UseFont = true;
-            this.lblCantidadPrecio.Appearance.Options.UseForeColor = true;
-            this.lblCantidadPrecio.Location = new System.Drawing.Point(72, 36);
-            this.lblCantidadPrecio.Name = "lblCantidadPrecio";
-            this.lblCantidadPrecio.Size = new System.Drawing.Size(200, 15);
-            this.lblCantidadPrecio.TabIndex = 2;
-            this.lblCantidadPrecio.Text = "1.00 x $0.00";
+            this.lblPrecioUnitario.Appearance.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPrecioUnitario.Appearance.ForeColor = System.Drawing.Color.DimGray;
+            this.lblPrecioUnitario.Appearance.Options.UseFont = true;
+            this.lblPrecioUnitario.Appearance.Options.UseForeColor = true;
+            this.lblPrecioUnitario.Location = new System.Drawing.Point(72, 36);
+            this.lblPrecioUnitario.Name = "lblPrecioUnitario";
+            this.lblPrecioUnitario.Size = new System.Drawing.Size(200, 15);
+            this.lblPrecioUnitario.TabIndex = 2;
+            this.lblPrecioUnitario.Text = "$0.00 c/u";
+            // 
+            // lblCantidad
+            // 
+            this.lblCantidad.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCantidad.Appearance.Options.UseFont = true;
+            this.lblCantidad.Location = new System.Drawing.Point(462, 24);
+            this.lblCantidad.Name = "lblCantidad";
+            this.lblCantidad.Size = new System.Drawing.Size(80, 17);
+            this.lblCantidad.TabIndex = 4;
+            this.lblCantidad.Text = "1.00";
             // 
             // lblTotal
             // 
-            this.lblTotal.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.lblTotal.Appearance.Font = new System.Drawing.Font("Segoe UI Semibold", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblTotal.Appearance.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.lblTotal.Appearance.Options.UseFont = true;
             this.lblTotal.Appearance.Options.UseForeColor = true;
-            this.lblTotal.Location = new System.Drawing.Point(400, 24);
+            this.lblTotal.Location = new System.Drawing.Point(553, 24);
             this.lblTotal.Name = "lblTotal";
             this.lblTotal.Size = new System.Drawing.Size(100, 17);
             this.lblTotal.TabIndex = 3;
@@ -79,11 +89,12 @@ namespace EvvoNor.Controles
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.lblTotal);
-            this.Controls.Add(this.lblCantidadPrecio);
+            this.Controls.Add(this.lblCantidad);
+            this.Controls.Add(this.lblPrecioUnitario);
             this.Controls.Add(this.lblDescripcion);
             this.Controls.Add(this.pbProducto);
             this.Name = "ctlProductoVentaDetalle";
-            this.Size = new System.Drawing.Size(510, 68);
+            this.Size = new System.Drawing.Size(650, 68);
             ((System.ComponentModel.ISupportInitialize)(this.pbProducto.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -94,7 +105,8 @@ namespace EvvoNor.Controles
 
         private DevExpress.XtraEditors.PictureEdit pbProducto;
         private DevExpress.XtraEditors.LabelControl lblDescripcion;
-        private DevExpress.XtraEditors.LabelControl lblCantidadPrecio;
+        private DevExpress.XtraEditors.LabelControl lblPrecioUnitario;
+        private DevExpress.XtraEditors.LabelControl lblCantidad;
         private DevExpress.XtraEditors.LabelControl lblTotal;
     }
 }

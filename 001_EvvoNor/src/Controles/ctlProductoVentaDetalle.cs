@@ -3,7 +3,7 @@ using System.Drawing;
 namespace EvvoNor.Controles
 {
     /// <summary>
-    /// Renglon de un producto vendido o cotizado: imagen, descripcion, cantidad por precio y total.
+    /// Renglon de un producto vendido o cotizado: imagen, descripcion, precio unitario, cantidad y total.
     /// </summary>
     public partial class ctlProductoVentaDetalle : DevExpress.XtraEditors.XtraUserControl
     {
@@ -11,7 +11,8 @@ namespace EvvoNor.Controles
         {
             InitializeComponent();
             lblDescripcion.Text = cDescripcion;
-            lblCantidadPrecio.Text = nCantidad.ToString("n2") + " x " + nPrecioUnitario.ToString("c2");
+            lblPrecioUnitario.Text = nPrecioUnitario.ToString("c2") + " c/u";
+            lblCantidad.Text = nCantidad.ToString("n2");
             lblTotal.Text = nTotal.ToString("c2");
             // Sin imagen se queda el cuadro en blanco.
             if (imgProducto != null)

@@ -29,6 +29,7 @@ namespace EvvoNor.Formularios.Facturacion
             this.dgvFactura.AllowUserToAddRows = false;
             this.dgvFactura.AllowUserToDeleteRows = false;
             this.dgvFactura.AllowUserToResizeRows = false;
+            this.dgvFactura.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgvFactura.BackgroundColor = System.Drawing.Color.White;
             this.dgvFactura.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.dgvFactura.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.RaisedHorizontal;
@@ -54,6 +55,19 @@ namespace EvvoNor.Formularios.Facturacion
             this.dgvFactura.RowTemplate.Height = 36;
             this.dgvFactura.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvFactura.Theme = Guna.UI2.WinForms.Enums.DataGridViewPresetThemes.Default;
+            this.dgvFactura.ThemeStyle.BackColor = System.Drawing.Color.White;
+            this.dgvFactura.ThemeStyle.GridColor = System.Drawing.SystemColors.Window;
+            this.dgvFactura.ThemeStyle.HeaderStyle.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
+            this.dgvFactura.ThemeStyle.HeaderStyle.BorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
+            this.dgvFactura.ThemeStyle.HeaderStyle.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dgvFactura.ThemeStyle.HeaderStyle.ForeColor = System.Drawing.Color.Black;
+            this.dgvFactura.ThemeStyle.HeaderStyle.Height = 40;
+            this.dgvFactura.ThemeStyle.RowsStyle.BackColor = System.Drawing.Color.White;
+            this.dgvFactura.ThemeStyle.RowsStyle.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.dgvFactura.ThemeStyle.RowsStyle.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.dgvFactura.ThemeStyle.RowsStyle.Height = 36;
+            this.dgvFactura.ThemeStyle.RowsStyle.SelectionBackColor = System.Drawing.SystemColors.MenuBar;
+            this.dgvFactura.ThemeStyle.RowsStyle.SelectionForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
             this.dgvFactura.Location = new System.Drawing.Point(12, 12);
             this.dgvFactura.Name = "dgvFactura";
             this.dgvFactura.Size = new System.Drawing.Size(876, 376);

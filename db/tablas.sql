@@ -1172,3 +1172,11 @@ CREATE TABLE CitasEstatusHistorial (
   nUsuarioMovimiento INT,
   dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
 );
+
+-- Punto de venta: estatus de las ventas (Ventas.nEstatus).
+CREATE TABLE CTL_EstatusVentas (
+  nEstatus SMALLINT PRIMARY KEY,
+  cDescripcion VARCHAR(50) NOT NULL
+);
+INSERT INTO CTL_EstatusVentas (nEstatus, cDescripcion) VALUES
+  (1, 'Pendiente de pago'), (2, 'Pago Parcial'), (3, 'Pagada'), (4, 'Cancelada');

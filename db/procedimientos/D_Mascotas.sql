@@ -177,11 +177,16 @@ END//
 
 CREATE OR REPLACE PROCEDURE SP_ListarMascotasPropietarios()
 BEGIN
-  SELECT m.nMascota, m.nPropietario, FN_NomenclaturaMascotaCita(m.nMascota) AS cMascotaPropietario, m.cNombreMascota,
+  SELECT CONCAT(p.nPropietario, '-', IFNULL(m.nMascota, 0)) AS Propietario_Mascota,
+         CONCAT_WS(' - ', IFNULL(p.cNombre_Completo, CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno)), m.cNombreMascota) AS Propietario,
+         IFNULL(p.cNombre_Completo, CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno)) AS cPropietario,
+         IFNULL(m.cNombreMascota, '') AS cMascota, m.nMascota, p.nPropietario,
+         FN_NomenclaturaMascotaCita(m.nMascota) AS cMascotaPropietario, m.cNombreMascota,
          CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno) AS cNombrePropietario
-  FROM CTL_Mascotas m JOIN CTL_Propietarios p ON p.nPropietario = m.nPropietario
-  WHERE m.bActivo = 1 AND p.bActivo = 1
-  ORDER BY m.cNombreMascota;
+  FROM CTL_Propietarios p
+  LEFT JOIN CTL_Mascotas m ON m.nPropietario = p.nPropietario AND m.bActivo = 1
+  WHERE p.bActivo = 1
+  ORDER BY cPropietario, cMascota;
 END//
 
 CREATE OR REPLACE PROCEDURE SP_ObtenerInformacionCita(IN cMascotaPropietario VARCHAR(500))
@@ -250,3 +255,4 @@ BEGIN
 END//
 
 DELIMITER ;
+

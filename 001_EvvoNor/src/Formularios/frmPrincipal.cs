@@ -2,6 +2,7 @@ using EvvoNor.Formularios.Caja;
 using EvvoNor.Formularios.Inventario;
 using EvvoNor.Formularios.Productos;
 using EvvoNor.Formularios.Propietarios_Mascotas;
+using EvvoNor.Formularios.PuntoDeVenta;
 using EvvoNor.Reportes.Formularios;
 using System;
 using System.Windows.Forms;
@@ -70,6 +71,11 @@ namespace EvvoNor.Formularios
             frm.ControlBox = true;
             frm.Text = "Citas";
             frm.ShowDialog(this);
+        }
+
+        private void btnHistorialVentas_Click(object sender, EventArgs e)
+        {
+            new frmHistorialVentas(atrUsuarioMovimiento, atrEstablecimiento).ShowDialog(this);
         }
     }
 }

@@ -115,6 +115,22 @@ namespace EvvoNor.Tests
         }
 
         [Fact]
+        public void DashboardSumaLasVentasDelPeriodoSinLasCanceladas()
+        {
+            using (SqlConnection cnn = EvvoNor.Datos.Conexion.ObtenerInstancia().CrearConexion())
+            {
+                cnn.Open();
+                new SqlCommand("INSERT INTO Ventas (nEstablecimiento, dFechaVenta, nEstatus, nTotal) VALUES (1, '2031-03-05 10:00', 3, 100), (1, '2031-03-05 11:00', 4, 40), (1, '2031-03-09 12:00', 1, 60)", cnn).ExecuteNonQuery();
+            }
+            DataRow dr = N_Dashboard.CHARTS_Totales(new DateTime(2031, 3, 1), new DateTime(2031, 3, 31)).Rows[0];
+            Assert.Equal(2, Convert.ToInt32(dr["nVentas"]));
+            Assert.Equal(160m, Convert.ToDecimal(dr["nTotalVentas"]));
+            Assert.Equal(new[] { "5:100.00", "9:60.00" }, N_Dashboard.CHARTS_VentasPorDia(2031, 3).Rows.Cast<DataRow>().Select(r => r["nDia"] + ":" + r["nTotal"]));
+            Assert.Equal(160m, Convert.ToDecimal(N_Dashboard.CHARTS_VentasAnuales(2031).Rows[0]["nTotal"]));
+            Assert.Contains(N_Dashboard.CHARTS_ObtenListadoAñosVentas().Rows.Cast<DataRow>(), r => Convert.ToInt32(r["nAnio"]) == 2031);
+        }
+
+        [Fact]
         public void CatalogosBuscaEnElCampoYRechazaUnCampoQueNoEsDelCatalogo()
         {
             N_Catalogos catalogos = new N_Catalogos();

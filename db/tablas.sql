@@ -1180,3 +1180,49 @@ CREATE TABLE CTL_EstatusVentas (
 );
 INSERT INTO CTL_EstatusVentas (nEstatus, cDescripcion) VALUES
   (1, 'Pendiente de pago'), (2, 'Pago Parcial'), (3, 'Pagada'), (4, 'Cancelada');
+
+-- Facturacion (issue 19): las facturas timbradas de las ventas y los datos de facturacion del
+-- establecimiento. El CSD de prueba del SAT (CSD/, clave 12345678a) y la carpeta de los XML
+-- (Facturas/) van junto al programa; las rutas son relativas a su carpeta, como RutaCadenaOriginal40.
+-- El usuario y la clave de la API son los del sustituto de timbrado (127.0.0.1:5082).
+CREATE TABLE Facturas (
+  nFactura BIGINT AUTO_INCREMENT PRIMARY KEY,
+  nVenta BIGINT NOT NULL,
+  nEstatus SMALLINT NOT NULL DEFAULT 1,
+  cUUID VARCHAR(40),
+  cSerie VARCHAR(25),
+  cFolio VARCHAR(40),
+  dFecha DATETIME,
+  cRFCEmisor VARCHAR(13),
+  cNombreEmisor VARCHAR(300),
+  cRFCReceptor VARCHAR(13),
+  cNombreReceptor VARCHAR(300),
+  cCodigoPostalReceptor VARCHAR(10),
+  cDomicilioFiscalReceptor VARCHAR(300),
+  nRegimenFiscalReceptor INT,
+  cUsoCFDI VARCHAR(5),
+  nSubtotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nIVA DECIMAL(18,2) NOT NULL DEFAULT 0,
+  nTotal DECIMAL(18,2) NOT NULL DEFAULT 0,
+  cMetodoPago VARCHAR(3),
+  cFormaPago VARCHAR(3),
+  cMoneda VARCHAR(3),
+  cTipoComprobante VARCHAR(1),
+  cRutaXML VARCHAR(500),
+  dFechaTimbrado DATETIME,
+  cSelloCFDI TEXT,
+  cSelloSAT TEXT,
+  cCertificadoCFDI VARCHAR(30),
+  cCertificadoSAT VARCHAR(30),
+  cQR LONGBLOB,
+  cRfcProvCertif VARCHAR(13),
+  nUsuarioMovimiento INT,
+  dFechaRegistro DATETIME NOT NULL DEFAULT NOW(),
+  FOREIGN KEY (nVenta) REFERENCES Ventas (nVenta)
+);
+
+UPDATE CTL_Establecimientos e
+SET e.cRutaCertificado = 'CSD/EKU9003173C9.cer', e.cRutaKey = 'CSD/EKU9003173C9.key', e.cClaveCertificado = '12345678a',
+    e.cNoCertificado = '30001000000500003416', e.cRutaGuardadoXML = 'Facturas', e.cDomicilioFiscal = 'Av. Principal 100, Centro',
+    e.cUsuarioAPI_Timbrado = 'evvonor', e.cClaveAPI_Timbrado = 'clave'
+WHERE e.nEstablecimiento = 1;

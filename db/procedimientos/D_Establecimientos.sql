@@ -61,4 +61,41 @@ BEGIN
   WHERE u.nUsuario = nUsuario;
 END//
 
+-- frmFacturar: los datos de facturacion del establecimiento de la venta (con el folio siguiente) y sus
+-- renglones con las claves del SAT. Los precios llevan el IVA (16 %, o 0 si el producto esta exento).
+-- Sin RFC del establecimiento no hay nada que facturar: no da tablas.
+CREATE OR REPLACE PROCEDURE SP_ObtenInformacionFactura(IN nVenta BIGINT)
+BEGIN
+  IF EXISTS (SELECT 1 FROM Ventas v INNER JOIN CTL_Establecimientos e ON e.nEstablecimiento = v.nEstablecimiento
+             WHERE v.nVenta = nVenta AND IFNULL(e.cRFC, '') <> '') THEN
+    SELECT (SELECT IFNULL(MAX(f.nFactura), 0) + 1 FROM Facturas f) AS nFolioFacturacion, e.cAbreviatura AS cSerie, e.cRutaGuardadoXML,
+           e.cRutaCertificado, e.cRutaKey, e.cClaveCertificado,
+           SUM(ROUND(d.nTotal / (1 + IF(IFNULL(pr.bExentoIva, 0) = 1, 0, 0.16)), 2)) AS nSubTotal, SUM(d.nTotal) AS nTotal,
+           CAST(0.16 AS DECIMAL(7,6)) AS nTasaOCuota, e.cCodigoPostal, e.cRFC, e.cRazonSocial, e.nRegimenFiscal,
+           e.cUsuarioAPI_Timbrado, e.cClaveAPI_Timbrado, e.cNoCertificado, CAST(NULL AS BINARY) AS cQR, CAST(NULL AS CHAR(13)) AS cRfcProvCertif
+    FROM Ventas v
+    INNER JOIN CTL_Establecimientos e ON e.nEstablecimiento = v.nEstablecimiento
+    INNER JOIN VentasDetalle d ON d.nVenta = v.nVenta
+    LEFT JOIN CTL_Productos pr ON pr.nProducto = d.nProducto
+    WHERE v.nVenta = nVenta
+    GROUP BY e.nEstablecimiento;
+
+    SELECT r.cSAT_ClaveProdServ, r.cSAT_Unidad, r.cNombre, r.nCantidad,
+           CAST(ROUND(r.nImporte / (1 + r.nTasa) / r.nCantidad, 6) AS DECIMAL(18,6)) AS nPrecioUnitario,
+           ROUND(r.nImporte / (1 + r.nTasa), 2) AS nTotal, CAST(r.nTasa AS DECIMAL(7,6)) AS nTasaOCuota,
+           r.nImporte - ROUND(r.nImporte / (1 + r.nTasa), 2) AS nIva
+    FROM (SELECT d.nVentaDetalle, pr.cSAT_ClaveProdServ, pr.cSAT_Unidad, IF(d.nProducto = 0, d.cProducto, pr.cNombre) AS cNombre, d.nCantidad,
+                 d.nTotal AS nImporte, IF(IFNULL(pr.bExentoIva, 0) = 1, 0, 0.16) AS nTasa
+          FROM VentasDetalle d LEFT JOIN CTL_Productos pr ON pr.nProducto = d.nProducto
+          WHERE d.nVenta = nVenta) r
+    ORDER BY r.nVentaDetalle;
+  END IF;
+END//
+
+-- Usuario y clave de la API de timbrado del establecimiento (D_Establecimientos y D_Facturas).
+CREATE OR REPLACE PROCEDURE SP_ObtenCredencialesTimbrado(IN nEstablecimiento INT)
+BEGIN
+  SELECT e.cUsuarioAPI_Timbrado, e.cClaveAPI_Timbrado FROM CTL_Establecimientos e WHERE e.nEstablecimiento = nEstablecimiento;
+END//
+
 DELIMITER ;

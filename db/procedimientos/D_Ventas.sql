@@ -86,8 +86,8 @@ BEGIN
   SELECT d.nProducto, d.nCantidad, d.cLote FROM VentasDetalle d WHERE d.nVenta = nVenta ORDER BY d.nVentaDetalle;
 END//
 
--- frmDetalleVenta: el encabezado (una fila) y los renglones. Las facturas llegan con la facturacion
--- (nFactura 0 y sin XML mientras tanto).
+-- frmDetalleVenta: el encabezado (una fila) y los renglones, con la factura vigente de la venta
+-- (nFactura 0 y sin XML si no esta facturada).
 CREATE OR REPLACE PROCEDURE SP_ObtenDetalleVenta(IN nVenta BIGINT)
 BEGIN
   SELECT v.dFechaVenta, LPAD(v.nVenta, 14, '0') AS cVenta, IFNULL(u.cNombreYApellidos, '') AS cCajero, IFNULL(cj.cDescripcion, '') AS cCaja,
@@ -99,7 +99,7 @@ BEGIN
          FN_ObtenMontoPagadoVenta(v.nVenta) AS nMontoPagado,
          NOT EXISTS (SELECT 1 FROM MovimientosCaja mc WHERE mc.nVenta = v.nVenta AND mc.nTipoMovimiento = 1 AND mc.bCancelado = 0 AND mc.nMetodoPago <> 1) AS bDiponibleRembolsoEfectivo,
          IF(v.nEstatus = 4, 0, v.nTotal - FN_ObtenMontoPagadoVenta(v.nVenta)) AS nMontoPendiente,
-         v.nPropietario, 0 AS nFactura, NULL AS cRutaXML,
+         v.nPropietario, IFNULL(f.nFactura, 0) AS nFactura, f.cRutaXML,
          CONCAT(v.nPropietario, '-', v.nMascota) AS Propietario_Mascota,
          ev.cDescripcion AS cEstatusVenta
   FROM Ventas v
@@ -109,6 +109,7 @@ BEGIN
   LEFT JOIN CTL_Cajas cj ON cj.nCaja = c.nCaja
   LEFT JOIN CTL_Propietarios p ON p.nPropietario = v.nPropietario
   LEFT JOIN CTL_Mascotas m ON m.nMascota = v.nMascota
+  LEFT JOIN Facturas f ON f.nVenta = v.nVenta AND f.nEstatus = 1
   WHERE v.nVenta = nVenta;
 
   SELECT pr.cImagen, IF(d.nProducto = 0, d.cProducto, pr.cNombre) AS cDescripcion, d.nCantidad, d.nPrecioUnitario, d.nTotal

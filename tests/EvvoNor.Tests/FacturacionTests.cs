@@ -13,12 +13,12 @@ using Xunit;
 namespace EvvoNor.Tests
 {
     /// <summary>
-    /// Factura CFDI 4.0 de ClsHerramientas con el CSD de prueba (Datos/EKU9003173C9.cer y .key,
+    /// Factura CFDI 4.0 de ClsHerramientas con el CSD de prueba (CSD/EKU9003173C9.cer y .key del programa,
     /// clave 12345678a) y el sustituto del servicio de timbrado (stubs/Timbrado, 127.0.0.1:5082).
     /// </summary>
     public class FacturacionTests
     {
-        private static readonly string cDatos = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Datos");
+        private static readonly string cDatos = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CSD");
 
         /// <summary>Arma el DataSet como lo da SP_ObtenInformacionFactura y genera el XML sellado.</summary>
         private static string FlGeneraFactura()

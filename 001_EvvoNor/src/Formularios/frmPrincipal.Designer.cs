@@ -192,7 +192,6 @@ namespace EvvoNor.Formularios
             // 
             this.btnXML_PDF.BorderRadius = 3;
             this.btnXML_PDF.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnXML_PDF.Enabled = false;
             this.btnXML_PDF.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnXML_PDF.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnXML_PDF.ForeColor = System.Drawing.Color.Gray;
@@ -202,6 +201,7 @@ namespace EvvoNor.Formularios
             this.btnXML_PDF.Size = new System.Drawing.Size(316, 36);
             this.btnXML_PDF.TabIndex = 8;
             this.btnXML_PDF.Text = "XML a PDF";
+            this.btnXML_PDF.Click += new System.EventHandler(this.btnXML_PDF_Click);
             // 
             // btnVentasDia
             // 

@@ -1,4 +1,5 @@
 using EvvoNor.Formularios.Caja;
+using EvvoNor.Formularios.Facturacion;
 using EvvoNor.Formularios.Inventario;
 using EvvoNor.Formularios.Productos;
 using EvvoNor.Formularios.Propietarios_Mascotas;
@@ -38,6 +39,11 @@ namespace EvvoNor.Formularios
         private void btnCostosPreciosMasivo_Click(object sender, EventArgs e)
         {
             new frmCostosPreciosMasivo(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+        }
+
+        private void btnXML_PDF_Click(object sender, EventArgs e)
+        {
+            new frmXML_PDF(atrEstablecimiento).ShowDialog(this);
         }
 
         private void btnInventario_Click(object sender, EventArgs e)

@@ -34,5 +34,6 @@ namespace EvvoNor.Properties
         internal static Bitmap circulo_registro => FlImagenEnBlanco(32);
         internal static Bitmap circulo_remisiones => FlImagenEnBlanco(32);
         internal static Bitmap circulo_vacuna => FlImagenEnBlanco(32);
+        internal static Bitmap subir_archivo => FlImagenEnBlanco(64);
     }
 }

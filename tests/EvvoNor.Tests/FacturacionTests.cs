@@ -2,7 +2,6 @@ using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraReports.UI;
 using EvvoNor.Clases;
 using EvvoNor.Entidades;
-using EvvoNor.Formularios.Facturacion;
 using EvvoNor.Formularios.PuntoDeVenta;
 using EvvoNor.Negocio;
 using EvvoNor.WS_TimbradoFacturas;
@@ -228,18 +227,32 @@ namespace EvvoNor.Tests
             File.WriteAllText(cRutaXML, ret.XMLResultado);
 
             string cRutaPDF = Path.ChangeExtension(cRutaXML, ".pdf");
+            string cArchivo = null;
             Pantalla.Ejecutar(() =>
             {
-                frmXML_PDF frm = new frmXML_PDF(1);
-                frm.Show();
-                DataObject datos = new DataObject(DataFormats.FileDrop, new[] { cRutaXML });
-                frm.GetType().GetMethod("btnSubirArchivo_DragDrop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(frm, new object[] { null, new DragEventArgs(datos, 0, 0, 0, DragDropEffects.All, DragDropEffects.All) });
-                Assert.Equal(Path.GetFileName(cRutaXML), Pantalla.Control<DevExpress.XtraEditors.LabelControl>(frm, "lblNombreArchivo").Text);
-                // Lo que hace "Guardar documento" con el reporte del visor.
-                ((XtraReport)Pantalla.Control<DocumentViewer>(frm, "dvFactura").DocumentSource).ExportToPdf(cRutaPDF);
-                frm.Close();
+                // Se abre con el boton "XML a PDF" de la ventana principal.
+                EvvoNor.Formularios.frmPrincipal frmPrincipal = new EvvoNor.Formularios.frmPrincipal(1, 1, "Administrador del Sistema", "Clinica Veterinaria EvvoNor");
+                frmPrincipal.Show();
+                Timer reloj = new Timer { Interval = 200 };
+                reloj.Tick += (s, e) =>
+                {
+                    Form frm = Pantalla.Abierta("frmXML_PDF");
+                    if (frm == null) return;
+                    reloj.Stop();
+                    DataObject datos = new DataObject(DataFormats.FileDrop, new[] { cRutaXML });
+                    frm.GetType().GetMethod("btnSubirArchivo_DragDrop", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(frm, new object[] { null, new DragEventArgs(datos, 0, 0, 0, DragDropEffects.All, DragDropEffects.All) });
+                    cArchivo = Pantalla.Control<DevExpress.XtraEditors.LabelControl>(frm, "lblNombreArchivo").Text;
+                    // Lo que hace "Guardar documento" con el reporte del visor.
+                    ((XtraReport)Pantalla.Control<DocumentViewer>(frm, "dvFactura").DocumentSource).ExportToPdf(cRutaPDF);
+                    frm.Close();
+                };
+                reloj.Start();
+                Pantalla.Clic(frmPrincipal, "btnXML_PDF_Click");
+                reloj.Stop();
+                frmPrincipal.Close();
             });
+            Assert.Equal(Path.GetFileName(cRutaXML), cArchivo);
 
             string cTexto;
             using (PdfDocument pdf = PdfDocument.Open(cRutaPDF))

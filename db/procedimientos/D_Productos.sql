@@ -371,4 +371,32 @@ BEGIN
   ORDER BY d.nVentaDetalle;
 END//
 
+-- frm_RPT_ProducosStockBajo: los productos activos del establecimiento con menos existencia (la de sus
+-- lotes si los maneja) que su stock minimo.
+CREATE OR REPLACE PROCEDURE SP_ObtenProductosBajoStock(IN nEstablecimiento INT)
+BEGIN
+  SELECT x.nProducto AS `Código`, x.cCodigoBarras AS `Código de barras`, x.cNombre AS Producto,
+         x.nExistencia AS Existencia, x.nStockMinimo AS `Stock mínimo`
+  FROM (SELECT p.nProducto, p.cCodigoBarras, p.cNombre, p.nStockMinimo,
+               IF(p.bManejaLote = 1,
+                  (SELECT IFNULL(SUM(l.nExistenciaActual), 0) FROM ProductosLotes l WHERE l.nEstablecimiento = pe.nEstablecimiento AND l.nProducto = p.nProducto),
+                  pe.nExistencia) AS nExistencia
+        FROM CTL_Productos p
+        INNER JOIN ProductosEstablecimientos pe ON pe.nProducto = p.nProducto
+        WHERE pe.nEstablecimiento = nEstablecimiento AND p.bActivo = 1) x
+  WHERE x.nExistencia < x.nStockMinimo
+  ORDER BY x.cNombre;
+END//
+
+-- xrProductosStockBajo. Tabla 0: encabezado del reporte; tabla 1: los renglones de la pantalla.
+CREATE OR REPLACE PROCEDURE SP_RPT_ObtenProductosBajoStock(IN nUsuarioMovimiento INT, IN nEstablecimiento INT)
+BEGIN
+  SELECT e.cNombre AS cEstablecimiento, e.cDomicilio, e.cTelefono, e.cLogoEmpresa,
+         (SELECT u.cNombreYApellidos FROM CTL_Usuarios u WHERE u.nUsuario = nUsuarioMovimiento) AS cUsuario,
+         DATE_FORMAT(NOW(), '%d/%m/%Y %H:%i') AS cFechaGeneracion
+  FROM CTL_Establecimientos e
+  WHERE e.nEstablecimiento = nEstablecimiento;
+  CALL SP_ObtenProductosBajoStock(nEstablecimiento);
+END//
+
 DELIMITER ;

@@ -226,4 +226,79 @@ BEGIN
   ORDER BY m.nMovimientoCaja;
 END//
 
+-- Reportes de ventas (frm_RPT_Ventas_Dia, _Mes y _Producto): las ventas no canceladas del establecimiento
+-- entre dos fechas (dias completos), por dia, por mes y por producto.
+CREATE OR REPLACE PROCEDURE SP_ObtenReporteVentas(IN FechaInicio DATETIME, IN FechaFin DATETIME, IN nEstablecimiento INT)
+BEGIN
+  SELECT DATE(v.dFechaVenta) AS Fecha, COUNT(*) AS Ventas, SUM(v.nTotal) AS Total
+  FROM Ventas v
+  WHERE v.nEstablecimiento = nEstablecimiento AND v.nEstatus <> 4
+    AND DATE(v.dFechaVenta) BETWEEN DATE(FechaInicio) AND DATE(FechaFin)
+  GROUP BY DATE(v.dFechaVenta)
+  ORDER BY Fecha;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ObtenReporteVentasPorMes(IN FechaInicio DATETIME, IN FechaFin DATETIME, IN nEstablecimiento INT)
+BEGIN
+  SELECT YEAR(v.dFechaVenta) AS `Año`,
+         ELT(MONTH(v.dFechaVenta), 'Enero', 'Febrero', 'Marzo', 'Abril', 'Mayo', 'Junio', 'Julio', 'Agosto',
+             'Septiembre', 'Octubre', 'Noviembre', 'Diciembre') AS Mes,
+         COUNT(*) AS Ventas, SUM(v.nTotal) AS Total
+  FROM Ventas v
+  WHERE v.nEstablecimiento = nEstablecimiento AND v.nEstatus <> 4
+    AND DATE(v.dFechaVenta) BETWEEN DATE(FechaInicio) AND DATE(FechaFin)
+  GROUP BY YEAR(v.dFechaVenta), MONTH(v.dFechaVenta)
+  ORDER BY YEAR(v.dFechaVenta), MONTH(v.dFechaVenta);
+END//
+
+-- Los conceptos libres (nProducto 0) se agrupan por su descripcion.
+CREATE OR REPLACE PROCEDURE SP_ObtenReporteVentasProductos(IN dFechaInicio DATETIME, IN dFechaFinal DATETIME, IN nEstablecimiento INT)
+BEGIN
+  SELECT d.nProducto AS `Código`, IF(d.nProducto = 0, d.cProducto, pr.cNombre) AS Producto,
+         SUM(d.nCantidad) AS Cantidad, SUM(d.nTotal) AS Total
+  FROM VentasDetalle d
+  INNER JOIN Ventas v ON v.nVenta = d.nVenta
+  LEFT JOIN CTL_Productos pr ON pr.nProducto = d.nProducto
+  WHERE v.nEstablecimiento = nEstablecimiento AND v.nEstatus <> 4
+    AND DATE(v.dFechaVenta) BETWEEN DATE(dFechaInicio) AND DATE(dFechaFinal)
+  GROUP BY d.nProducto, IF(d.nProducto = 0, d.cProducto, pr.cNombre)
+  ORDER BY Total DESC, Producto;
+END//
+
+-- xrVentasPorDia, xrVentasPorMes y xrVentasPorProducto. Las fechas llegan como texto "yyyy - MM - dd".
+-- Tabla 0: encabezado del reporte; tabla 1: los renglones de la pantalla.
+CREATE OR REPLACE PROCEDURE SP_RPT_EncabezadoReporteVentas(IN nEstablecimiento INT, IN vInicio DATE, IN vFinal DATE, IN nUsuarioMovimiento INT)
+BEGIN
+  SELECT e.cNombre AS cEstablecimiento, e.cDomicilio, e.cTelefono, e.cLogoEmpresa,
+         CONCAT(DATE_FORMAT(vInicio, '%d/%m/%Y'), ' - ', DATE_FORMAT(vFinal, '%d/%m/%Y')) AS cPeriodo,
+         (SELECT u.cNombreYApellidos FROM CTL_Usuarios u WHERE u.nUsuario = nUsuarioMovimiento) AS cUsuario,
+         DATE_FORMAT(NOW(), '%d/%m/%Y %H:%i') AS cFechaGeneracion
+  FROM CTL_Establecimientos e
+  WHERE e.nEstablecimiento = nEstablecimiento;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_RPT_ObtenReporteVentasPorDia(IN nEstablecimiento INT, IN dFechaInicio VARCHAR(20), IN dFechaFinal VARCHAR(20), IN nUsuarioMovimiento INT)
+BEGIN
+  DECLARE vInicio DATE DEFAULT STR_TO_DATE(REPLACE(dFechaInicio, ' ', ''), '%Y-%m-%d');
+  DECLARE vFinal DATE DEFAULT STR_TO_DATE(REPLACE(dFechaFinal, ' ', ''), '%Y-%m-%d');
+  CALL SP_RPT_EncabezadoReporteVentas(nEstablecimiento, vInicio, vFinal, nUsuarioMovimiento);
+  CALL SP_ObtenReporteVentas(vInicio, vFinal, nEstablecimiento);
+END//
+
+CREATE OR REPLACE PROCEDURE SP_RPT_ObtenReporteVentasPorMes(IN nEstablecimiento INT, IN dFechaInicio VARCHAR(20), IN dFechaFinal VARCHAR(20), IN nUsuarioMovimiento INT)
+BEGIN
+  DECLARE vInicio DATE DEFAULT STR_TO_DATE(REPLACE(dFechaInicio, ' ', ''), '%Y-%m-%d');
+  DECLARE vFinal DATE DEFAULT STR_TO_DATE(REPLACE(dFechaFinal, ' ', ''), '%Y-%m-%d');
+  CALL SP_RPT_EncabezadoReporteVentas(nEstablecimiento, vInicio, vFinal, nUsuarioMovimiento);
+  CALL SP_ObtenReporteVentasPorMes(vInicio, vFinal, nEstablecimiento);
+END//
+
+CREATE OR REPLACE PROCEDURE SP_RPT_ObtenReporteVentasProductos(IN nEstablecimiento INT, IN dFechaInicio VARCHAR(20), IN dFechaFinal VARCHAR(20), IN nUsuarioMovimiento INT)
+BEGIN
+  DECLARE vInicio DATE DEFAULT STR_TO_DATE(REPLACE(dFechaInicio, ' ', ''), '%Y-%m-%d');
+  DECLARE vFinal DATE DEFAULT STR_TO_DATE(REPLACE(dFechaFinal, ' ', ''), '%Y-%m-%d');
+  CALL SP_RPT_EncabezadoReporteVentas(nEstablecimiento, vInicio, vFinal, nUsuarioMovimiento);
+  CALL SP_ObtenReporteVentasProductos(vInicio, vFinal, nEstablecimiento);
+END//
+
 DELIMITER ;

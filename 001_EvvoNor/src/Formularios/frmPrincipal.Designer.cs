@@ -207,7 +207,6 @@ namespace EvvoNor.Formularios
             // 
             this.btnVentasDia.BorderRadius = 3;
             this.btnVentasDia.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnVentasDia.Enabled = false;
             this.btnVentasDia.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnVentasDia.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnVentasDia.ForeColor = System.Drawing.Color.Gray;
@@ -217,12 +216,12 @@ namespace EvvoNor.Formularios
             this.btnVentasDia.Size = new System.Drawing.Size(316, 36);
             this.btnVentasDia.TabIndex = 9;
             this.btnVentasDia.Text = "Reporte de ventas por día";
+            this.btnVentasDia.Click += new System.EventHandler(this.btnVentasDia_Click);
             // 
             // btnVentasMes
             // 
             this.btnVentasMes.BorderRadius = 3;
             this.btnVentasMes.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnVentasMes.Enabled = false;
             this.btnVentasMes.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnVentasMes.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnVentasMes.ForeColor = System.Drawing.Color.Gray;
@@ -232,12 +231,12 @@ namespace EvvoNor.Formularios
             this.btnVentasMes.Size = new System.Drawing.Size(316, 36);
             this.btnVentasMes.TabIndex = 10;
             this.btnVentasMes.Text = "Reporte de ventas por mes";
+            this.btnVentasMes.Click += new System.EventHandler(this.btnVentasMes_Click);
             // 
             // btnVentasProducto
             // 
             this.btnVentasProducto.BorderRadius = 3;
             this.btnVentasProducto.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnVentasProducto.Enabled = false;
             this.btnVentasProducto.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnVentasProducto.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnVentasProducto.ForeColor = System.Drawing.Color.Gray;
@@ -247,12 +246,12 @@ namespace EvvoNor.Formularios
             this.btnVentasProducto.Size = new System.Drawing.Size(316, 36);
             this.btnVentasProducto.TabIndex = 11;
             this.btnVentasProducto.Text = "Reporte de ventas por producto";
+            this.btnVentasProducto.Click += new System.EventHandler(this.btnVentasProducto_Click);
             // 
             // btnProductosStockBajo
             // 
             this.btnProductosStockBajo.BorderRadius = 3;
             this.btnProductosStockBajo.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnProductosStockBajo.Enabled = false;
             this.btnProductosStockBajo.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnProductosStockBajo.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnProductosStockBajo.ForeColor = System.Drawing.Color.Gray;
@@ -262,6 +261,7 @@ namespace EvvoNor.Formularios
             this.btnProductosStockBajo.Size = new System.Drawing.Size(316, 36);
             this.btnProductosStockBajo.TabIndex = 12;
             this.btnProductosStockBajo.Text = "Productos con stock bajo";
+            this.btnProductosStockBajo.Click += new System.EventHandler(this.btnProductosStockBajo_Click);
             // 
             // btnHospitalizaciones
             // 

@@ -60,6 +60,26 @@ namespace EvvoNor.Formularios
             new frm_RPT_Hospitalizacion(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
         }
 
+        private void btnVentasDia_Click(object sender, EventArgs e)
+        {
+            new frm_RPT_Ventas_Dia(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+        }
+
+        private void btnVentasMes_Click(object sender, EventArgs e)
+        {
+            new frm_RPT_Ventas_Mes(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+        }
+
+        private void btnVentasProducto_Click(object sender, EventArgs e)
+        {
+            new frm_RPT_Ventas_Producto(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+        }
+
+        private void btnProductosStockBajo_Click(object sender, EventArgs e)
+        {
+            new frm_RPT_ProducosStockBajo(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+        }
+
         /// <summary>
         /// La agenda general (todas las citas). frmCitas no trae borde ni botones de ventana; aqui
         /// se le dan para poder cerrarla.

@@ -10,7 +10,6 @@ using System.Globalization;
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Suite;
 using DevExpress.XtraReports.UI;
-using EvvoNor.Reportes.Formularios.Clasificacion;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;

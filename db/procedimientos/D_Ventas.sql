@@ -266,7 +266,7 @@ BEGIN
 END//
 
 -- xrVentasPorDia, xrVentasPorMes y xrVentasPorProducto. Las fechas llegan como texto "yyyy - MM - dd".
--- Tabla 0: encabezado del reporte; tabla 1: los renglones de la pantalla.
+-- Tabla 0: encabezado del reporte (uso interno: SP_RPT_EncabezadoReporteVentas); tabla 1: los renglones de la pantalla.
 CREATE OR REPLACE PROCEDURE SP_RPT_EncabezadoReporteVentas(IN nEstablecimiento INT, IN vInicio DATE, IN vFinal DATE, IN nUsuarioMovimiento INT)
 BEGIN
   SELECT e.cNombre AS cEstablecimiento, e.cDomicilio, e.cTelefono, e.cLogoEmpresa,

@@ -1180,3 +1180,35 @@ CREATE TABLE CTL_EstatusVentas (
 );
 INSERT INTO CTL_EstatusVentas (nEstatus, cDescripcion) VALUES
   (1, 'Pendiente de pago'), (2, 'Pago Parcial'), (3, 'Pagada'), (4, 'Cancelada');
+
+-- Expediente de la mascota (issue 13): catalogos del examen fisico de la consulta y la configuracion
+-- de la rejilla de cada tipo de registro en frmRegistroMascotas (nGrid de su eGridTransacciones;
+-- nColumna cuenta las columnas colEditar y colBorrar, asi que el folio es la 2).
+CREATE TABLE CTL_EstadosExamenFisico (
+  nEstadoExFi INT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_EstadosExamenFisico (nEstadoExFi, cDescripcion) VALUES (1, 'Normal'), (2, 'Anormal'), (3, 'No evaluado');
+
+CREATE TABLE CTL_TiposMembranasMucosas (
+  nTipoMembranaMucosa INT PRIMARY KEY,
+  cDescripcion VARCHAR(100) NOT NULL,
+  bActivo TINYINT(1) NOT NULL DEFAULT 1
+);
+INSERT INTO CTL_TiposMembranasMucosas (nTipoMembranaMucosa, cDescripcion) VALUES
+  (1, 'Rosadas'), (2, 'Pálidas'), (3, 'Hiperémicas'), (4, 'Cianóticas'), (5, 'Ictéricas'), (6, 'Secas');
+
+INSERT INTO CONFIG_ColumnasGrid (nGrid, nColumna, nLongigutdColumna, cNombreColumna, nAnchoDivisor, bColumnaVisible) VALUES
+  (6, 2, 70, 'Folio', 0, 1), (6, 3, 90, 'Fecha', 0, 1), (6, 4, 60, 'Hora', 0, 1), (6, 5, 250, 'Motivo', 0, 1), (6, 6, 250, 'Diagnóstico presuntivo', 0, 1),
+  (9, 2, 70, 'Folio', 0, 1), (9, 3, 90, 'Fecha', 0, 1), (9, 4, 200, 'Vacuna', 0, 1), (9, 5, 110, 'Próxima vacuna', 0, 1), (9, 6, 250, 'Observaciones', 0, 1),
+  (10, 2, 70, 'Folio', 0, 1), (10, 3, 90, 'Fecha', 0, 1), (10, 4, 300, 'Diagnóstico', 0, 1), (10, 5, 250, 'Observaciones', 0, 1),
+  (11, 2, 70, 'Folio', 0, 1), (11, 3, 90, 'Fecha', 0, 1), (11, 4, 200, 'Desparasitante', 0, 1), (11, 5, 120, 'Dosis', 0, 1), (11, 6, 110, 'Próxima aplicación', 0, 1),
+  (12, 2, 70, 'Folio', 0, 1), (12, 3, 120, 'Ingreso', 0, 1), (12, 4, 120, 'Salida', 0, 1), (12, 5, 150, 'Tipo', 0, 1), (12, 6, 250, 'Motivo', 0, 1),
+  (13, 2, 70, 'Folio', 0, 1), (13, 3, 90, 'Fecha', 0, 1), (13, 4, 60, 'Hora', 0, 1), (13, 5, 110, 'Próxima cita', 0, 1), (13, 6, 250, 'Observaciones', 0, 1),
+  (14, 2, 70, 'Folio', 0, 1), (14, 3, 90, 'Fecha', 0, 1), (14, 4, 200, 'Laboratorio', 0, 1), (14, 5, 300, 'Observaciones', 0, 1),
+  (15, 2, 70, 'Folio', 0, 1), (15, 3, 90, 'Fecha', 0, 1), (15, 4, 60, 'Hora', 0, 1), (15, 5, 180, 'Laboratorio', 0, 1), (15, 6, 180, 'Examen', 0, 1), (15, 7, 250, 'Observaciones', 0, 1),
+  (16, 2, 70, 'Folio', 0, 1), (16, 3, 90, 'Fecha', 0, 1), (16, 4, 200, 'Centro de diagnóstico', 0, 1), (16, 5, 150, 'Estudio', 0, 1), (16, 6, 250, 'Observaciones', 0, 1),
+  (17, 2, 70, 'Folio', 0, 1), (17, 3, 120, 'Ingreso', 0, 1), (17, 4, 120, 'Salida', 0, 1), (17, 5, 170, 'Alimento', 0, 1), (17, 6, 250, 'Observaciones', 0, 1),
+  (18, 2, 70, 'Folio', 0, 1), (18, 3, 90, 'Fecha', 0, 1), (18, 4, 60, 'Hora', 0, 1), (18, 5, 180, 'Tipo de cirugía', 0, 1), (18, 6, 300, 'Descripción quirúrgica', 0, 1),
+  (19, 2, 70, 'Folio', 0, 1), (19, 3, 90, 'Fecha', 0, 1), (19, 4, 200, 'Unidad receptora', 0, 1), (19, 5, 250, 'Razón', 0, 1), (19, 6, 180, 'Responsable', 0, 1);

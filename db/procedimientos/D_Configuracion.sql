@@ -76,4 +76,30 @@ BEGIN
   DEALLOCATE PREPARE vSentencia;
 END//
 
+-- Expediente (issue 13): cancela un registro de la mascota (bActivo = 0) segun su tipo
+-- (frmRegistroMascotas.eRegistroMascotas). Regresa si se cancelo y el mensaje que muestra la pantalla.
+CREATE OR REPLACE PROCEDURE SP_DesactivarTransaccion_Historico(IN nTransaccion INT, IN nFolio BIGINT, IN nUsuarioMovimiento INT)
+BEGIN
+  CASE nTransaccion
+  WHEN 1 THEN UPDATE Consultas t SET t.bActivo = 0, t.nUsuarioMovimiento = nUsuarioMovimiento, t.dFechaMovimiento = NOW() WHERE t.nConsulta = nFolio AND t.bActivo = 1;
+  WHEN 2 THEN UPDATE Vacunas t SET t.bActivo = 0, t.nUsuarioMovimiento = nUsuarioMovimiento, t.dFechaMovimiento = NOW() WHERE t.nVacuna = nFolio AND t.bActivo = 1;
+  WHEN 3 THEN UPDATE FormulasMedicas t SET t.bActivo = 0, t.nUsuarioMovimiento = nUsuarioMovimiento, t.dFechaMovimiento = NOW() WHERE t.nFormulaMedica = nFolio AND t.bActivo = 1;
+  WHEN 4 THEN UPDATE Desparasitaciones t SET t.bActivo = 0, t.nUsuarioMovimiento = nUsuarioMovimiento, t.dFechaMovimiento = NOW() WHERE t.nDesparisitacion = nFolio AND t.bActivo = 1;
+  WHEN 5 THEN UPDATE Hospitalizaciones t SET t.bActivo = 0, t.nUsuarioMovimiento = nUsuarioMovimiento WHERE t.nHospitalizacion = nFolio AND t.bActivo = 1;
+  WHEN 6 THEN UPDATE Ordenes t SET t.bActivo = 0, t.nUsuarioMovimiento = nUsuarioMovimiento, t.dFechaMovimiento = NOW() WHERE t.nOrden = nFolio AND t.bActivo = 1;
+  WHEN 7 THEN UPDATE ExamenesLaboratorio t SET t.bActivo = 0, t.nUsuarioMovimiento = nUsuarioMovimiento, t.dFechaMovimiento = NOW() WHERE t.nExamenLaboratorio = nFolio AND t.bActivo = 1;
+  WHEN 8 THEN UPDATE ImagenesDiagnosticas t SET t.bActivo = 0, t.nUsuarioMovimiento = nUsuarioMovimiento, t.dFechaMovimiento = NOW() WHERE t.nImagenDiagnostica = nFolio AND t.bActivo = 1;
+  WHEN 9 THEN UPDATE PeluqueriaSpa t SET t.bActivo = 0, t.nUsuarioMovimiento = nUsuarioMovimiento, t.dFechaMovimiento = NOW() WHERE t.nPeluqueriaSpa = nFolio AND t.bActivo = 1;
+  WHEN 10 THEN UPDATE Guarderias t SET t.bActivo = 0, t.nUsuarioMovimiento = nUsuarioMovimiento, t.dFechaMovimiento = NOW() WHERE t.nGuarderia = nFolio AND t.bActivo = 1;
+  WHEN 13 THEN UPDATE Cirugias t SET t.bActivo = 0, t.nUsuarioMovimiento = nUsuarioMovimiento, t.dFechaMovimiento = NOW() WHERE t.nCirugia = nFolio AND t.bActivo = 1;
+  WHEN 14 THEN UPDATE Remisiones t SET t.bActivo = 0, t.nUsuarioMovimiento = nUsuarioMovimiento, t.dFechaMovimiento = NOW() WHERE t.nRemision = nFolio AND t.bActivo = 1;
+  ELSE DO 0;
+  END CASE;
+  IF ROW_COUNT() > 0 THEN
+    SELECT 1 AS bResultado, 'Movimiento eliminado correctamente' AS cMensaje;
+  ELSE
+    SELECT 0 AS bResultado, 'No se encontró el movimiento o ya estaba eliminado' AS cMensaje;
+  END IF;
+END//
+
 DELIMITER ;

@@ -254,5 +254,118 @@ BEGIN
   SELECT 1 AS bGuardado;
 END//
 
-DELIMITER ;
+-- Expediente (issue 13): los registros activos de la mascota de un tipo (frmRegistroMascotas.eRegistroMascotas).
+-- La primera columna es el folio con el nombre que lee la edicion de cada tipo; las demas son las que
+-- nombra la configuracion de rejilla del tipo (CONFIG_ColumnasGrid).
+CREATE OR REPLACE PROCEDURE SP_ListarTransacciones(IN nTransaccion INT, IN nPropietario BIGINT, IN nMascota BIGINT)
+BEGIN
+  CASE nTransaccion
+  WHEN 1 THEN
+    SELECT t.nConsulta, DATE_FORMAT(t.dFecha, '%d/%m/%Y') AS cFecha, TIME_FORMAT(t.dHora, '%H:%i') AS cHora, t.cMotivo, t.cDiagnosticoPresuntivo
+    FROM Consultas t WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.bActivo = 1 ORDER BY t.nConsulta DESC;
+  WHEN 2 THEN
+    SELECT t.nVacuna, DATE_FORMAT(t.dFechaVacuna, '%d/%m/%Y') AS cFecha, p.cNombre AS cVacuna, DATE_FORMAT(t.dFechaProximaVacuna, '%d/%m/%Y') AS cFechaProxima, t.cObservaciones
+    FROM Vacunas t JOIN CTL_Productos p ON p.nProducto = t.nProducto
+    WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.bActivo = 1 ORDER BY t.nVacuna DESC;
+  WHEN 3 THEN
+    SELECT t.nFormulaMedica, DATE_FORMAT(t.dFechaFormulaMedica, '%d/%m/%Y') AS cFecha, t.cDiagnostico, t.cObservaciones
+    FROM FormulasMedicas t WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.bActivo = 1 ORDER BY t.nFormulaMedica DESC;
+  WHEN 4 THEN
+    SELECT t.nDesparisitacion, DATE_FORMAT(t.dFechaAplicacion, '%d/%m/%Y') AS cFecha, p.cNombre AS cProducto, t.cDosis, DATE_FORMAT(t.dFechaProximaAplicacion, '%d/%m/%Y') AS cFechaProxima
+    FROM Desparasitaciones t JOIN CTL_Productos p ON p.nProducto = t.nProducto
+    WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.bActivo = 1 ORDER BY t.nDesparisitacion DESC;
+  WHEN 5 THEN
+    SELECT t.nHospitalizacion, DATE_FORMAT(t.dFechaIngreso, '%d/%m/%Y %H:%i') AS cFechaIngreso, DATE_FORMAT(t.dFechaSalida, '%d/%m/%Y %H:%i') AS cFechaSalida,
+           h.cDescripcion AS cTipoHospitalizacion, t.cMotivo
+    FROM Hospitalizaciones t LEFT JOIN CTL_TiposHospitalizaciones h ON h.nTipoHospitalizacion = t.nTipoHospitalizacion
+    WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.bActivo = 1 ORDER BY t.nHospitalizacion DESC;
+  WHEN 6 THEN
+    SELECT t.nOrden, DATE_FORMAT(t.dFechaOrden, '%d/%m/%Y') AS cFecha, l.cDescripcion AS cLaboratorio, t.cObservaciones
+    FROM Ordenes t LEFT JOIN CTL_Laboratorios l ON l.nLaboratorio = t.nLaboratorio
+    WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.bActivo = 1 ORDER BY t.nOrden DESC;
+  WHEN 7 THEN
+    SELECT t.nExamenLaboratorio, DATE_FORMAT(t.dFecha, '%d/%m/%Y') AS cFecha, TIME_FORMAT(t.dHora, '%H:%i') AS cHora, l.cDescripcion AS cLaboratorio,
+           s.cDescripcion AS cExamen, t.cObservaciones
+    FROM ExamenesLaboratorio t LEFT JOIN CTL_Laboratorios l ON l.nLaboratorio = t.nLaboratorio LEFT JOIN CTL_SubTiposOrdenes s ON s.nSubTipoOrden = t.nSubTipoOrden
+    WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.bActivo = 1 ORDER BY t.nExamenLaboratorio DESC;
+  WHEN 8 THEN
+    SELECT t.nImagenDiagnostica, DATE_FORMAT(t.dFecha, '%d/%m/%Y') AS cFecha, c.cDescripcion AS cCentroDiagnostico, s.cDescripcion AS cEstudio, t.cObservaciones
+    FROM ImagenesDiagnosticas t LEFT JOIN CTL_CentrosDiagnosticos c ON c.nCentroDiagnostico = t.nCentroDiagnostico LEFT JOIN CTL_SubTiposOrdenes s ON s.nSubTipoOrden = t.nSubTipoOrden
+    WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.bActivo = 1 ORDER BY t.nImagenDiagnostica DESC;
+  WHEN 9 THEN
+    SELECT t.nPeluqueriaSpa, DATE_FORMAT(t.dFechaCita, '%d/%m/%Y') AS cFecha, TIME_FORMAT(t.dHoraCita, '%H:%i') AS cHora,
+           DATE_FORMAT(t.dFechaProximaCita, '%d/%m/%Y') AS cFechaProxima, t.cObservaciones
+    FROM PeluqueriaSpa t WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.bActivo = 1 ORDER BY t.nPeluqueriaSpa DESC;
+  WHEN 10 THEN
+    SELECT t.nGuarderia, DATE_FORMAT(TIMESTAMP(t.dFechaIngreso, t.dHoraIngreso), '%d/%m/%Y %H:%i') AS cFechaIngreso,
+           DATE_FORMAT(TIMESTAMP(t.dFechaSalida, t.dHoraSalida), '%d/%m/%Y %H:%i') AS cFechaSalida, a.cDescripcion AS cTipoAlimento, t.cObservaciones
+    FROM Guarderias t LEFT JOIN CTL_TiposAlimentosGuarderia a ON a.nTipoAlimentoGuarderia = t.nTipoAlimentoGuarderia
+    WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.bActivo = 1 ORDER BY t.nGuarderia DESC;
+  WHEN 13 THEN
+    SELECT t.nCirugia, DATE_FORMAT(t.dFecha, '%d/%m/%Y') AS cFecha, DATE_FORMAT(t.dHora, '%H:%i') AS cHora, c.cDescripcion AS cTipoCirugia, t.cDescripcionQuirurgica
+    FROM Cirugias t JOIN CTL_TiposCirugias c ON c.nTipoCirugia = t.nTipoCirugia
+    WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.bActivo = 1 ORDER BY t.nCirugia DESC;
+  WHEN 14 THEN
+    SELECT t.nRemision, DATE_FORMAT(t.dFecha, '%d/%m/%Y') AS cFecha, t.cUnidadReceptora, t.cRazon, u.cNombreYApellidos AS cResponsable
+    FROM Remisiones t LEFT JOIN CTL_Usuarios u ON u.nUsuario = t.nUsuarioResponsable
+    WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.bActivo = 1 ORDER BY t.nRemision DESC;
+  ELSE
+    SELECT NULL AS nFolio FROM DUAL WHERE 1 = 0;
+  END CASE;
+END//
 
+-- Historial de la mascota para sus tarjetas (ctrlHistoriaConsulta): cada registro, activo o cancelado, y el
+-- alta de la mascota (tipo 12), del mas reciente al mas antiguo.
+CREATE OR REPLACE PROCEDURE SP_ListarHistorialMascota(IN nPropietario BIGINT, IN nMascota BIGINT)
+BEGIN
+  SELECT h.nTransaccion, h.cTransaccion, h.nFolio, h.cTexto, h.dFechaRegistro, DATE_FORMAT(h.dFechaRegistro, '%d/%m/%Y %H:%i') AS cFecha, h.bActivo
+  FROM (SELECT t.nTransaccion, c.cDescripcion AS cTransaccion, t.nFolio, CONCAT('Folio: <b>', t.nFolio, '</b>') AS cTexto, t.dFechaRegistro, t.bActivo
+        FROM VW_TransaccionesMascotas t JOIN CTL_Transacciones c ON c.nTransaccion = t.nTransaccion
+        WHERE t.nPropietario = nPropietario AND t.nMascota = nMascota
+        UNION ALL
+        SELECT 12, 'Registro de mascota', m.nMascota, CONCAT('Alta de <b>', m.cNombreMascota, '</b>'), m.dFechaRegistro, m.bActivo
+        FROM CTL_Mascotas m WHERE m.nPropietario = nPropietario AND m.nMascota = nMascota) h
+  ORDER BY h.dFechaRegistro DESC, h.nFolio DESC;
+END//
+
+-- Un registro del expediente con su mascota y su propietario.
+CREATE OR REPLACE PROCEDURE SP_ObtenDatosTransaccion(IN nTransaccion INT, IN nPropietario BIGINT, IN nMascota BIGINT, IN nFolioTransaccion BIGINT)
+BEGIN
+  SELECT t.nTransaccion, c.cDescripcion AS cTransaccion, t.nFolio, t.dFechaRegistro, t.bActivo, t.nEstablecimiento,
+         t.nPropietario, TRIM(IFNULL(p.cNombre_Completo, CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno))) AS cPropietario,
+         p.cTelefonoMovil, t.nMascota, m.cNombreMascota
+  FROM VW_TransaccionesMascotas t JOIN CTL_Transacciones c ON c.nTransaccion = t.nTransaccion
+  JOIN CTL_Propietarios p ON p.nPropietario = t.nPropietario JOIN CTL_Mascotas m ON m.nMascota = t.nMascota
+  WHERE t.nTransaccion = nTransaccion AND t.nPropietario = nPropietario AND t.nMascota = nMascota AND t.nFolio = nFolioTransaccion;
+END//
+
+-- Registros del expediente de todas las mascotas entre dos fechas (ambas incluidas), por tipo, propietario y
+-- mascota (texto contenido); nEstado 1: activos, 0: cancelados, otro valor: todos.
+CREATE OR REPLACE PROCEDURE SP_ObtenHistorialMovimientos(IN dFechaInicial DATETIME, IN dFechaFinal DATETIME, IN cMovimiento VARCHAR(100),
+  IN cPropietario VARCHAR(300), IN cMascota VARCHAR(150), IN nEstado SMALLINT)
+BEGIN
+  SELECT t.nTransaccion, c.cDescripcion AS cMovimiento, t.nFolio, t.dFechaRegistro,
+         t.nPropietario, TRIM(IFNULL(p.cNombre_Completo, CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno))) AS cPropietario,
+         t.nMascota, m.cNombreMascota AS cMascota, t.bActivo
+  FROM VW_TransaccionesMascotas t JOIN CTL_Transacciones c ON c.nTransaccion = t.nTransaccion
+  JOIN CTL_Propietarios p ON p.nPropietario = t.nPropietario JOIN CTL_Mascotas m ON m.nMascota = t.nMascota
+  WHERE DATE(t.dFechaRegistro) BETWEEN DATE(dFechaInicial) AND DATE(dFechaFinal)
+    AND c.cDescripcion LIKE CONCAT('%', IFNULL(cMovimiento, ''), '%')
+    AND IFNULL(p.cNombre_Completo, CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno)) LIKE CONCAT('%', IFNULL(cPropietario, ''), '%')
+    AND m.cNombreMascota LIKE CONCAT('%', IFNULL(cMascota, ''), '%')
+    AND (nEstado NOT IN (0, 1) OR t.bActivo = nEstado)
+  ORDER BY t.dFechaRegistro DESC;
+END//
+
+-- Catalogos del examen fisico de la consulta.
+CREATE OR REPLACE PROCEDURE SP_ListarEstadosExamenFisico()
+BEGIN
+  SELECT e.nEstadoExFi, e.cDescripcion FROM CTL_EstadosExamenFisico e WHERE e.bActivo = 1 ORDER BY e.nEstadoExFi;
+END//
+
+CREATE OR REPLACE PROCEDURE SP_ListarTiposMembranasMucosas()
+BEGIN
+  SELECT t.nTipoMembranaMucosa, t.cDescripcion FROM CTL_TiposMembranasMucosas t WHERE t.bActivo = 1 ORDER BY t.nTipoMembranaMucosa;
+END//
+
+DELIMITER ;

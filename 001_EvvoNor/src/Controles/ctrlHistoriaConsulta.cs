@@ -78,7 +78,7 @@ namespace EvvoNor.Controles
             {
                 case eRegistroMascotas.Consultas:
                     {
-                        Formularios.Propietarios_Mascotas.frmRegistroConsultas frm = new Formularios.Propietarios_Mascotas.frmRegistroConsultas(nMascota, nPropietario, atrEstablecimiento, atrUsuarioMovimiento,nFolio);
+                        Formularios.Propietarios_Mascotas.frmRegistroConsultas frm = FlNuevaConsulta(nMascota, nPropietario, nFolio);
                         frm.ShowDialog();                      
                         frm.BringToFront();
 
@@ -165,6 +165,16 @@ namespace EvvoNor.Controles
                     }
                     break;
             }
+        }
+        /// <summary>
+        /// Mono arma cada clase que un metodo construye al compilar ese metodo, y no tiene las cajas
+        /// WPF (ElementHost) de frmRegistroConsultas: construida aqui aparte, las demas tarjetas
+        /// abren su registro en Mono.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        Formularios.Propietarios_Mascotas.frmRegistroConsultas FlNuevaConsulta(long nMascota, long nPropietario, long nFolio)
+        {
+            return new Formularios.Propietarios_Mascotas.frmRegistroConsultas(nMascota, nPropietario, atrEstablecimiento, atrUsuarioMovimiento, nFolio);
         }
         /// <summary>
         /// Uses the values captured at construction. This card does not hold the pet name, so an

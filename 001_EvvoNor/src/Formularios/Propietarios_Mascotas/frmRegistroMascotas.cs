@@ -290,7 +290,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                                // The wait form stays up only while the consultation form is being
                                // constructed, and it is closed before that form is shown.
                                DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(frmWait), true, true, false);
-                               frmRegistroConsultas consulta = new frmRegistroConsultas(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento);
+                               frmRegistroConsultas consulta = FlNuevaConsulta(0);
                                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                                 
                                // DialogResult is read after the form has closed, so only a close
@@ -441,7 +441,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                     case eRegistroMascotas.Consultas:
                         {
                             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(frmWait), true, true, false);
-                            frmRegistroConsultas consulta = new frmRegistroConsultas(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nConsulta"].Value));
+                            frmRegistroConsultas consulta = FlNuevaConsulta(Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nConsulta"].Value));
                             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                             consulta.ShowDialog();
                             if (consulta.DialogResult == DialogResult.OK)
@@ -650,6 +650,17 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Mono arma cada clase que un metodo construye al compilar ese metodo, y no tiene las cajas
+        /// WPF (ElementHost) de frmRegistroConsultas: construida aqui aparte, los demas tipos de
+        /// registro corren en Mono.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private frmRegistroConsultas FlNuevaConsulta(long nConsulta)
+        {
+            return new frmRegistroConsultas(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, nConsulta);
         }
 
         private void PlCargarConteoTransaccionesMascotas(frmRegistroMascotas form)

@@ -21,8 +21,7 @@ namespace EvvoNor.Tests
     /// <summary>
     /// Consultas: guardado con receta (fracciones y lotes), receta en PDF (xrReceta), subida al servidor
     /// FTP, envio por la API de WhatsApp (sustituto) y frmChatGPT.
-    /// frmRegistroConsultas no entra aun a la compilacion (le falta frmRegistroMascotas) y sus cajas WPF no
-    /// corren en mono: las pruebas llaman lo que llama la pantalla.
+    /// Las cajas WPF de frmRegistroConsultas no corren en mono: las pruebas llaman lo que llama la pantalla.
     /// </summary>
     public class ConsultasTests
     {

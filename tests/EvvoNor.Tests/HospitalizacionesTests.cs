@@ -47,7 +47,10 @@ namespace EvvoNor.Tests
         public void HospitalizacionConRegistroYMedicamentoSeGuardaYSeDescuentaDelInventario()
         {
             Tuple<long, long> mascota = FlMascota("Rocky");
-            decimal nExistenciaAntes = N_Productos.ObtenerExistenciaProducto(1, 1, "");
+            // Medicamento propio sin lotes: otras pruebas agregan lotes al producto 1 y el dialogo elegiria uno.
+            E_Productos eProducto = new E_Productos { cNombre = "Metronidazol Rocky", cNombreCorto = "Metronidazol", cCodigoBarras = string.Empty, nTipo = 1, nSubTipo = 1,
+                cInstruccionesProducto = string.Empty, nUnidadMedida = 1, bActivo = true, nEstablecimiento = 1, nExistencia = 10m, nUsuarioMovmiento = 1, cSAT_ClaveProdServ = "51101800", cSAT_Unidad = "H87" };
+            long nProducto = Convert.ToInt64(N_Productos.GuardarProducto(eProducto, new DataTable()).Rows[0][1]);
             long nHospitalizacion = 0;
             int nRegistro = 0;
 
@@ -73,7 +76,7 @@ namespace EvvoNor.Tests
                 {
                     if (!(Pantalla.Abierta("frmAgregarMedicamento") is frmAgregarMedicamento frmMedicamento)) return;
                     reloj.Stop();
-                    Pantalla.Control<SearchLookUpEdit>(frmMedicamento, "slueMedicamento").EditValue = 1L;
+                    Pantalla.Control<SearchLookUpEdit>(frmMedicamento, "slueMedicamento").EditValue = nProducto;
                     Pantalla.Control<TextBox>(frmMedicamento, "txtCantidad").Text = "2";
                     Pantalla.Control<NumericUpDown>(frmMedicamento, "nudFrecuencia").Value = 8;
                     Pantalla.Control<NumericUpDown>(frmMedicamento, "nudDuracion").Value = 3;
@@ -96,9 +99,9 @@ namespace EvvoNor.Tests
             Assert.Equal(120m, Convert.ToDecimal(dsRegistro.Tables[0].Rows[0]["nFC"]));
             Assert.True(Convert.ToBoolean(dsRegistro.Tables[0].Rows[0]["bVomito"]));
             DataRow drMedicamento = dsRegistro.Tables[1].Rows.Cast<DataRow>().Single();
-            Assert.Equal(1L, Convert.ToInt64(drMedicamento["nMedicamento"]));
+            Assert.Equal(nProducto, Convert.ToInt64(drMedicamento["nMedicamento"]));
             Assert.Equal("2 TABLETA VIA ORAL CADA 8 HORAS DURANTE 3 DÍAS.", drMedicamento["cInstrucciones"]);
-            Assert.Equal(nExistenciaAntes - 2m, N_Productos.ObtenerExistenciaProducto(1, 1, ""));
+            Assert.Equal(8m, N_Productos.ObtenerExistenciaProducto(nProducto, 1, ""));
         }
 
         [Fact]

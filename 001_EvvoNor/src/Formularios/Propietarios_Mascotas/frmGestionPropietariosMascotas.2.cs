@@ -5,17 +5,11 @@ using DevExpress.XtraEditors.Controls;
 using EvvoNor.Entidades;
 using EvvoNor.Formularios.WebControls;
 using EvvoNor.Negocio;
-using RestSharp;
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Enums;
 using Guna.UI2.AnimatorNS;
-using EvvoNor.Formularios.TiposPersonas;
 using DevExpress.XtraPrinting;
-using EvvoNor.Formularios.Utils;
-using EvvoNor.Formularios.Cuentas_Clientes;
 using DevExpress.XtraEditors.Filtering;
-using iTextSharp.text.pdf;
-using iTextSharp.text;
 
 namespace EvvoNor.Formularios.Propietarios_Mascotas
 {

@@ -1958,6 +1958,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
             txtPeso.Properties.MaskSettings.Set("mask", "n2");
             txtPeso.Properties.MaxLength = 7;
             txtPeso.Size = new Size(111, 28);
+            txtPeso.Click += txtPeso_Click;
             txtPeso.TabIndex = 5;
             // 
             // label19

@@ -12,27 +12,17 @@ using DevExpress.XtraEditors;
 using FluentFTP.Helpers;
 using Guna.UI2.WinForms;
 using EvvoNor.Clases;
-using EvvoNor.Formularios.Atenciones_Medicas.Ordenes;
-using EvvoNor.Formularios.CatalogosMaestros;
-using EvvoNor.Formularios.Expedientes.Consultas;
-using EvvoNor.Formularios.Expedientes.Cuestionarios;
-using EvvoNor.Formularios.Expedientes.FormulasMedicas;
-using EvvoNor.Formularios.HistorialMedico.Hospitalizaciones;
-using EvvoNor.Formularios.HistorialMedico.Vacunaciones;
-using EvvoNor.Formularios.SPA_Guarderias;
-using EvvoNor.Formularios.VentasPuntoDeVenta;
-using EvvoNor.Vistas;
+using EvvoNor.Formularios.PuntoDeVenta;
 using EvvoNor;
 using EvvoNor.Clases;
 using EvvoNor.Formularios;
-using EvvoNor.Formularios.Consultas;
-using EvvoNor.Formularios.Descargas;
-using EvvoNor.Formularios.Trasferencias;
 using EvvoNor.Negocio;
-using RestSharp;
-using RestSharp.Authenticators;
+using EvvoNor.Entidades;
+using EvvoNor.Reportes;
+using EvvoNor.Formularios.WebControls;
 
-namespace EvvoNor.Formularios.Propietarios_Mascotas;
+namespace EvvoNor.Formularios.Propietarios_Mascotas
+{
 
 public partial class frmGestionPropietariosMascotas : Form
 	{
@@ -346,7 +336,7 @@ public partial class frmGestionPropietariosMascotas : Form
 		private Guna2Button btnPuntoDeVenta;
 
 		[DllImport("user32.dll")]
-		private static extern nint SendMessage(nint hWnd, int msg, nint wParam, nint lParam);
+		private static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
 
 		/// <summary>
 		/// Only stores the arguments. Nothing is loaded here. Because atrPropietario and atrMascota
@@ -558,4 +548,579 @@ public partial class frmGestionPropietariosMascotas : Form
 			btnHistorialVentas.Enabled = true;
 			btnNotas.Enabled = true;
 		}
+
+		/// <summary>
+		/// Habilita lo que corresponde a cada modo de trabajo de la pantalla.
+		/// </summary>
+		private void PlConfigurarGestion(eGestionPropietariMascotas eGestion)
+		{
+			btnModificarMascota.Enabled = false;
+			btnNuevaCita.Enabled = false;
+			btnCertificadoDeSalud.Enabled = false;
+			btnCartaResponsiva.Enabled = false;
+			btnHistorialVentas.Enabled = false;
+			btnNotas.Enabled = false;
+			pnlNotas.Visible = false;
+			switch (eGestion)
+			{
+			case eGestionPropietariMascotas.Propietario:
+				atrBanderaSeccionPropietario = true;
+				tcPropietarioMascota.SelectedTab = tpPropietario;
+				tcDatos.SelectedTab = tpPropietarioDatos;
+				btnGuardar.Enabled = true;
+				btnNuevaMascota.Enabled = false;
+				break;
+			case eGestionPropietariMascotas.Mascota:
+				atrBanderaSeccionPropietario = false;
+				atrNuevaMascota = false;
+				tcPropietarioMascota.SelectedTab = tpMascotas;
+				tcDatos.SelectedTab = tpMascotasDatos;
+				btnGuardar.Enabled = false;
+				btnNuevaMascota.Enabled = true;
+				gbMascota.Enabled = false;
+				cbMascotas.Enabled = true;
+				btnModificarFotoMascota.Enabled = false;
+				btnTomarFoto.Enabled = false;
+				btnModificarMascota.Text = "Editar";
+				if (atrMascota != 0L)
+				{
+					PlCargarInformacionMascotas();
+					PlCargarConteoTransaccionesMascotas(this);
+					btnModificarMascota.Enabled = true;
+				}
+				break;
+			case eGestionPropietariMascotas.RegistroMascota:
+				atrBanderaSeccionPropietario = false;
+				atrNuevaMascota = true;
+				tcPropietarioMascota.SelectedTab = tpMascotas;
+				tcDatos.SelectedTab = tpMascotasDatos;
+				btnGuardar.Enabled = false;
+				btnNuevaMascota.Enabled = false;
+				pnlInformacionMascota.Enabled = false;
+				cbMascotas.Enabled = false;
+				PlLimpiarMascota();
+				PlHabilitarEdicionMascota();
+				break;
+			}
+		}
+
+		private void PlHabilitarEdicionMascota()
+		{
+			gbMascota.Enabled = true;
+			cbMascotas.Enabled = false;
+			pnlInformacionMascota.Enabled = false;
+			btnModificarFotoMascota.Enabled = true;
+			btnTomarFoto.Enabled = true;
+			// El peso de una mascota ya registrada se cambia desde frmActualizarPesoMascota, que guarda su historial.
+			txtPeso.Properties.ReadOnly = !atrNuevaMascota;
+			btnModificarMascota.Text = "Guardar";
+			btnModificarMascota.Enabled = true;
+		}
+
+		private void PlLimpiarMascota()
+		{
+			lblStatus.Text = "Nueva mascota";
+			lblStatus.ForeColor = Color.SeaGreen;
+			pbMascota.Image = null;
+			txtNombreMascota.Text = string.Empty;
+			txtNHC.Text = string.Empty;
+			cbEcpecie.SelectedIndex = -1;
+			cbRaza.Properties.DataSource = null;
+			cbRaza.EditValue = null;
+			cbSexoMascota.SelectedIndex = -1;
+			cbTamaño.SelectedIndex = -1;
+			dtpFNacimientoMascotas.EditValue = null;
+			lblEdadMascota.Text = string.Empty;
+			txtPeso.EditValue = 0m;
+			txtColorMascota.Text = string.Empty;
+			checkPedigri.Checked = false;
+			checkAptoParaConsumo.Checked = false;
+			checkActivoMascota.Checked = true;
+			checkEsterilizado.Checked = false;
+			lblFechaCreacion.Text = "-";
+			lblFechaModificacion.Text = "-";
+			lblUltimaVisita.Text = "-";
+		}
+
+		private void PlCargarListadoMascotas()
+		{
+			clsLeer.PgLlenarComboboxCatalogoDataTable(cbMascotas, N_Mascotas.ObtenerListadoMascotas(atrPropietario, 1000), "nMascota", "cNombreMascota");
+			if (cbMascotas.Items.Count == 0)
+			{
+				atrMascota = 0L;
+				return;
+			}
+			if (atrMascota == 0L)
+			{
+				atrMascota = Convert.ToInt64(cbMascotas.SelectedValue);
+			}
+			cbMascotas.SelectedValue = atrMascota;
+		}
+
+		private void PlCargarCatalogos()
+		{
+			clsLeer.PgLlenarComboboxCatalogoDataTable(cbTipoDocumento, N_Propietarios.ObtenerTiposDocumentos(), "nTipoDocumento", "cDescripcion");
+			clsLeer.PgLlenarComboboxCatalogoDataTable(cbSexo, N_Propietarios.ObtenerSexosPropietarios(), "nSexo", "cDescripcion");
+			clsLeer.PgLlenarComboboxCatalogoDataTable(cbRegimenFiscal, N_Propietarios.ObtenerRegimenFiscalesSAT(), "regimen_fiscal", "nombre");
+			clsLeer.PgLlenarComboboxCatalogoDataTable(cbEcpecie, N_Mascotas.ObtenerListadoEspecies(), "nEspecie", "cDescripcion");
+			clsLeer.PgLlenarComboboxCatalogoDataTable(cbSexoMascota, N_Mascotas.ObtenerSexoMascotas(), "nSexoMascota", "cDescripcion");
+			clsLeer.PgLlenarComboboxCatalogoDataTable(cbTamaño, N_Mascotas.ObtenerTamañoMascota(), "nTamaño", "cDescripcion");
+		}
+
+		private void frmGestionPropietariosMascotas_Load(object sender, EventArgs e)
+		{
+			PlCargarCatalogos();
+			btnPuntoDeVenta.Visible = atrBanderaMascota;
+			if (atrNuevo)
+			{
+				pbFotoPropietario.BackgroundImage = EvvoNor.Properties.Resources.usuario;
+				cbRegimenFiscal.SelectedValue = 616;
+				BtnMascota.Enabled = false;
+				PlConfigurarGestion(eGestionPropietariMascotas.Propietario);
+				return;
+			}
+			PlCargarInformacionPropietario();
+			PlCargarListadoMascotas();
+			PlConfigurarGestion(atrBanderaMascota ? eGestionPropietariMascotas.Mascota : eGestionPropietariMascotas.Propietario);
+		}
+
+		private bool FlValidaPropietario()
+		{
+			if (txtNombre.Text.Trim() == string.Empty)
+			{
+				MessageBox.Show("Favor de capturar el nombre del propietario", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return false;
+			}
+			return true;
+		}
+
+		private void btnGuardar_Click(object sender, EventArgs e)
+		{
+			if (!FlValidaPropietario())
+			{
+				return;
+			}
+			E_Propietarios propietario = new E_Propietarios
+			{
+				nPropietario = atrPropietario,
+				cNombre = txtNombre.Text.Trim(),
+				cApellidoPaterno = txtApPaterno.Text.Trim(),
+				cApellidoMaterno = txtApMaterno.Text.Trim(),
+				cNombre_Completo = (txtNombre.Text.Trim() + " " + txtApPaterno.Text.Trim() + " " + txtApMaterno.Text.Trim()).Trim(),
+				nTipoDocumento = Convert.ToInt32(ClsHerramientas.PgEsNull(cbTipoDocumento.SelectedValue)),
+				nSexo = Convert.ToInt32(ClsHerramientas.PgEsNull(cbSexo.SelectedValue)),
+				dFechaNacimiento = dtpFechaNacimiento.EditValue == null ? clsLeer.PgObtenFechaActualServidor().Date : dtpFechaNacimiento.DateTime,
+				cDireccion = txtDomicilio.Text.Trim(),
+				cFotoPropietario = pbFotoPropietario.Image == null ? null : ClsHerramientas.ImagenToByte(pbFotoPropietario.Image),
+				cEmail = txtCorreoElectronico.Text.Trim(),
+				cTelefonoMovil = txtTelefono1.Text.Trim(),
+				cTelefonoMovilAdicional = txtTelefono2.Text.Trim(),
+				bActivo = checkActivo.Checked,
+				cRazonSocial = txtRazonSocial.Text.Trim(),
+				cDomicilioFiscal = txtDomicilioFiscal.Text.Trim(),
+				cCodigoPostal = txtCodigoPostal.Text.Trim(),
+				cRFC = txtRFC.Text.Trim(),
+				nRegimenFiscal = Convert.ToInt32(ClsHerramientas.PgEsNull(cbRegimenFiscal.SelectedValue))
+			};
+			DataTable dataTable = new N_Propietarios().GuardarPropietario(propietario);
+			atrPropietario = Convert.ToInt64(dataTable.Rows[0]["nPropietario"]);
+			atrcPropietario = propietario.cNombre_Completo;
+			MessageBox.Show("La información del propietario se guardó correctamente", "Propietario", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			// Un propietario nuevo sigue con el registro de su primera mascota.
+			if (atrNuevo)
+			{
+				atrNuevo = false;
+				BtnMascota.Enabled = true;
+				btnCerrar.Visible = false;
+				btnContinuarPropietario.Visible = true;
+			}
+		}
+
+		private void btnContinuarPropietario_Click(object sender, EventArgs e)
+		{
+			btnContinuarPropietario.Visible = false;
+			btnCerrar.Visible = true;
+			PlConfigurarGestion(eGestionPropietariMascotas.RegistroMascota);
+		}
+
+		private void btnPropietario_Click(object sender, EventArgs e)
+		{
+			PlConfigurarGestion(eGestionPropietariMascotas.Propietario);
+		}
+
+		private void BtnMascota_Click(object sender, EventArgs e)
+		{
+			PlConfigurarGestion(cbMascotas.Items.Count == 0 ? eGestionPropietariMascotas.RegistroMascota : eGestionPropietariMascotas.Mascota);
+		}
+
+		private void btnDatosGenerales_Click(object sender, EventArgs e)
+		{
+			tcDatos.SelectedTab = tpMascotasDatos;
+			PlCargarConteoTransaccionesMascotas(this);
+		}
+
+		private void cbMascotas_SelectionChangeCommitted(object sender, EventArgs e)
+		{
+			atrMascota = Convert.ToInt64(cbMascotas.SelectedValue);
+			PlConfigurarGestion(eGestionPropietariMascotas.Mascota);
+		}
+
+		private void cbEcpecie_SelectionChangeCommitted(object sender, EventArgs e)
+		{
+			clsLeer.PgLlenarSearchLookUpEditDataTable(cbRaza, N_Mascotas.ObtenerListadoRazas(Convert.ToInt32(cbEcpecie.SelectedValue)), "nRaza", "cDescripcion", false);
+			cbRaza.EditValue = null;
+		}
+
+		private void btnNuevaMascota_Click(object sender, EventArgs e)
+		{
+			PlConfigurarGestion(eGestionPropietariMascotas.RegistroMascota);
+		}
+
+		private bool FlValidaMascota()
+		{
+			if (txtNombreMascota.Text.Trim() == string.Empty)
+			{
+				MessageBox.Show("Favor de capturar el nombre de la mascota", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return false;
+			}
+			if (cbEcpecie.SelectedValue == null || Convert.ToInt32(cbRaza.EditValue ?? 0) == 0 || cbSexoMascota.SelectedValue == null)
+			{
+				MessageBox.Show("Favor de seleccionar la especie, la raza y el sexo de la mascota", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return false;
+			}
+			return true;
+		}
+
+		/// <summary>
+		/// En consulta habilita la edicion de la mascota; en edicion o registro la guarda.
+		/// </summary>
+		private void btnModificarMascota_Click(object sender, EventArgs e)
+		{
+			if (!gbMascota.Enabled)
+			{
+				PlHabilitarEdicionMascota();
+				return;
+			}
+			if (!FlValidaMascota())
+			{
+				return;
+			}
+			E_Mascotas mascota = new E_Mascotas
+			{
+				nMascota = atrNuevaMascota ? 0L : atrMascota,
+				nPorpietario = atrPropietario,
+				cNombreMascota = txtNombreMascota.Text.Trim(),
+				cNHC = txtNHC.Text.Trim(),
+				cColorMascota = txtColorMascota.Text.Trim(),
+				nTamaño = Convert.ToInt32(ClsHerramientas.PgEsNull(cbTamaño.SelectedValue)),
+				nEspecie = Convert.ToInt32(cbEcpecie.SelectedValue),
+				nRaza = Convert.ToInt32(cbRaza.EditValue),
+				nSexoMascota = Convert.ToInt32(cbSexoMascota.SelectedValue),
+				dFechaNacimiento = dtpFNacimientoMascotas.DateTime,
+				cFotoMascota = pbMascota.Image == null ? null : ClsHerramientas.ImagenToByte(pbMascota.Image),
+				nPeso = Convert.ToDecimal(ClsHerramientas.PgEsNull(txtPeso.EditValue)),
+				bPedigri = checkPedigri.Checked,
+				bAptoAlimento = checkAptoParaConsumo.Checked,
+				bActivo = checkActivoMascota.Checked,
+				Esterilizado = checkEsterilizado.Checked,
+				cUsuarioModificacion = atrUsuarioMovimiento
+			};
+			DataTable dataTable = new N_Mascotas().GuardarMascota(mascota, atrUsuarioMovimiento);
+			atrMascota = Convert.ToInt64(dataTable.Rows[0]["nMascota"]);
+			MessageBox.Show("La información de la mascota se guardó correctamente", "Mascota", MessageBoxButtons.OK, MessageBoxIcon.Information);
+			PlCargarListadoMascotas();
+			PlConfigurarGestion(eGestionPropietariMascotas.Mascota);
+		}
+
+		/// <summary>
+		/// Regresa la imagen que se elija de un archivo, o null si se cancela.
+		/// </summary>
+		private Image FlSeleccionarImagen()
+		{
+			using (OpenFileDialog ofd = new OpenFileDialog())
+			{
+				ofd.Filter = "Imágenes (*.jpg;*.jpeg;*.png;*.bmp)|*.jpg;*.jpeg;*.png;*.bmp";
+				if (ofd.ShowDialog(this) != DialogResult.OK)
+				{
+					return null;
+				}
+				return Image.FromStream(new MemoryStream(File.ReadAllBytes(ofd.FileName)));
+			}
+		}
+
+		private void btnFotoPropietario_Click(object sender, EventArgs e)
+		{
+			Image imagen = FlSeleccionarImagen();
+			if (imagen != null)
+			{
+				pbFotoPropietario.Image = imagen;
+			}
+		}
+
+		private void pbFotoPropietario_Click(object sender, EventArgs e)
+		{
+			btnFotoPropietario_Click(sender, e);
+		}
+
+		private void btnModificarFotoMascota_Click(object sender, EventArgs e)
+		{
+			Image imagen = FlSeleccionarImagen();
+			if (imagen != null)
+			{
+				pbMascota.BackgroundImage = null;
+				pbMascota.Image = imagen;
+			}
+		}
+
+		private void pbMascota_Click(object sender, EventArgs e)
+		{
+			if (btnModificarFotoMascota.Enabled)
+			{
+				btnModificarFotoMascota_Click(sender, e);
+			}
+		}
+
+		private void btnTomarFoto_Click(object sender, EventArgs e)
+		{
+			Image imagen = clsCamara.PgTomarFoto(this);
+			if (imagen != null)
+			{
+				pbMascota.BackgroundImage = null;
+				pbMascota.Image = imagen;
+			}
+		}
+
+		/// <summary>
+		/// La edad en años y meses desde la fecha de nacimiento.
+		/// </summary>
+		private void PlMostrarEdadMascota()
+		{
+			if (dtpFNacimientoMascotas.EditValue == null)
+			{
+				lblEdadMascota.Text = string.Empty;
+				return;
+			}
+			DateTime dHoy = DateTime.Today;
+			int nMeses = (dHoy.Year - dtpFNacimientoMascotas.DateTime.Year) * 12 + dHoy.Month - dtpFNacimientoMascotas.DateTime.Month;
+			if (dHoy.Day < dtpFNacimientoMascotas.DateTime.Day)
+			{
+				nMeses--;
+			}
+			nMeses = Math.Max(nMeses, 0);
+			lblEdadMascota.Text = nMeses / 12 + " años " + nMeses % 12 + " meses";
+		}
+
+		private void dtpFNacimientoMascotas_EditValueChanged(object sender, EventArgs e)
+		{
+			PlMostrarEdadMascota();
+		}
+
+		private void dtpFNacimientoMascotas_TextChanged(object sender, EventArgs e)
+		{
+			PlMostrarEdadMascota();
+		}
+
+		private void dtpFNacimientoMascotas_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Delete)
+			{
+				dtpFNacimientoMascotas.EditValue = null;
+			}
+		}
+
+		/// <summary>
+		/// El peso de una mascota ya registrada se cambia con frmActualizarPesoMascota.
+		/// </summary>
+		private void txtPeso_Click(object sender, EventArgs e)
+		{
+			if (atrNuevaMascota || atrMascota == 0L)
+			{
+				return;
+			}
+			frmActualizarPesoMascota frm = new frmActualizarPesoMascota(atrPropietario, atrMascota, atrUsuarioMovimiento);
+			if (frm.ShowDialog(this) == DialogResult.OK)
+			{
+				txtPeso.Text = Convert.ToString(N_Mascotas.ObtenMascotaPropietario(atrPropietario, atrMascota).Rows[0]["nPeso"]);
+			}
+		}
+
+		/// <summary>
+		/// Muestra dentro de la pantalla (tpContenedor) el formulario sin borde que se le da.
+		/// </summary>
+		private void PlMostrarEnContenedor(Form frm)
+		{
+			foreach (Control control in pnlContenedor.Controls)
+			{
+				control.Dispose();
+			}
+			pnlContenedor.Controls.Clear();
+			frm.TopLevel = false;
+			frm.Dock = DockStyle.Fill;
+			pnlContenedor.Controls.Add(frm);
+			tcDatos.SelectedTab = tpContenedor;
+			frm.Show();
+		}
+
+		/// <summary>
+		/// Abre el expediente de la mascota del tipo del boton y actualiza los conteos.
+		/// </summary>
+		private void PlAbrirRegistroMascota(frmRegistroMascotas.eRegistroMascotas eRegistro, Guna2Button btnRegistro)
+		{
+			PlCargarConteoTransaccionesMascotas(this);
+			PlMostrarEnContenedor(new frmRegistroMascotas(atrMascota, atrPropietario, btnRegistro.Text, eRegistro, btnRegistro.Image, atrEstablecimiento, atrUsuarioMovimiento, txtNombreMascota.Text.Trim()));
+		}
+
+		private void btnConsultas_Click(object sender, EventArgs e)
+		{
+			PlAbrirRegistroMascota(frmRegistroMascotas.eRegistroMascotas.Consultas, btnConsultas);
+		}
+
+		private void btnVacunaciones_Click(object sender, EventArgs e)
+		{
+			PlAbrirRegistroMascota(frmRegistroMascotas.eRegistroMascotas.Vacunas, btnVacunaciones);
+		}
+
+		private void btnFormulasMedicas_Click(object sender, EventArgs e)
+		{
+			PlAbrirRegistroMascota(frmRegistroMascotas.eRegistroMascotas.FormulasMedicas, btnFormulasMedicas);
+		}
+
+		private void btnDesparasitaciones_Click(object sender, EventArgs e)
+		{
+			PlAbrirRegistroMascota(frmRegistroMascotas.eRegistroMascotas.Desparasitaciones, btnDesparasitaciones);
+		}
+
+		private void btnHospitalizaciones_Click(object sender, EventArgs e)
+		{
+			PlAbrirRegistroMascota(frmRegistroMascotas.eRegistroMascotas.Hospitalizaciones, btnHospitalizaciones);
+		}
+
+		private void btnOrdenes_Click(object sender, EventArgs e)
+		{
+			PlAbrirRegistroMascota(frmRegistroMascotas.eRegistroMascotas.Ordenes, btnOrdenes);
+		}
+
+		private void btnExamenLaboratorio_Click(object sender, EventArgs e)
+		{
+			PlAbrirRegistroMascota(frmRegistroMascotas.eRegistroMascotas.ExamenesDeLaboratorio, btnExamenLaboratorio);
+		}
+
+		private void btnImagenesDiagnosticas_Click(object sender, EventArgs e)
+		{
+			PlAbrirRegistroMascota(frmRegistroMascotas.eRegistroMascotas.ImagenesDiagnosticas, btnImagenesDiagnosticas);
+		}
+
+		private void btnPeluqueriaYSpa_Click(object sender, EventArgs e)
+		{
+			PlAbrirRegistroMascota(frmRegistroMascotas.eRegistroMascotas.PeluqueriaYSpa, btnPeluqueriaYSpa);
+		}
+
+		private void btnGuarderia_Click(object sender, EventArgs e)
+		{
+			PlAbrirRegistroMascota(frmRegistroMascotas.eRegistroMascotas.Guarderia, btnGuarderia);
+		}
+
+		private void btnCirugias_Click(object sender, EventArgs e)
+		{
+			PlAbrirRegistroMascota(frmRegistroMascotas.eRegistroMascotas.Cirugias, btnCirugias);
+		}
+
+		private void btnRemisiones_Click(object sender, EventArgs e)
+		{
+			PlAbrirRegistroMascota(frmRegistroMascotas.eRegistroMascotas.Remisiones, btnRemisiones);
+		}
+
+		/// <summary>
+		/// Las citas de esta mascota (bGeneral false), dentro de la pantalla.
+		/// </summary>
+		private void btnNuevaCita_Click(object sender, EventArgs e)
+		{
+			PlMostrarEnContenedor(new frmCitas(atrEstablecimiento, atrMascota, atrPropietario, atrUsuarioMovimiento, false));
+		}
+
+		private void btnPuntoDeVenta_Click(object sender, EventArgs e)
+		{
+			new frmRegistrarVenta(atrUsuarioMovimiento, atrEstablecimiento, atrPropietario, atrMascota).ShowDialog(this);
+		}
+
+		private void btnHistorialVentas_Click(object sender, EventArgs e)
+		{
+			new frmHistorialVentas(atrUsuarioMovimiento, atrEstablecimiento, atrPropietario, atrMascota).ShowDialog(this);
+		}
+
+		private void btnCertificadoDeSalud_Click(object sender, EventArgs e)
+		{
+			xrCertificadoSalud reporte = new xrCertificadoSalud();
+			reporte.Parameters["nMascota"].Value = atrMascota;
+			reporte.Parameters["nUsuarioMovimiento"].Value = atrUsuarioMovimiento;
+			reporte.Parameters["nEstablecimiento"].Value = atrEstablecimiento;
+			reporte.RequestParameters = false;
+			reporte.ShowPreviewDialog();
+		}
+
+		private void btnCartaResponsiva_Click(object sender, EventArgs e)
+		{
+			xrCartaResponsiva reporte = new xrCartaResponsiva();
+			reporte.Parameters["nMascota"].Value = atrMascota;
+			reporte.Parameters["nUsuarioMovimiento"].Value = atrUsuarioMovimiento;
+			reporte.Parameters["nEstablecimiento"].Value = atrEstablecimiento;
+			reporte.Parameters["cPropietario"].Value = atrcPropietario;
+			reporte.RequestParameters = false;
+			reporte.ShowPreviewDialog();
+		}
+
+		private void PlCargarNotas()
+		{
+			flpNotas.Controls.Clear();
+			foreach (DataRow row in N_Propietarios.ObtenListadoNotasPropietarioMascotas(atrPropietario, atrMascota).Rows)
+			{
+				flpNotas.Controls.Add(new Label
+				{
+					AutoSize = true,
+					MaximumSize = new Size(flpNotas.Width - 25, 0),
+					Font = new Font("Segoe UI", 9f),
+					Text = Convert.ToDateTime(row["dFechaRegistro"]).ToString("dd/MM/yyyy hh:mm tt") + "\n" + row["cNota"].ToString()
+				});
+			}
+		}
+
+		private void btnNotas_Click(object sender, EventArgs e)
+		{
+			pnlNotas.Visible = true;
+			pnlNotas.BringToFront();
+			PlCargarNotas();
+		}
+
+		private void btnGuardarNota_Click(object sender, EventArgs e)
+		{
+			if (meNota.Text.Trim() == string.Empty)
+			{
+				MessageBox.Show("Favor de capturar la nota", "Atención", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return;
+			}
+			N_Propietarios.GuardaNotasPropietarioMascota(0L, meNota.Text.Trim(), atrPropietario, atrMascota);
+			meNota.Text = string.Empty;
+			PlCargarNotas();
+		}
+
+		private void btnCerrarNotas_Click(object sender, EventArgs e)
+		{
+			pnlNotas.Visible = false;
+		}
+
+		private void btnAbrirWhatsApp_Click(object sender, EventArgs e)
+		{
+			new frmEnviarWhatsAppPropietario(txtTelefono1.Text.Trim(), frmEnviarWhatsAppPropietario.tipoMensaje.Otro, "Hola " + atrcPropietario).ShowDialog(this);
+		}
+
+		private void txtAbrirWhatsAppTelefono2_Click(object sender, EventArgs e)
+		{
+			new frmEnviarWhatsAppPropietario(txtTelefono2.Text.Trim(), frmEnviarWhatsAppPropietario.tipoMensaje.Otro, "Hola " + atrcPropietario).ShowDialog(this);
+		}
+
+		private void btnCerrar_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
 	}
+}

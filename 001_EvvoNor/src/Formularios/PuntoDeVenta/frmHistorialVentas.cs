@@ -14,12 +14,19 @@ namespace EvvoNor.Formularios.PuntoDeVenta
         int atrUsuarioMovimiento;
         int atrEstablecimiento;
         int atrCajero;
+        long atrPropietario;
+        long atrMascota;
 
-        public frmHistorialVentas(int nUsuarioMovimiento, int nEstablecimiento)
+        /// <summary>
+        /// Con nPropietario y nMascota (desde la pantalla del propietario) solo lista las ventas de ellos.
+        /// </summary>
+        public frmHistorialVentas(int nUsuarioMovimiento, int nEstablecimiento, long nPropietario = 0, long nMascota = 0)
         {
             InitializeComponent();
             atrUsuarioMovimiento = nUsuarioMovimiento;
             atrEstablecimiento = nEstablecimiento;
+            atrPropietario = nPropietario;
+            atrMascota = nMascota;
         }
 
         private void frmHistorialVentas_Load(object sender, EventArgs e)
@@ -39,7 +46,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
         /// </summary>
         void PlCargarVentas()
         {
-            DataTable dtVentas = N_Ventas.ObtenHistorialVentas(dtpFechaInicial.Value, dtpFechaFinal.Value, txtBusqueda.Text.Trim(), (short)cbEstado.SelectedIndex).Tables[0];
+            DataTable dtVentas = N_Ventas.ObtenHistorialVentas(dtpFechaInicial.Value, dtpFechaFinal.Value, txtBusqueda.Text.Trim(), (short)cbEstado.SelectedIndex, atrPropietario, atrMascota).Tables[0];
             dgvVentas.DataSource = dtVentas;
             dgvVentas.Columns["nVenta"].Visible = false;
             dgvVentas.Columns["cVenta"].HeaderText = "Folio";
@@ -78,7 +85,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
 
         private void btnNuevaVenta_Click(object sender, EventArgs e)
         {
-            frmRegistrarVenta frmVenta = new frmRegistrarVenta(atrUsuarioMovimiento, atrEstablecimiento);
+            frmRegistrarVenta frmVenta = new frmRegistrarVenta(atrUsuarioMovimiento, atrEstablecimiento, atrPropietario, atrMascota);
             if (frmVenta.ShowDialog(this) == DialogResult.OK)
             {
                 PlCargarVentas();

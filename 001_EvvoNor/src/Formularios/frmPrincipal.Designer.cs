@@ -72,7 +72,6 @@ namespace EvvoNor.Formularios
             // 
             this.btnPropietariosMascotas.BorderRadius = 3;
             this.btnPropietariosMascotas.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnPropietariosMascotas.Enabled = false;
             this.btnPropietariosMascotas.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnPropietariosMascotas.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnPropietariosMascotas.ForeColor = System.Drawing.Color.Gray;
@@ -82,6 +81,7 @@ namespace EvvoNor.Formularios
             this.btnPropietariosMascotas.Size = new System.Drawing.Size(316, 36);
             this.btnPropietariosMascotas.TabIndex = 0;
             this.btnPropietariosMascotas.Text = "Propietarios y mascotas";
+            this.btnPropietariosMascotas.Click += new System.EventHandler(this.btnPropietariosMascotas_Click);
             // 
             // btnCitas
             // 

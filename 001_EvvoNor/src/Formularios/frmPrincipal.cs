@@ -36,6 +36,11 @@ namespace EvvoNor.Formularios
             lblEstablecimiento.Text = atrNombreEstablecimiento;
         }
 
+        private void btnPropietariosMascotas_Click(object sender, EventArgs e)
+        {
+            new frmBuscarPropietarios(atrUsuarioMovimiento, atrEstablecimiento).ShowDialog(this);
+        }
+
         private void btnCostosPreciosMasivo_Click(object sender, EventArgs e)
         {
             new frmCostosPreciosMasivo(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);

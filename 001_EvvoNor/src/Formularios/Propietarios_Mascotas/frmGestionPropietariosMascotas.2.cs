@@ -5,6 +5,7 @@ using DevExpress.XtraEditors.Controls;
 using EvvoNor.Entidades;
 using EvvoNor.Formularios.WebControls;
 using EvvoNor.Negocio;
+using RestSharp;
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Enums;
 using Guna.UI2.AnimatorNS;

@@ -17,12 +17,13 @@ using EvvoNor;
 using EvvoNor.Clases;
 using EvvoNor.Formularios;
 using EvvoNor.Negocio;
+using RestSharp;
+using RestSharp.Authenticators;
 using EvvoNor.Entidades;
 using EvvoNor.Reportes;
 using EvvoNor.Formularios.WebControls;
 
-namespace EvvoNor.Formularios.Propietarios_Mascotas
-{
+namespace EvvoNor.Formularios.Propietarios_Mascotas;
 
 public partial class frmGestionPropietariosMascotas : Form
 	{
@@ -336,7 +337,7 @@ public partial class frmGestionPropietariosMascotas : Form
 		private Guna2Button btnPuntoDeVenta;
 
 		[DllImport("user32.dll")]
-		private static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
+		private static extern nint SendMessage(nint hWnd, int msg, nint wParam, nint lParam);
 
 		/// <summary>
 		/// Only stores the arguments. Nothing is loaded here. Because atrPropietario and atrMascota
@@ -1123,4 +1124,3 @@ public partial class frmGestionPropietariosMascotas : Form
 			Close();
 		}
 	}
-}

@@ -1258,3 +1258,12 @@ INSERT INTO CONFIG_ColumnasGrid (nGrid, nColumna, nLongigutdColumna, cNombreColu
   (17, 2, 70, 'Folio', 0, 1), (17, 3, 120, 'Ingreso', 0, 1), (17, 4, 120, 'Salida', 0, 1), (17, 5, 170, 'Alimento', 0, 1), (17, 6, 250, 'Observaciones', 0, 1),
   (18, 2, 70, 'Folio', 0, 1), (18, 3, 90, 'Fecha', 0, 1), (18, 4, 60, 'Hora', 0, 1), (18, 5, 180, 'Tipo de cirugía', 0, 1), (18, 6, 300, 'Descripción quirúrgica', 0, 1),
   (19, 2, 70, 'Folio', 0, 1), (19, 3, 90, 'Fecha', 0, 1), (19, 4, 200, 'Unidad receptora', 0, 1), (19, 5, 250, 'Razón', 0, 1), (19, 6, 180, 'Responsable', 0, 1);
+
+-- Cotizaciones (issue 18): los estatus de una cotizacion. Se guarda PENDIENTE; una pendiente cuya
+-- fecha de expiracion ya paso se lee como VENCIDA.
+CREATE TABLE CTL_EstatusCotizaciones (
+  nEstatus SMALLINT PRIMARY KEY,
+  cDescripcion VARCHAR(50) NOT NULL
+);
+INSERT INTO CTL_EstatusCotizaciones (nEstatus, cDescripcion) VALUES
+  (1, 'PENDIENTE'), (2, 'ACEPTADA'), (3, 'CANCELADA'), (4, 'VENCIDA'), (5, 'BORRADOR');

@@ -33,7 +33,7 @@ BEGIN
   VALUES (nCotizacion, nEstablecimiento, nProducto, cProducto, cLote, nCantidad, nPrecioUnitario, nTotal, IFNULL(nDescuento, 0));
 END//
 
--- Para xrDetalleCotizacionReducida: el encabezado (una fila) y los renglones (concepto, cantidad,
+-- Para xrDetalleCotizacionReducida y xrDetalleCotizacion: el encabezado (una fila) y los renglones (concepto, cantidad,
 -- precio unitario, subtotal).
 CREATE OR REPLACE PROCEDURE SP_RPT_ObtenDetalleCotizacionCliente(IN nEstablecimiento INT, IN nCotizacion BIGINT)
 BEGIN
@@ -46,10 +46,12 @@ BEGIN
          e.cTelefono,
          IFNULL(c.cNotas, '') AS cNotas,
          IFNULL(NULLIF(TRIM(IFNULL(p.cNombre_Completo, CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno))), ''), 'PUBLICO EN GENERAL') AS cNombreCliente,
-         e.cLogoEmpresa
+         e.cLogoEmpresa,
+         IFNULL(m.cNombreMascota, '') AS cMascota
   FROM Cotizaciones c
   INNER JOIN CTL_Establecimientos e ON e.nEstablecimiento = c.nEstablecimiento
   LEFT JOIN CTL_Propietarios p ON p.nPropietario = c.nPropietario
+  LEFT JOIN CTL_Mascotas m ON m.nMascota = c.nMascota
   WHERE c.nCotizacion = nCotizacion AND c.nEstablecimiento = nEstablecimiento;
 
   SELECT IF(d.nProducto = 0, d.cProducto, pr.cNombre) AS cDescripcion, d.nCantidad, d.nPrecioUnitario, d.nTotal
@@ -72,5 +74,48 @@ BEGIN
       c.nUsuarioMovimiento = nUsuarioMovimiento, c.dFechaMovimiento = NOW()
   WHERE c.nCotizacion = nCotizacion AND c.nEstablecimiento = nEstablecimiento;
   SELECT 1 AS bRealizado;
+END//
+DELIMITER ;
+
+DELIMITER //
+-- frmDetalleCotizacion: el encabezado (una fila) y los renglones con la imagen del producto.
+CREATE OR REPLACE PROCEDURE SP_ObtenDetalleCotizacion(IN nCotizacion BIGINT)
+BEGIN
+  SELECT c.dFechaExpiracion, LPAD(c.nCotizacion, 14, '0') AS cCotizacion,
+         IFNULL(NULLIF(TRIM(IFNULL(p.cNombre_Completo, CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno))), ''), 'PUBLICO EN GENERAL') AS cNombreCliente,
+         IFNULL(c.cNotas, '') AS cNotas, IFNULL(u.cNombreYApellidos, '') AS cCajero, IFNULL(m.cNombreMascota, '') AS cMascota,
+         c.nTotal AS nMontoTotal, c.nPropietario, CONCAT(c.nPropietario, '-', c.nMascota) AS Propietario_Mascota,
+         p.cTelefonoMovil AS cTelefonoPropietario, ec.cDescripcion AS cEstatusCotizacion
+  FROM Cotizaciones c
+  INNER JOIN CTL_EstatusCotizaciones ec ON ec.nEstatus = IF(c.nEstatus = 1 AND c.dFechaExpiracion < CURDATE(), 4, c.nEstatus)
+  LEFT JOIN CTL_Usuarios u ON u.nUsuario = c.nUsuarioMovimiento
+  LEFT JOIN CTL_Propietarios p ON p.nPropietario = c.nPropietario
+  LEFT JOIN CTL_Mascotas m ON m.nMascota = c.nMascota
+  WHERE c.nCotizacion = nCotizacion;
+
+  SELECT pr.cImagen, IF(d.nProducto = 0, d.cProducto, pr.cNombre) AS cDescripcion, d.nCantidad, d.nPrecioUnitario, d.nTotal
+  FROM CotizacionesDetalle d
+  LEFT JOIN CTL_Productos pr ON pr.nProducto = d.nProducto
+  WHERE d.nCotizacion = nCotizacion
+  ORDER BY d.nCotizacionDetalle;
+END//
+
+-- Historial de cotizaciones de todos los establecimientos: entre dos fechas de registro (dias
+-- completos), por folio, cliente o mascota, por estatus (0 todos).
+CREATE OR REPLACE PROCEDURE SP_ObtenHistorialCotizaciones(IN dFechaInicial DATE, IN dFechaFinal DATE, IN cBusqueda VARCHAR(200), IN nEstado SMALLINT)
+BEGIN
+  SELECT c.nCotizacion, LPAD(c.nCotizacion, 14, '0') AS cCotizacion, c.dFechaRegistro, c.dFechaExpiracion,
+         IFNULL(NULLIF(TRIM(IFNULL(p.cNombre_Completo, CONCAT_WS(' ', p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno))), ''), 'PUBLICO EN GENERAL') AS cNombreCliente,
+         IFNULL(m.cNombreMascota, '') AS cMascota, c.nTotal, ec.cDescripcion AS cEstatusCotizacion
+  FROM Cotizaciones c
+  INNER JOIN CTL_EstatusCotizaciones ec ON ec.nEstatus = IF(c.nEstatus = 1 AND c.dFechaExpiracion < CURDATE(), 4, c.nEstatus)
+  LEFT JOIN CTL_Propietarios p ON p.nPropietario = c.nPropietario
+  LEFT JOIN CTL_Mascotas m ON m.nMascota = c.nMascota
+  WHERE DATE(c.dFechaRegistro) BETWEEN dFechaInicial AND dFechaFinal
+    AND (IFNULL(nEstado, 0) = 0 OR ec.nEstatus = nEstado)
+    AND (IFNULL(cBusqueda, '') = '' OR LPAD(c.nCotizacion, 14, '0') LIKE CONCAT('%', cBusqueda, '%')
+         OR CONCAT_WS(' ', p.cNombre_Completo, p.cNombre, p.cApellidoPaterno, p.cApellidoMaterno) LIKE CONCAT('%', cBusqueda, '%')
+         OR m.cNombreMascota LIKE CONCAT('%', cBusqueda, '%'))
+  ORDER BY c.nCotizacion DESC;
 END//
 DELIMITER ;

@@ -400,3 +400,19 @@ BEGIN
 END//
 
 DELIMITER ;
+
+DELIMITER //
+-- Una cotizacion guardada: el encabezado y sus renglones con las columnas de la venta (como SP_ObtenVenta).
+CREATE OR REPLACE PROCEDURE SP_ObtenCotizacion(IN nEstablecimiento INT, IN nCotizacion BIGINT)
+BEGIN
+  SELECT c.nCotizacion, c.nPropietario, c.nMascota, c.nTotal, c.nEstatus, c.dFechaExpiracion, c.cNotas
+  FROM Cotizaciones c WHERE c.nCotizacion = nCotizacion AND c.nEstablecimiento = nEstablecimiento;
+
+  SELECT d.nCantidad AS `Cant.`, d.nProducto AS `Código`, IF(d.nProducto = 0, d.cProducto, p.cNombre) AS `Descripción`, d.cLote AS Lote,
+         d.nPrecioUnitario AS Precio, d.nDescuento AS `( % ) Descuento`, d.nTotal AS Total
+  FROM CotizacionesDetalle d
+  LEFT JOIN CTL_Productos p ON p.nProducto = d.nProducto
+  WHERE d.nCotizacion = nCotizacion AND d.nEstablecimiento = nEstablecimiento
+  ORDER BY d.nCotizacionDetalle;
+END//
+DELIMITER ;

@@ -177,7 +177,6 @@ namespace EvvoNor.Formularios
             // 
             this.btnHistorialCotizaciones.BorderRadius = 3;
             this.btnHistorialCotizaciones.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnHistorialCotizaciones.Enabled = false;
             this.btnHistorialCotizaciones.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
             this.btnHistorialCotizaciones.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnHistorialCotizaciones.ForeColor = System.Drawing.Color.Gray;
@@ -187,6 +186,7 @@ namespace EvvoNor.Formularios
             this.btnHistorialCotizaciones.Size = new System.Drawing.Size(316, 36);
             this.btnHistorialCotizaciones.TabIndex = 7;
             this.btnHistorialCotizaciones.Text = "Historial de cotizaciones";
+            this.btnHistorialCotizaciones.Click += new System.EventHandler(this.btnHistorialCotizaciones_Click);
             // 
             // btnXML_PDF
             // 

@@ -103,5 +103,10 @@ namespace EvvoNor.Formularios
         {
             new frmHistorialVentas(atrUsuarioMovimiento, atrEstablecimiento).ShowDialog(this);
         }
+
+        private void btnHistorialCotizaciones_Click(object sender, EventArgs e)
+        {
+            new frmHistorialCotizaciones(atrUsuarioMovimiento, atrEstablecimiento).ShowDialog(this);
+        }
     }
 }

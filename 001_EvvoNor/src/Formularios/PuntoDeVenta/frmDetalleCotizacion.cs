@@ -43,7 +43,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             // whole, never truncated.
             return numero.ToString().PadLeft(14, '0');
         }
-        private void PlCargarDetalleCotizacion()
+        internal void PlCargarDetalleCotizacion()
         {
             N_Cotizaciones datos = new N_Cotizaciones();
             DataSet ds = datos.ObtenDetalleCotizacion(atrCotizacion);
@@ -198,7 +198,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             }
             return true;
         }
-        private void PlEnviarCotizacionWhatsApp()
+        internal void PlEnviarCotizacionWhatsApp()
         {
             SplashScreenManager.ShowForm(this, typeof(EvvoNor.Formularios.frmWait), true, true, false);
 

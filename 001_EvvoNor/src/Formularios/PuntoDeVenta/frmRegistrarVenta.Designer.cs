@@ -44,6 +44,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             this.lblEncCambio = new System.Windows.Forms.Label();
             this.lblMontoCambio = new System.Windows.Forms.Label();
             this.btnGuardarVenta = new Guna.UI2.WinForms.Guna2Button();
+            this.btnGuardarCotizacion = new Guna.UI2.WinForms.Guna2Button();
             ((System.ComponentModel.ISupportInitialize)(this.slueCliente.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvVenta)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvPagos)).BeginInit();
@@ -390,12 +391,28 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             this.btnGuardarVenta.Text = "Guardar venta";
             this.btnGuardarVenta.Click += new System.EventHandler(this.btnGuardarVenta_Click);
             // 
+            // btnGuardarCotizacion
+            // 
+            this.btnGuardarCotizacion.BorderRadius = 3;
+            this.btnGuardarCotizacion.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnGuardarCotizacion.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(232)))), ((int)(((byte)(244)))), ((int)(((byte)(252)))));
+            this.btnGuardarCotizacion.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnGuardarCotizacion.ForeColor = System.Drawing.Color.Gray;
+            this.btnGuardarCotizacion.ImageAlign = System.Windows.Forms.HorizontalAlignment.Left;
+            this.btnGuardarCotizacion.Location = new System.Drawing.Point(836, 712);
+            this.btnGuardarCotizacion.Name = "btnGuardarCotizacion";
+            this.btnGuardarCotizacion.Size = new System.Drawing.Size(252, 36);
+            this.btnGuardarCotizacion.TabIndex = 22;
+            this.btnGuardarCotizacion.Text = "Guardar cotización";
+            this.btnGuardarCotizacion.Click += new System.EventHandler(this.btnGuardarCotizacion_Click);
+            // 
             // frmRegistrarVenta
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(1360, 760);
+            this.Controls.Add(this.btnGuardarCotizacion);
             this.Controls.Add(this.btnGuardarVenta);
             this.Controls.Add(this.lblMontoCambio);
             this.Controls.Add(this.lblEncCambio);
@@ -457,5 +474,6 @@ namespace EvvoNor.Formularios.PuntoDeVenta
         private System.Windows.Forms.Label lblEncCambio;
         private System.Windows.Forms.Label lblMontoCambio;
         private Guna.UI2.WinForms.Guna2Button btnGuardarVenta;
+        private Guna.UI2.WinForms.Guna2Button btnGuardarCotizacion;
     }
 }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using EvvoNor.Clases;
 using EvvoNor.Controles;
 using EvvoNor.Entidades;
+using EvvoNor.Formularios.PuntoDeVenta.Cotizacion;
 using EvvoNor.Negocio;
 
 namespace EvvoNor.Formularios.PuntoDeVenta
@@ -160,6 +161,19 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             lblMontoPendiente.Text = Math.Max(nTotalVenta - nPagado, 0).ToString("c2");
         }
 
+        /// <summary>
+        /// El cliente elegido es '<propietario>-<mascota>'.
+        /// </summary>
+        void PlClienteElegido()
+        {
+            string cCliente = Convert.ToString(slueCliente.EditValue);
+            if (cCliente.Contains("-"))
+            {
+                atrPropietario = Convert.ToInt64(cCliente.Split('-')[0]);
+                atrMascota = Convert.ToInt64(cCliente.Split('-')[1]);
+            }
+        }
+
         decimal FlTotalVenta()
         {
             decimal nTotalVenta = 0;
@@ -292,13 +306,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
                 return;
             }
 
-            // El cliente elegido es '<propietario>-<mascota>'.
-            string cCliente = Convert.ToString(slueCliente.EditValue);
-            if (cCliente.Contains("-"))
-            {
-                atrPropietario = Convert.ToInt64(cCliente.Split('-')[0]);
-                atrMascota = Convert.ToInt64(cCliente.Split('-')[1]);
-            }
+            PlClienteElegido();
 
             E_Ventas eVenta = new E_Ventas
             {
@@ -316,6 +324,49 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             };
             DataTable dtVenta = new N_Ventas().GuardarVenta(eVenta, atrdtVentaDetalle, new DataTable(), atrdtPagos);
             MessageBox.Show("Venta guardada con el folio " + dtVenta.Rows[0]["cVenta"].ToString(), "Punto de venta", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        /// <summary>
+        /// Los productos de la venta quedan como cotizacion del cliente elegido, con las notas y la
+        /// vigencia de frmConfirmarCotizacion; si ahi se pide, se envia por WhatsApp como lo hace
+        /// frmDetalleCotizacion.
+        /// </summary>
+        private void btnGuardarCotizacion_Click(object sender, EventArgs e)
+        {
+            if (atrdtVentaDetalle.Rows.Count == 0)
+            {
+                MessageBox.Show("Agrega al menos un producto a la cotización", "Punto de venta", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            frmConfirmarCotizacion frmConfirmar = new frmConfirmarCotizacion(string.Empty);
+            if (frmConfirmar.ShowDialog(this) != DialogResult.OK) return;
+
+            PlClienteElegido();
+            E_Cotizaciones eCotizacion = new E_Cotizaciones
+            {
+                nCotizacion = 0,
+                Establecimiento = atrEstablecimiento,
+                Propietario = atrPropietario,
+                Mascota = atrMascota,
+                FechaExpiracion = frmConfirmar.atrFechaExpiracion,
+                Notas = frmConfirmar.atrNotas,
+                // Pendiente (CTL_EstatusCotizaciones).
+                Estatus = 1,
+                Total = FlTotalVenta(),
+                UsuarioMovimiento = atrUsuarioMovimiento
+            };
+            DataTable dtCotizacion = new N_Cotizaciones().GuardarCotizacion(eCotizacion, atrdtVentaDetalle);
+            if (frmConfirmar.atrEnviarWhatsApp)
+            {
+                using (frmDetalleCotizacion frmDetalle = new frmDetalleCotizacion(Convert.ToInt64(dtCotizacion.Rows[0][1]), atrEstablecimiento, atrUsuarioMovimiento))
+                {
+                    frmDetalle.PlCargarDetalleCotizacion();
+                    frmDetalle.PlEnviarCotizacionWhatsApp();
+                }
+            }
+            MessageBox.Show("Cotización guardada con el folio " + dtCotizacion.Rows[0]["cCotizacion"].ToString(), "Punto de venta", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -129,7 +129,7 @@ namespace EvvoNor.Tests
                 long nCotizacion = FlCotizacionDesdeVenta(mascota, "Incluye aplicación", "btnGuardar_Click", f => null);
 
                 // Desde la ventana principal: el historial encuentra la cotizacion y la abre con doble clic.
-                DataGridViewRow drCotizacion = null;
+                object[] cFila = null;
                 string[] cDetalle = null;
                 EvvoNor.Formularios.frmPrincipal frmPrincipal = new EvvoNor.Formularios.frmPrincipal(1, 1, "Administrador del Sistema", "Clinica Veterinaria EvvoNor");
                 frmPrincipal.Show();
@@ -140,7 +140,8 @@ namespace EvvoNor.Tests
                         Pantalla.Control<Guna2TextBox>(f, "txtBusqueda").Text = nCotizacion.ToString("D14");
                         Pantalla.Control<Guna2ComboBox>(f, "cbEstado").SelectedIndex = 1;
                         Pantalla.Clic(f, "btnBuscar_Click");
-                        drCotizacion = Pantalla.Control<Guna2DataGridView>(f, "dgvCotizaciones").Rows.Cast<DataGridViewRow>().Single();
+                        DataGridViewRow drCotizacion = Pantalla.Control<Guna2DataGridView>(f, "dgvCotizaciones").Rows.Cast<DataGridViewRow>().Single();
+                        cFila = new[] { drCotizacion.Cells["cEstatusCotizacion"].Value, drCotizacion.Cells["nTotal"].Value };
                         f.GetType().GetMethod("dgvCotizaciones_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, new DataGridViewCellEventArgs(1, 0) });
                         f.Close();
                     };
@@ -156,8 +157,8 @@ namespace EvvoNor.Tests
                 });
                 frmPrincipal.Close();
 
-                Assert.Equal("PENDIENTE", drCotizacion.Cells["cEstatusCotizacion"].Value);
-                Assert.Equal(499.90m, Convert.ToDecimal(drCotizacion.Cells["nTotal"].Value));
+                Assert.Equal("PENDIENTE", cFila[0]);
+                Assert.Equal(499.90m, Convert.ToDecimal(cFila[1]));
                 Assert.Equal(new[] { "Incluye aplicación", DateTime.Today.AddDays(30).ToString("dd/MM/yyyy"), mascota.Item3, "Canela", 499.90m.ToString("c2"), "ESTADO: PENDIENTE",
                     "Desparasitante oral 10 kg", "Croquetas adulto 2 kg" }, cDetalle);
             });

@@ -55,7 +55,7 @@ namespace EvvoNor.Datos
         }
 
         /// <summary>
-        /// Obtiene la asignación de cajas de un usuario en un establecimiento
+        /// Obtiene las cajas de un establecimiento que no están asignadas al usuario
         /// </summary>
         /// <param name="nEstablecimiento">Establecimiento</param>
         /// <param name="nUsuario">Usuario</param>
@@ -68,10 +68,8 @@ namespace EvvoNor.Datos
 
             try
             {
-                // This calls the same procedure with the same parameters as ObtenAsignacionCajero,
-                // so both methods return whatever SP_ObtenAsignacionCajero returns.
                 conexion = Conexion.ObtenerInstancia().CrearConexion();
-                SqlCommand SQLComand = new SqlCommand("SP_ObtenAsignacionCajero", conexion);
+                SqlCommand SQLComand = new SqlCommand("SP_ObtenCajasNoAsignadasUsuario", conexion);
                 SQLComand.CommandType = CommandType.StoredProcedure;
                 SQLComand.Parameters.AddWithValue("@nUsuario", nUsuario);
                 SQLComand.Parameters.AddWithValue("@nEstablecimiento", nEstablecimiento);

@@ -42,10 +42,7 @@ namespace EvvoNor.Negocio
         /// <returns></returns>
         public static DataTable ObtenCajasNoAsignadasUsuario(int nEstablecimiento, int nUsuario)
         {
-            // The data layer takes the user first and the establishment second, so the two
-            // arguments are swapped on purpose when passed on. Keep this mapping if either
-            // signature changes.
-            return new D_Caja().ObtenCajasNoAsignadasUsuario(nUsuario, nEstablecimiento);
+            return new D_Caja().ObtenCajasNoAsignadasUsuario(nEstablecimiento, nUsuario);
         }
         /// <summary>
         /// ASIGNA O DESASIGNA UN CAJERO

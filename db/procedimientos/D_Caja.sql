@@ -18,6 +18,16 @@ BEGIN
   WHERE c.nUsuario = nUsuario AND c.nEstablecimiento = nEstablecimiento AND c.bActivo = 1;
 END//
 
+-- Las cajas activas del establecimiento que el usuario no tiene asignadas como cajero.
+CREATE OR REPLACE PROCEDURE SP_ObtenCajasNoAsignadasUsuario(IN nUsuario INT, IN nEstablecimiento INT)
+BEGIN
+  SELECT k.nCaja, k.cDescripcion
+  FROM CTL_Cajas k
+  WHERE k.nEstablecimiento = nEstablecimiento AND k.bActivo = 1
+    AND NOT EXISTS (SELECT 1 FROM Cajeros c WHERE c.nCaja = k.nCaja AND c.nUsuario = nUsuario AND c.bActivo = 1)
+  ORDER BY k.cDescripcion;
+END//
+
 -- Abre la caja del cajero con nImporte de fondo (bOperando 1) o la cierra (bOperando 0).
 CREATE OR REPLACE PROCEDURE SP_AsignarOperandoCajero(IN nEstablecimiento INT, IN nCajero INT, IN bOperando TINYINT(1), IN nUsuarioMovimiento INT, IN nImporte DECIMAL(18,2))
 BEGIN

@@ -178,7 +178,7 @@ END//
 CREATE OR REPLACE PROCEDURE SP_ObtenInformacionProducto(IN nEstablecimiento INT, IN nProducto BIGINT)
 BEGIN
   SELECT p.nProducto, p.cNombre, p.cNombreCorto, p.nTipo, p.nSubTipo, p.cCodigoBarras, p.cInstruccionesProducto, p.nUnidadMedida,
-         p.bActivo, p.bManejaLote, pe.nPrecioPublico, pe.nEstablecimiento, pe.nExistencia, p.nStockMinimo, p.cImagen,
+         p.bActivo, p.bManejaLote, pe.nPrecioPublico, pe.nEstablecimiento, FN_ObtenExistenciaTotalProducto(nEstablecimiento, p.nProducto) AS nExistencia, p.nStockMinimo, p.cImagen,
          p.cSAT_Unidad, p.cSAT_ClaveProdServ, p.bExentoIva, pe.nCosto
   FROM CTL_Productos p
   LEFT JOIN ProductosEstablecimientos pe ON pe.nProducto = p.nProducto AND pe.nEstablecimiento = nEstablecimiento

@@ -4,6 +4,7 @@ using EvvoNor.Negocio;
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -136,6 +137,18 @@ namespace EvvoNor.Tests
             Assert.False(N_Caja.ValidaCajeroOperando(nCajero));
             Assert.Equal("CERRADO", N_Caja.ObtenInformacionCaja(nUsuario, 1).Tables[0].Rows[0]["cEstatusCaja"].ToString());
             Assert.Equal(-10m, Convert.ToDecimal(FlEjecutar("SELECT nDiferenciaEfectivo FROM CortesCaja WHERE nCajero = @p0", nCajero)));
+        }
+
+        [Fact]
+        public void LasCajasNoAsignadasAlUsuarioSonLasDelEstablecimientoQueNoTiene()
+        {
+            int nUsuario = FlNuevoUsuario("Cajera de una caja");
+            N_Caja.GuardarCajero(nUsuario, 1, 1, 1, 0m, 1);
+            int nCaja = Convert.ToInt32(FlEjecutar("INSERT INTO CTL_Cajas (nEstablecimiento, cDescripcion) VALUES (1, 'Caja sin cajera'); SELECT LAST_INSERT_ID();"));
+
+            DataRow[] drCajas = N_Caja.ObtenCajasNoAsignadasUsuario(1, nUsuario).Rows.Cast<DataRow>().ToArray();
+            Assert.Contains(drCajas, r => Convert.ToInt32(r["nCaja"]) == nCaja);
+            Assert.DoesNotContain(drCajas, r => Convert.ToInt32(r["nCaja"]) == 1);
         }
     }
 }

@@ -71,6 +71,30 @@ namespace EvvoNor.Tests
         }
 
         [Fact]
+        public void CitaAgendadaDesdeLaVistaDeMesQuedaConSusHoras()
+        {
+            var (nPropietario, nMascota) = FlMascota("Kira" + FlUnico(), "58" + FlUnico());
+            DateTime dDia = new DateTime(2031, 5, 6);
+            Pantalla.Ejecutar(() =>
+            {
+                frmCitas frm = new frmCitas(1, 0, 0, 1, true);
+                frm.Show();
+                // La celda de un dia en la vista de mes abre una cita de todo el dia.
+                frmAgendarCita frmCita = new frmAgendarCita(Pantalla.Control<SchedulerControl>(frm, "scCitas"), new Appointment(dDia, dDia.AddDays(1)) { AllDay = true }, false, 1, nPropietario, nMascota, 1, 0);
+                frmCita.Show();
+                Pantalla.Control<Guna2DateTimePicker>(frmCita, "dtpHoraInicio").Value = dDia.AddHours(16);
+                Pantalla.Control<Guna2DateTimePicker>(frmCita, "dtpHoraFin").Value = dDia.AddHours(17);
+                Pantalla.Clic(frmCita, "btnGuardar_Click");
+
+                Pantalla.Clic(frm, "btnActualizarCitas_Click");
+                DataRow drCita = Assert.Single(FlCitasMascota(frm, nMascota));
+                Assert.False(Convert.ToBoolean(drCita["AllDay"]));
+                Assert.Equal(dDia.AddHours(16), drCita["StartDate"]);
+                frm.Close();
+            });
+        }
+
+        [Fact]
         public void CitaMovidaConfrmAgendarCitaQuedaEnSuNuevaFechaYConSuMascota()
         {
             string cMascota = "Luna" + FlUnico(), cTelefono = "56" + FlUnico();

@@ -47,7 +47,7 @@ namespace EvvoNor.Tests
         /// Corre el disparo mientras un reloj espera la ventana modal cNombre y le aplica la accion;
         /// regresa la ventana para desecharla (ShowDialog no la desecha al cerrarse).
         /// </summary>
-        private static Form FlModal(string cNombre, Action<Form> accion, Action disparo)
+        internal static Form FlModal(string cNombre, Action<Form> accion, Action disparo)
         {
             Form frmModal = null;
             Timer reloj = new Timer { Interval = 100 };

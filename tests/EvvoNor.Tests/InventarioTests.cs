@@ -28,21 +28,25 @@ namespace EvvoNor.Tests
             return Convert.ToInt64(N_Productos.GuardarProducto(producto, new DataTable()).Rows[0][1]);
         }
 
-        /// <summary>Corre la accion cerrando la primera pantalla modal que abra; da su nombre.</summary>
+        /// <summary>
+        /// Corre la accion cerrando la primera pantalla modal que abra; da su nombre. La accion la
+        /// desecha al cerrarse: si no, bajo Mono su finalizador la vuelve a acomodar fuera de su hilo.
+        /// </summary>
         private static string FlPantallaModal(Action accion)
         {
-            string cNombre = null;
+            Form frmModal = null;
             Timer reloj = new Timer { Interval = 100 };
             reloj.Tick += (s, e) =>
             {
                 Form frm = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
                 if (frm == null) return;
-                cNombre = frm.Name;
+                frmModal = frm;
                 frm.Close();
             };
             reloj.Start();
             try { accion(); } finally { reloj.Stop(); reloj.Dispose(); }
-            return cNombre;
+            Assert.True(frmModal.IsDisposed, frmModal.Name);
+            return frmModal.Name;
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using EvvoNor.Entidades;
 using EvvoNor.Formularios.Productos;
 using EvvoNor.Negocio;
 using System;
@@ -39,6 +40,28 @@ namespace EvvoNor.Tests
             Assert.Equal(349.90m, Convert.ToDecimal(FlProducto("7501000000028")["nPrecioPublico"]));
             Assert.Equal(0m, Convert.ToDecimal(FlProducto("SERV-0001")["nCosto"]));
             Assert.Equal(275m, Convert.ToDecimal(FlProducto("SERV-0001")["nPrecioPublico"]));
+        }
+
+        [Fact]
+        public void LaInformacionDeUnProductoConLotesDaLaExistenciaDeSusLotes()
+        {
+            DataTable dtLotes = new DataTable();
+            dtLotes.Columns.Add("cLote");
+            dtLotes.Columns.Add("cDescripcion");
+            dtLotes.Columns.Add("dFechaExpiracion", typeof(DateTime));
+            dtLotes.Columns.Add("nExistenciaInicial", typeof(decimal));
+            dtLotes.Columns.Add("nExistenciaActual", typeof(decimal));
+            dtLotes.Rows.Add("L-A", "", new DateTime(2031, 1, 1), 5m, 5m);
+            dtLotes.Rows.Add("L-B", "", new DateTime(2031, 6, 1), 7m, 7m);
+            E_Productos producto = new E_Productos
+            {
+                cNombre = "Vacuna con lotes", cNombreCorto = "Vacuna", cCodigoBarras = string.Empty, nTipo = 1, nSubTipo = 1,
+                cInstruccionesProducto = string.Empty, nUnidadMedida = 1, bActivo = true, bManejaLote = true, nEstablecimiento = 1,
+                nUsuarioMovmiento = 1, cSAT_ClaveProdServ = "51101800", cSAT_Unidad = "H87"
+            };
+            long nProducto = Convert.ToInt64(N_Productos.GuardarProducto(producto, dtLotes).Rows[0][1]);
+
+            Assert.Equal(12m, Convert.ToDecimal(N_Productos.ObtenInformacionProducto(1, nProducto).Rows[0]["nExistencia"]));
         }
     }
 }

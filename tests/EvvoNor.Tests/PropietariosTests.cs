@@ -6,6 +6,8 @@ using EvvoNor.Formularios.Propietarios_Mascotas;
 using EvvoNor.Negocio;
 using Guna.UI2.WinForms;
 using System;
+using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -125,6 +127,47 @@ namespace EvvoNor.Tests
                     Assert.Equal(nMascota, C<long>(frmRegistro, "atrMascota"));
                     Assert.Equal(frmRegistroMascotas.eRegistroMascotas.Vacunas, C<frmRegistroMascotas.eRegistroMascotas>(frmRegistro, "eRegistro"));
                     Assert.Same(C<TabPage>(frm, "tpContenedor"), C<TabControl>(frm, "tcDatos").SelectedTab);
+                    frm.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void LaLineaDeTiempoAcompanaLosDatosDeLaMascotaYElExpedienteActualizaSusConteos()
+        {
+            long nMascota = FlMascota(out long nPropietario);
+            long nVacuna = Convert.ToInt64(N_Productos.ObtenerListadoProductosPorTipo(1, 1).Rows.Cast<DataRow>().First(r => r["cNombre"].ToString() == "Vacuna antirrábica")["nProducto"]);
+            Pantalla.Ejecutar(() =>
+            {
+                using (frmGestionPropietariosMascotas frm = new frmGestionPropietariosMascotas(false, 1, nPropietario, 1, 1, true, nMascota))
+                {
+                    frm.Show();
+                    FlowLayoutPanel flpMascota = C<FlowLayoutPanel>(frm, "flpMascota");
+                    Assert.True(flpMascota.Visible);
+                    Assert.Single(flpMascota.Controls);
+
+                    // Con el expediente de vacunas abierto, su boton "Registrar" es lo que hay en su punto.
+                    Pantalla.Clic(frm, "btnVacunaciones_Click");
+                    frmRegistroMascotas frmRegistro = (frmRegistroMascotas)C<Control>(frm, "pnlContenedor").Controls[0];
+                    Guna2Button btnNuevoRegistro = C<Guna2Button>(frmRegistro, "btnNuevoRegistro");
+                    Point pCentro = btnNuevoRegistro.PointToScreen(new Point(btnNuevoRegistro.Width / 2, btnNuevoRegistro.Height / 2));
+                    Control cEnPunto = frm;
+                    for (Control cHijo; (cHijo = cEnPunto.GetChildAtPoint(cEnPunto.PointToClient(pCentro), GetChildAtPointSkip.Invisible)) != null;) cEnPunto = cHijo;
+                    Assert.Same(btnNuevoRegistro, cEnPunto);
+
+                    ExpedienteTests.FlModal("frmVacunas", frmVacuna =>
+                    {
+                        C<SearchLookUpEdit>(frmVacuna, "cbVacuna").EditValue = nVacuna;
+                        Pantalla.Clic(frmVacuna, "btnGuardar_Click");
+                    }, () => Pantalla.Clic(frmRegistro, "btnNuevoRegistro_Click"));
+                    Assert.Equal("1", frm.lblConteoVacunas.Text);
+
+                    // De vuelta a los datos de la mascota: el alta y la vacuna.
+                    Pantalla.Clic(frm, "btnDatosGenerales_Click");
+                    Assert.True(flpMascota.Visible);
+                    Assert.Equal(2, flpMascota.Controls.Count);
+                    Pantalla.Clic(frm, "btnPropietario_Click");
+                    Assert.False(flpMascota.Visible);
                     frm.Close();
                 }
             });

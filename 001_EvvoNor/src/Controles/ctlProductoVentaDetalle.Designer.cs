@@ -44,7 +44,7 @@ namespace EvvoNor.Controles
             this.lblDescripcion.Appearance.Options.UseFont = true;
             this.lblDescripcion.Location = new System.Drawing.Point(72, 12);
             this.lblDescripcion.Name = "lblDescripcion";
-            this.lblDescripcion.Size = new System.Drawing.Size(300, 17);
+            this.lblDescripcion.Size = new System.Drawing.Size(270, 17);
             this.lblDescripcion.TabIndex = 1;
             this.lblDescripcion.Text = "Producto";
             // 
@@ -64,7 +64,7 @@ namespace EvvoNor.Controles
             // 
             this.lblCantidad.Appearance.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCantidad.Appearance.Options.UseFont = true;
-            this.lblCantidad.Location = new System.Drawing.Point(462, 24);
+            this.lblCantidad.Location = new System.Drawing.Point(350, 24);
             this.lblCantidad.Name = "lblCantidad";
             this.lblCantidad.Size = new System.Drawing.Size(80, 17);
             this.lblCantidad.TabIndex = 4;
@@ -76,7 +76,7 @@ namespace EvvoNor.Controles
             this.lblTotal.Appearance.ForeColor = System.Drawing.Color.FromArgb(64, 64, 64);
             this.lblTotal.Appearance.Options.UseFont = true;
             this.lblTotal.Appearance.Options.UseForeColor = true;
-            this.lblTotal.Location = new System.Drawing.Point(553, 24);
+            this.lblTotal.Location = new System.Drawing.Point(436, 24);
             this.lblTotal.Name = "lblTotal";
             this.lblTotal.Size = new System.Drawing.Size(100, 17);
             this.lblTotal.TabIndex = 3;
@@ -94,7 +94,7 @@ namespace EvvoNor.Controles
             this.Controls.Add(this.lblDescripcion);
             this.Controls.Add(this.pbProducto);
             this.Name = "ctlProductoVentaDetalle";
-            this.Size = new System.Drawing.Size(650, 68);
+            this.Size = new System.Drawing.Size(536, 68);
             ((System.ComponentModel.ISupportInitialize)(this.pbProducto.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -96,18 +96,21 @@ namespace EvvoNor.Controles
             // ShowDialog blocks until the detail form closes.
             frmTotalEsperadoCaja frm = new frmTotalEsperadoCaja("Efectivo", atrTotales.Tables[2], frmTotalEsperadoCaja.eMetodosPago.Efectivo);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnTarjeta_Click(object sender, EventArgs e)
         {
             frmTotalEsperadoCaja frm = new frmTotalEsperadoCaja("Tarjeta", atrTotales.Tables[2], frmTotalEsperadoCaja.eMetodosPago.Tarjeta);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnTransferencia_Click(object sender, EventArgs e)
         {
             frmTotalEsperadoCaja frm = new frmTotalEsperadoCaja("Transferencia", atrTotales.Tables[2], frmTotalEsperadoCaja.eMetodosPago.Transferencia);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         #endregion
@@ -133,6 +136,7 @@ namespace EvvoNor.Controles
         {
             frmTotalEsperadoCaja frm = new frmTotalEsperadoCaja("Credito", atrTotales.Tables[2], frmTotalEsperadoCaja.eMetodosPago.Credito);
             frm.ShowDialog();
+            frm.Dispose();
         }
     }
 }

@@ -81,6 +81,7 @@ namespace EvvoNor.Controles
                         Formularios.Propietarios_Mascotas.frmRegistroConsultas frm = FlNuevaConsulta(nMascota, nPropietario, nFolio);
                         frm.ShowDialog();                      
                         frm.BringToFront();
+                        frm.Dispose();
 
                     }
                     break;
@@ -89,6 +90,7 @@ namespace EvvoNor.Controles
                         Formularios.Propietarios_Mascotas.frmVacunas frm = new Formularios.Propietarios_Mascotas.frmVacunas(nMascota, nPropietario, atrEstablecimiento, atrUsuarioMovimiento,nFolio);
                         frm.ShowDialog();
                         frm.BringToFront();
+                        frm.Dispose();
                     }
                     break;
                 case eRegistroMascotas.FormulasMedicas:
@@ -96,6 +98,7 @@ namespace EvvoNor.Controles
                         Formularios.Propietarios_Mascotas.FormulasMedicas.frmFormulasMedicas frm = new Formularios.Propietarios_Mascotas.FormulasMedicas.frmFormulasMedicas(nMascota, nPropietario, atrEstablecimiento, atrUsuarioMovimiento,nFolio);
                         frm.ShowDialog();
                         frm.BringToFront();
+                        frm.Dispose();
                     }
                     break;
                 case eRegistroMascotas.Desparasitaciones:
@@ -103,6 +106,7 @@ namespace EvvoNor.Controles
                         Formularios.Propietarios_Mascotas.Desparasitaciones.frmDesparasitaciones frm = new Formularios.Propietarios_Mascotas.Desparasitaciones.frmDesparasitaciones(nMascota, nPropietario, atrEstablecimiento, atrUsuarioMovimiento,nFolio);
                         frm.ShowDialog();
                         frm.BringToFront();
+                        frm.Dispose();
                     }
                     break;
                 case eRegistroMascotas.Hospitalizaciones:
@@ -110,6 +114,7 @@ namespace EvvoNor.Controles
                         Formularios.Propietarios_Mascotas.Hospitalizaciones.frmGestionHospitalizaciones frm = new Formularios.Propietarios_Mascotas.Hospitalizaciones.frmGestionHospitalizaciones(nMascota, nPropietario, atrEstablecimiento, atrUsuarioMovimiento,nFolio);
                         frm.ShowDialog();
                         frm.BringToFront();
+                        frm.Dispose();
                     }
                     break;
                 case eRegistroMascotas.Ordenes:
@@ -118,6 +123,7 @@ namespace EvvoNor.Controles
                         Formularios.Propietarios_Mascotas.Ordenes.frmOrdenes frm = new Formularios.Propietarios_Mascotas.Ordenes.frmOrdenes(nMascota, nPropietario, atrEstablecimiento, atrUsuarioMovimiento, cMascota,nFolio);
                         frm.ShowDialog();
                         frm.BringToFront();
+                        frm.Dispose();
                     }
                     break;
                 case eRegistroMascotas.ExamenesDeLaboratorio:
@@ -125,6 +131,7 @@ namespace EvvoNor.Controles
                         Formularios.Propietarios_Mascotas.ExamenesLaboratorio.frmExamenesLaboratorio frm = new Formularios.Propietarios_Mascotas.ExamenesLaboratorio.frmExamenesLaboratorio(nMascota, nPropietario, atrEstablecimiento, atrUsuarioMovimiento, cMascota,nFolio);
                         frm.ShowDialog();
                         frm.BringToFront();
+                        frm.Dispose();
                     }
                     break;                
                 case eRegistroMascotas.ImagenesDiagnosticas:
@@ -132,6 +139,7 @@ namespace EvvoNor.Controles
                         Formularios.Propietarios_Mascotas.ImagenesDiagnosticas.frmImagenesDiagnosticas frm = new Formularios.Propietarios_Mascotas.ImagenesDiagnosticas.frmImagenesDiagnosticas(nMascota, nPropietario, atrEstablecimiento, atrUsuarioMovimiento, cMascota, nFolio);
                         frm.ShowDialog();
                         frm.BringToFront();
+                        frm.Dispose();
                     }
                     break;
                 case eRegistroMascotas.PeluqueriaYSpa:
@@ -140,6 +148,7 @@ namespace EvvoNor.Controles
                         Formularios.Propietarios_Mascotas.Peluqueria_Spa.frmPeluqueria_Spa frm = new Formularios.Propietarios_Mascotas.Peluqueria_Spa.frmPeluqueria_Spa(nMascota,nPropietario, atrEstablecimiento, atrUsuarioMovimiento,cMascota, nFolio, 0, 0);
                         frm.ShowDialog();
                         frm.BringToFront();
+                        frm.Dispose();
                         break;
                     }
                 case eRegistroMascotas.Guarderia:
@@ -147,6 +156,7 @@ namespace EvvoNor.Controles
                         Formularios.Propietarios_Mascotas.Guarderia.frmGuarderia frm = new Formularios.Propietarios_Mascotas.Guarderia.frmGuarderia(nMascota, nPropietario, atrEstablecimiento, atrUsuarioMovimiento, cMascota, nFolio);
                         frm.ShowDialog();
                         frm.BringToFront();
+                        frm.Dispose();
                         break;
                     }
                 case eRegistroMascotas.Cirugias:
@@ -154,6 +164,7 @@ namespace EvvoNor.Controles
                         Formularios.Propietarios_Mascotas.Cirugias.frmCirugias frm = new Formularios.Propietarios_Mascotas.Cirugias.frmCirugias(nMascota, nPropietario, atrEstablecimiento, atrUsuarioMovimiento, cMascota, nFolio);
                         frm.ShowDialog();
                         frm.BringToFront();
+                        frm.Dispose();
                         break;
                     }
                 case eRegistroMascotas.Remisiones:
@@ -161,6 +172,7 @@ namespace EvvoNor.Controles
                         Formularios.Propietarios_Mascotas.Remisiones.frmRemisiones frm=new Formularios.Propietarios_Mascotas.Remisiones.frmRemisiones(nMascota, nPropietario, atrEstablecimiento, atrUsuarioMovimiento, cMascota, nFolio);
                         frm.ShowDialog();
                         frm.BringToFront();
+                        frm.Dispose();
                         
                     }
                     break;

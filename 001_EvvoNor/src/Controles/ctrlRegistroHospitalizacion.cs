@@ -101,6 +101,7 @@ namespace EvvoNor.Controles
             Formularios.Propietarios_Mascotas.frmAgregarMedicamento frmAgregarMedicamento = new Formularios.Propietarios_Mascotas.frmAgregarMedicamento(atrEstablecimiento, 0, "", 0, 0, "", "", "", "", "", "");
             frmAgregarMedicamento.BringToFront();
             frmAgregarMedicamento.ShowDialog();
+            frmAgregarMedicamento.Dispose();
             if (frmAgregarMedicamento.DialogResult == DialogResult.OK)
             {
 
@@ -407,6 +408,7 @@ namespace EvvoNor.Controles
                                                                                                                                                                                                                                                                   , Convert.ToString(dgvMedicamento.CurrentRow.Cells["cLote"].Value));
                 frmAgregarMedicamento.BringToFront();
                 frmAgregarMedicamento.ShowDialog();
+                frmAgregarMedicamento.Dispose();
 
                 if (frmAgregarMedicamento.DialogResult == DialogResult.OK)
                 {

@@ -38,57 +38,57 @@ namespace EvvoNor.Formularios
 
         private void btnPropietariosMascotas_Click(object sender, EventArgs e)
         {
-            new frmBuscarPropietarios(atrUsuarioMovimiento, atrEstablecimiento).ShowDialog(this);
+            using (frmBuscarPropietarios frm = new frmBuscarPropietarios(atrUsuarioMovimiento, atrEstablecimiento)) frm.ShowDialog(this);
         }
 
         private void btnCostosPreciosMasivo_Click(object sender, EventArgs e)
         {
-            new frmCostosPreciosMasivo(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+            using (frmCostosPreciosMasivo frm = new frmCostosPreciosMasivo(atrEstablecimiento, atrUsuarioMovimiento)) frm.ShowDialog(this);
         }
 
         private void btnXML_PDF_Click(object sender, EventArgs e)
         {
-            new frmXML_PDF(atrEstablecimiento).ShowDialog(this);
+            using (frmXML_PDF frm = new frmXML_PDF(atrEstablecimiento)) frm.ShowDialog(this);
         }
 
         private void btnInventario_Click(object sender, EventArgs e)
         {
-            new frmInventario(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+            using (frmInventario frm = new frmInventario(atrEstablecimiento, atrUsuarioMovimiento)) frm.ShowDialog(this);
         }
 
         private void btnAgregarProductoMasivo_Click(object sender, EventArgs e)
         {
-            new frmAgregarProductoMasivo(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+            using (frmAgregarProductoMasivo frm = new frmAgregarProductoMasivo(atrEstablecimiento, atrUsuarioMovimiento)) frm.ShowDialog(this);
         }
 
         private void btnCaja_Click(object sender, EventArgs e)
         {
-            new frmCaja(atrUsuarioMovimiento, atrEstablecimiento).ShowDialog(this);
+            using (frmCaja frm = new frmCaja(atrUsuarioMovimiento, atrEstablecimiento)) frm.ShowDialog(this);
         }
 
         private void btnHospitalizaciones_Click(object sender, EventArgs e)
         {
-            new frm_RPT_Hospitalizacion(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+            using (frm_RPT_Hospitalizacion frm = new frm_RPT_Hospitalizacion(atrEstablecimiento, atrUsuarioMovimiento)) frm.ShowDialog(this);
         }
 
         private void btnVentasDia_Click(object sender, EventArgs e)
         {
-            new frm_RPT_Ventas_Dia(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+            using (frm_RPT_Ventas_Dia frm = new frm_RPT_Ventas_Dia(atrEstablecimiento, atrUsuarioMovimiento)) frm.ShowDialog(this);
         }
 
         private void btnVentasMes_Click(object sender, EventArgs e)
         {
-            new frm_RPT_Ventas_Mes(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+            using (frm_RPT_Ventas_Mes frm = new frm_RPT_Ventas_Mes(atrEstablecimiento, atrUsuarioMovimiento)) frm.ShowDialog(this);
         }
 
         private void btnVentasProducto_Click(object sender, EventArgs e)
         {
-            new frm_RPT_Ventas_Producto(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+            using (frm_RPT_Ventas_Producto frm = new frm_RPT_Ventas_Producto(atrEstablecimiento, atrUsuarioMovimiento)) frm.ShowDialog(this);
         }
 
         private void btnProductosStockBajo_Click(object sender, EventArgs e)
         {
-            new frm_RPT_ProducosStockBajo(atrEstablecimiento, atrUsuarioMovimiento).ShowDialog(this);
+            using (frm_RPT_ProducosStockBajo frm = new frm_RPT_ProducosStockBajo(atrEstablecimiento, atrUsuarioMovimiento)) frm.ShowDialog(this);
         }
 
         /// <summary>
@@ -102,16 +102,17 @@ namespace EvvoNor.Formularios
             frm.ControlBox = true;
             frm.Text = "Citas";
             frm.ShowDialog(this);
+            frm.Dispose();
         }
 
         private void btnHistorialVentas_Click(object sender, EventArgs e)
         {
-            new frmHistorialVentas(atrUsuarioMovimiento, atrEstablecimiento).ShowDialog(this);
+            using (frmHistorialVentas frm = new frmHistorialVentas(atrUsuarioMovimiento, atrEstablecimiento)) frm.ShowDialog(this);
         }
 
         private void btnHistorialCotizaciones_Click(object sender, EventArgs e)
         {
-            new frmHistorialCotizaciones(atrUsuarioMovimiento, atrEstablecimiento).ShowDialog(this);
+            using (frmHistorialCotizaciones frm = new frmHistorialCotizaciones(atrUsuarioMovimiento, atrEstablecimiento)) frm.ShowDialog(this);
         }
     }
 }

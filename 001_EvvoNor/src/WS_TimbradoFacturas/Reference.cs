@@ -6,6 +6,7 @@
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.Threading;
 
 namespace EvvoNor.WS_TimbradoFacturas
 {
@@ -68,12 +69,26 @@ namespace EvvoNor.WS_TimbradoFacturas
 
         public RespuestaTFD33 TimbrarCFDI(string usuario, string password, string cadenaXML, string referencia)
         {
-            return Channel.TimbrarCFDI(usuario, password, cadenaXML, referencia);
+            return FlSinContexto(() => Channel.TimbrarCFDI(usuario, password, cadenaXML, referencia));
         }
 
         public RespuestaCreditos ConsultarCreditos(string usuario, string password)
         {
-            return Channel.ConsultarCreditos(usuario, password);
+            return FlSinContexto(() => Channel.ConsultarCreditos(usuario, password));
+        }
+
+        /// <summary>
+        /// Las pantallas llaman al servicio desde su hilo, que espera la respuesta. El canal HTTP de
+        /// Mono deja parte de su trabajo al SynchronizationContext del hilo que llama; el de Windows
+        /// Forms solo lo corre cuando el hilo queda libre, y la llamada termina en TimeoutException.
+        /// Por eso la llamada se hace sin contexto.
+        /// </summary>
+        private static T FlSinContexto<T>(Func<T> llamada)
+        {
+            SynchronizationContext contexto = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try { return llamada(); }
+            finally { SynchronizationContext.SetSynchronizationContext(contexto); }
         }
     }
 }

@@ -109,6 +109,7 @@ namespace EvvoNor.Formularios.Caja
             PlCargarCaja();
             Caja.frmCorteCaja frmResumen = new Caja.frmCorteCaja(atrEstablecimiento, atrUsuarioMovimiento, atrCajero, atrCaja, atrFondoInicial, atrTotalIngresos, atrTotalEgresos, atrTotalVentasEfectivo, atrTotalVentasTarjeta, atrTotalVentasTranferencia, atrTotalVentasCredito, atrTotalEfectivo, atrTotalTarjeta, atrTotalTransferencia, atrTotalCredito, atrDevolucionesVenta, 0L);
             frmResumen.ShowDialog();
+            frmResumen.Dispose();
             // Only OK marks the register as closed. The screen updates locally without querying
             // again.
             if (frmResumen.DialogResult == DialogResult.OK)

@@ -27,6 +27,7 @@ namespace EvvoNor.Formularios.Inventario
             // ShowDialog is modal, so the menu cannot be clicked again until this dialog closes.
             // The other three buttons open their dialogs the same way.
             ajusteInventario.ShowDialog();
+            ajusteInventario.Dispose();
         }
 
         private void btnAgregarInventarioPorProducto_Click(object sender, EventArgs e)
@@ -34,6 +35,7 @@ namespace EvvoNor.Formularios.Inventario
             frmAgregarInventarioPorProducto agregarInventarioPorProducto =
                  new frmAgregarInventarioPorProducto(atrEstablecimiento, atrUsuarioMovimiento);
             agregarInventarioPorProducto.ShowDialog();
+            agregarInventarioPorProducto.Dispose();
         }
 
         private void btnAjusteInventarioMasivo_Click(object sender, EventArgs e)
@@ -41,6 +43,7 @@ namespace EvvoNor.Formularios.Inventario
             frmAjusteDeInventarioMasivo ajusteInventarioMasivo =
                                 new frmAjusteDeInventarioMasivo(atrEstablecimiento, atrUsuarioMovimiento);
             ajusteInventarioMasivo.ShowDialog();
+            ajusteInventarioMasivo.Dispose();
         }
 
         private void btnAgregarInventarioMasivo_Click(object sender, EventArgs e)
@@ -48,6 +51,7 @@ namespace EvvoNor.Formularios.Inventario
             frmAgregarInventarioMasivo agregarInventarioMasivo =
                                 new frmAgregarInventarioMasivo(atrEstablecimiento, atrUsuarioMovimiento);
             agregarInventarioMasivo.ShowDialog();
+            agregarInventarioMasivo.Dispose();
         }
     }
 }

@@ -112,6 +112,8 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
             atrCita.BeginUpdate();
             atrCita.Start = dInicio;
             atrCita.End = dFecha + dtpHoraFin.Value.TimeOfDay;
+            // Las horas las da el usuario, tambien en una cita que la vista de mes abre como de todo el dia.
+            atrCita.AllDay = false;
             atrCita.Subject = N_Mascotas.ObtenNombreMascotaNomenclatura(cMascotaPropietario) + " - " + N_Mascotas.ObtenPropietario_NombreCita(cMascotaPropietario);
             atrCita.Description = txtNotas.Text.Trim();
             atrCita.LabelKey = cbTransaccion.SelectedValue;

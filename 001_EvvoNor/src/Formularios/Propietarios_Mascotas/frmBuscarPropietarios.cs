@@ -68,13 +68,13 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
         {
             if (e.RowIndex < 0) return;
             long nPropietario = Convert.ToInt64(dgvPropietarios.Rows[e.RowIndex].Cells["nPropietario"].Value);
-            new frmGestionPropietariosMascotas(false, atrEstablecimiento, nPropietario, FlFiltroActivo(), atrUsuarioMovimiento).ShowDialog(this);
+            using (frmGestionPropietariosMascotas frm = new frmGestionPropietariosMascotas(false, atrEstablecimiento, nPropietario, FlFiltroActivo(), atrUsuarioMovimiento)) frm.ShowDialog(this);
             PlCargarPropietarios();
         }
 
         private void btnNuevoPropietario_Click(object sender, EventArgs e)
         {
-            new frmGestionPropietariosMascotas(true, atrEstablecimiento, 0, 1, atrUsuarioMovimiento).ShowDialog(this);
+            using (frmGestionPropietariosMascotas frm = new frmGestionPropietariosMascotas(true, atrEstablecimiento, 0, 1, atrUsuarioMovimiento)) frm.ShowDialog(this);
             PlCargarPropietarios();
         }
     }

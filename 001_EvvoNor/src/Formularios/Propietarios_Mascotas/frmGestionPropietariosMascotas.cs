@@ -587,6 +587,7 @@ public partial class frmGestionPropietariosMascotas : Form
 				{
 					PlCargarInformacionMascotas();
 					PlCargarConteoTransaccionesMascotas(this);
+					PlCargarHistorialMascota();
 					btnModificarMascota.Enabled = true;
 				}
 				break;
@@ -601,6 +602,7 @@ public partial class frmGestionPropietariosMascotas : Form
 				cbMascotas.Enabled = false;
 				PlLimpiarMascota();
 				PlHabilitarEdicionMascota();
+				PlCargarHistorialMascota();
 				break;
 			}
 		}
@@ -643,6 +645,36 @@ public partial class frmGestionPropietariosMascotas : Form
 			lblUltimaVisita.Text = "-";
 		}
 
+		/// <summary>
+		/// Llena la linea de tiempo de la mascota (flpMascota) con una tarjeta por registro de su
+		/// historial; una mascota nueva no tiene ninguno.
+		/// </summary>
+		private void PlCargarHistorialMascota()
+		{
+			foreach (Control control in flpMascota.Controls)
+			{
+				control.Dispose();
+			}
+			flpMascota.Controls.Clear();
+			if (atrNuevaMascota || atrMascota == 0L)
+			{
+				return;
+			}
+			foreach (DataRow row in N_Mascotas.ObtenHistoricoMascota(atrPropietario, atrMascota).Rows)
+			{
+				flpMascota.Controls.Add(new Controles.ctrlHistoriaConsulta((Controles.ctrlHistoriaConsulta.eRegistroMascotas)Convert.ToInt32(row["nTransaccion"]), row["cTexto"].ToString(), row["cFecha"].ToString(), row["cTransaccion"].ToString(), Convert.ToBoolean(row["bActivo"]), Convert.ToInt64(row["nFolio"]), atrEstablecimiento, atrPropietario, atrMascota, atrUsuarioMovimiento));
+			}
+		}
+
+		/// <summary>
+		/// La linea de tiempo es la columna derecha de los datos de la mascota: solo se ve con ellos,
+		/// para no tapar los datos del propietario ni los expedientes.
+		/// </summary>
+		private void tcDatos_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			flpMascota.Visible = tcDatos.SelectedTab == tpMascotasDatos;
+		}
+
 		private void PlCargarListadoMascotas()
 		{
 			clsLeer.PgLlenarComboboxCatalogoDataTable(cbMascotas, N_Mascotas.ObtenerListadoMascotas(atrPropietario, 1000), "nMascota", "cNombreMascota");
@@ -672,6 +704,8 @@ public partial class frmGestionPropietariosMascotas : Form
 		{
 			PlCargarCatalogos();
 			btnPuntoDeVenta.Visible = atrBanderaMascota;
+			tcDatos.SelectedIndexChanged += tcDatos_SelectedIndexChanged;
+			tcDatos_SelectedIndexChanged(tcDatos, EventArgs.Empty);
 			if (atrNuevo)
 			{
 				pbFotoPropietario.BackgroundImage = EvvoNor.Properties.Resources.usuario;
@@ -758,6 +792,7 @@ public partial class frmGestionPropietariosMascotas : Form
 		{
 			tcDatos.SelectedTab = tpMascotasDatos;
 			PlCargarConteoTransaccionesMascotas(this);
+			PlCargarHistorialMascota();
 		}
 
 		private void cbMascotas_SelectionChangeCommitted(object sender, EventArgs e)
@@ -943,6 +978,7 @@ public partial class frmGestionPropietariosMascotas : Form
 			{
 				txtPeso.Text = Convert.ToString(N_Mascotas.ObtenMascotaPropietario(atrPropietario, atrMascota).Rows[0]["nPeso"]);
 			}
+			frm.Dispose();
 		}
 
 		/// <summary>
@@ -1041,12 +1077,12 @@ public partial class frmGestionPropietariosMascotas : Form
 
 		private void btnPuntoDeVenta_Click(object sender, EventArgs e)
 		{
-			new frmRegistrarVenta(atrUsuarioMovimiento, atrEstablecimiento, atrPropietario, atrMascota).ShowDialog(this);
+			using (frmRegistrarVenta frm = new frmRegistrarVenta(atrUsuarioMovimiento, atrEstablecimiento, atrPropietario, atrMascota)) frm.ShowDialog(this);
 		}
 
 		private void btnHistorialVentas_Click(object sender, EventArgs e)
 		{
-			new frmHistorialVentas(atrUsuarioMovimiento, atrEstablecimiento, atrPropietario, atrMascota).ShowDialog(this);
+			using (frmHistorialVentas frm = new frmHistorialVentas(atrUsuarioMovimiento, atrEstablecimiento, atrPropietario, atrMascota)) frm.ShowDialog(this);
 		}
 
 		private void btnCertificadoDeSalud_Click(object sender, EventArgs e)
@@ -1111,12 +1147,12 @@ public partial class frmGestionPropietariosMascotas : Form
 
 		private void btnAbrirWhatsApp_Click(object sender, EventArgs e)
 		{
-			new frmEnviarWhatsAppPropietario(txtTelefono1.Text.Trim(), frmEnviarWhatsAppPropietario.tipoMensaje.Otro, "Hola " + atrcPropietario).ShowDialog(this);
+			using (frmEnviarWhatsAppPropietario frm = new frmEnviarWhatsAppPropietario(txtTelefono1.Text.Trim(), frmEnviarWhatsAppPropietario.tipoMensaje.Otro, "Hola " + atrcPropietario)) frm.ShowDialog(this);
 		}
 
 		private void txtAbrirWhatsAppTelefono2_Click(object sender, EventArgs e)
 		{
-			new frmEnviarWhatsAppPropietario(txtTelefono2.Text.Trim(), frmEnviarWhatsAppPropietario.tipoMensaje.Otro, "Hola " + atrcPropietario).ShowDialog(this);
+			using (frmEnviarWhatsAppPropietario frm = new frmEnviarWhatsAppPropietario(txtTelefono2.Text.Trim(), frmEnviarWhatsAppPropietario.tipoMensaje.Otro, "Hola " + atrcPropietario)) frm.ShowDialog(this);
 		}
 
 		private void btnCerrar_Click(object sender, EventArgs e)

@@ -213,6 +213,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
             var frmCambios = new frmAgregarMedicamento(atrEstablecimiento, 0, "", 0, 0, "", "", "", "", "", "");
             frmCambios.BringToFront();
             frmCambios.ShowDialog();
+            frmCambios.Dispose();
             if (frmCambios.DialogResult == DialogResult.OK)
             {
                 // Medicines are keyed by nMedicamento, so the grid holds at most one row per
@@ -296,6 +297,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
             var frmCambios = new frmAgregarMedicamento(atrEstablecimiento, Convert.ToInt64(dgvReceta.CurrentRow.Cells["nMedicamento"].Value), Convert.ToString(dgvReceta.CurrentRow.Cells["cCantidad"].Value), Convert.ToInt32(dgvReceta.CurrentRow.Cells["nUnidades"].Value), Convert.ToInt32(dgvReceta.CurrentRow.Cells["nViaAdmin"].Value), Convert.ToString(dgvReceta.CurrentRow.Cells["nDuracion"].Value), Convert.ToString(dgvReceta.CurrentRow.Cells["cDuracion"].Value), Convert.ToString(dgvReceta.CurrentRow.Cells["nFrecuencia"].Value), Convert.ToString(dgvReceta.CurrentRow.Cells["cFrecuencia"].Value), Convert.ToString(dgvReceta.CurrentRow.Cells["cComentario"].Value), Convert.ToString(dgvReceta.CurrentRow.Cells["cLote"].Value));
             frmCambios.BringToFront();
             frmCambios.ShowDialog();
+            frmCambios.Dispose();
             if (frmCambios.DialogResult == DialogResult.OK)
             {
                 // The match is again by medicine id. Keeping the same medicine finds its own row

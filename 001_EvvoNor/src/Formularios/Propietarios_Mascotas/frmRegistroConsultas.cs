@@ -335,6 +335,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
 
                     frmEnviarWhatsAppPropietario enviar = new frmEnviarWhatsAppPropietario(LimpiarTelefono(atrTelefonoPropietario), frmEnviarWhatsAppPropietario.tipoMensaje.RecetaConsulta, mensaje);
                     enviar.ShowDialog();
+                    enviar.Dispose();
                 }
             }
             finally

@@ -309,6 +309,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             frmVacunas vactuna = new frmVacunas(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento);
                             vactuna.ShowDialog();
+                            vactuna.Dispose();
                             if (vactuna.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -319,6 +320,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             frmFormulasMedicas Formula = new frmFormulasMedicas(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento);
                             Formula.ShowDialog();
+                            Formula.Dispose();
                             if (Formula.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -329,6 +331,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             frmDesparasitaciones Dsparasitacion = new frmDesparasitaciones(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento);
                             Dsparasitacion.ShowDialog();
+                            Dsparasitacion.Dispose();
                             if (Dsparasitacion.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -339,6 +342,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var Hospitalizacion = new frmGestionHospitalizaciones(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento);
                             Hospitalizacion.ShowDialog();
+                            Hospitalizacion.Dispose();
                             if (Hospitalizacion.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -361,6 +365,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var Laboratorio = new frmExamenesLaboratorio(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, atrcMscota);
                             Laboratorio.ShowDialog();
+                            Laboratorio.Dispose();
                             if (Laboratorio.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -371,6 +376,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var Imagenes = new frmImagenesDiagnosticas(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, atrcMscota);
                             Imagenes.ShowDialog();
+                            Imagenes.Dispose();
                             if (Imagenes.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -381,6 +387,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var Peluqueria = new frmPeluqueria_Spa(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, atrcMscota);
                             Peluqueria.ShowDialog();
+                            Peluqueria.Dispose();
                             if (Peluqueria.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -391,6 +398,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var Guarderia = new frmGuarderia(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, atrcMscota);
                             Guarderia.ShowDialog();
+                            Guarderia.Dispose();
                             if (Guarderia.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -401,6 +409,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var Cirugia = new frmCirugias(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, atrcMscota);
                             Cirugia.ShowDialog();
+                            Cirugia.Dispose();
                             if (Cirugia.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -444,6 +453,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                             frmRegistroConsultas consulta = FlNuevaConsulta(Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nConsulta"].Value));
                             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                             consulta.ShowDialog();
+                            consulta.Dispose();
                             if (consulta.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -454,6 +464,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             frmVacunas vactuna = new frmVacunas(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nVacuna"].Value));
                             vactuna.ShowDialog();
+                            vactuna.Dispose();
                             if (vactuna.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -464,6 +475,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             frmFormulasMedicas Formula = new frmFormulasMedicas(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nFormulaMedica"].Value));
                             Formula.ShowDialog();
+                            Formula.Dispose();
                             if (Formula.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -474,6 +486,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             frmDesparasitaciones Dsparasitacion = new frmDesparasitaciones(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nDesparisitacion"].Value));
                             Dsparasitacion.ShowDialog();
+                            Dsparasitacion.Dispose();
                             if (Dsparasitacion.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -484,6 +497,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var Hospitalizacion = new frmGestionHospitalizaciones(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nHospitalizacion"].Value));
                             Hospitalizacion.ShowDialog();
+                            Hospitalizacion.Dispose();
                             if (Hospitalizacion.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -494,6 +508,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var Orden = new frmOrdenes(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, atrcMscota, Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nOrden"].Value));
                             Orden.ShowDialog();
+                            Orden.Dispose();
                             if (Orden.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -504,6 +519,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var Laboratorio = new frmExamenesLaboratorio(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, atrcMscota, Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nExamenLaboratorio"].Value));
                             Laboratorio.ShowDialog();
+                            Laboratorio.Dispose();
                             if (Laboratorio.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -514,6 +530,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var Imagenes = new frmImagenesDiagnosticas(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, atrcMscota, Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nImagenDiagnostica"].Value));
                             Imagenes.ShowDialog();
+                            Imagenes.Dispose();
                             if (Imagenes.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -524,6 +541,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var Peluqueria = new frmPeluqueria_Spa(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, atrcMscota, Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nPeluqueriaSpa"].Value));
                             Peluqueria.ShowDialog();
+                            Peluqueria.Dispose();
                             if (Peluqueria.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -534,6 +552,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var Guarderia = new frmGuarderia(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, atrcMscota, Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nGuarderia"].Value));
                             Guarderia.ShowDialog();
+                            Guarderia.Dispose();
                             if (Guarderia.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -544,6 +563,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var Cirugia = new frmCirugias(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, atrcMscota, Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nCirugia"].Value));
                             Cirugia.ShowDialog();
+                            Cirugia.Dispose();
                             if (Cirugia.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -554,6 +574,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                         {
                             var remisiones = new frmRemisiones(atrMascota, atrPropietario, atrEstablecimiento, atrUsuarioMovimiento, atrcMscota, Convert.ToInt64(dgvTransacciones.CurrentRow.Cells["nRemision"].Value));
                             remisiones.ShowDialog();
+                            remisiones.Dispose();
                             if (remisiones.DialogResult == DialogResult.OK)
                             {
                                 CargarInformacionGrid();
@@ -665,6 +686,11 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
 
         private void PlCargarConteoTransaccionesMascotas(frmRegistroMascotas form)
         {
+            // Los conteos estan en la pantalla del propietario y la mascota que muestra este expediente.
+            if (form.ParentForm is frmGestionPropietariosMascotas frmGestion)
+            {
+                frmGestionPropietariosMascotas.PlCargarConteoTransaccionesMascotas(frmGestion);
+            }
         }
 
     }

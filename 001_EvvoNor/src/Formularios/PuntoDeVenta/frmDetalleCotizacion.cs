@@ -122,6 +122,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
         {
             frmCliente frmCliente = new frmCliente(atrCotizacion, atrEstablecimiento, atrPropietario, atrPropietarioMascota, atrUsuarioMovimiento, frmCliente.eTipoPantalla.Cotizaciones);
             frmCliente.ShowDialog();
+            frmCliente.Dispose();
             // REFRESCAR EL FORMULARIO CON LA INFORMACION ACTUALIZADA
             if (frmCliente.DialogResult == DialogResult.OK)
             {
@@ -228,6 +229,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
 
                     frmEnviarWhatsAppPropietario frmenviar = new frmEnviarWhatsAppPropietario(LimpiarTelefono(atrTelefonoPropietario), frmEnviarWhatsAppPropietario.tipoMensaje.Otro, mensaje);
                     frmenviar.ShowDialog();
+                    frmenviar.Dispose();
                 }
             }
             finally

@@ -346,7 +346,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             // 
             // btnRegistrarPago
             // 
-            this.btnRegistrarPago.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnRegistrarPago.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.btnRegistrarPago.BackColor = System.Drawing.Color.Transparent;
             this.btnRegistrarPago.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.btnRegistrarPago.BorderColor = System.Drawing.Color.Silver;

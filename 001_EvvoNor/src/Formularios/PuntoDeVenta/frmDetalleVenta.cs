@@ -396,6 +396,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
         {
             frmFacturar frmFacturar = new frmFacturar(atrVenta, atrUsuarioMovimiento, atrPropietarioMascota, 0);
             frmFacturar.ShowDialog();
+            frmFacturar.Dispose();
             // Reloads only on OK so the invoice status and buttons reflect the new invoice.
             if (frmFacturar.DialogResult == DialogResult.OK)
                 PlCargarDetalleVenta();
@@ -425,6 +426,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
         {
             frmDetalleFactura frm = new frmDetalleFactura(atrVenta, atrEstablecimiento);
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnVerDetalle_Click(object sender, EventArgs e)
@@ -561,6 +563,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
         void PlHistorialPagos() {
             frmHistorialPagos frmPagos = new frmHistorialPagos(atrVenta, atrEstablecimiento);
             frmPagos.ShowDialog();
+            frmPagos.Dispose();
         }
 
         private void lblMontoAbonado_Click(object sender, EventArgs e)
@@ -580,6 +583,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             // payment dialog returns OK.
             frmRegistrarPago frmRegistrarPago = new frmRegistrarPago(atrCajero, atrEstablecimiento, atrVenta, atrCantidadPendiente);
             frmRegistrarPago.ShowDialog();
+            frmRegistrarPago.Dispose();
             if (frmRegistrarPago.DialogResult == DialogResult.OK) {
                 PlCargarDetalleVenta();
             }
@@ -603,6 +607,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
         {
             frmCliente frmCliente = new frmCliente(atrVenta, atrEstablecimiento, atrPropietario, atrPropietarioMascota, atrUsuarioMovimiento, frmCliente.eTipoPantalla.Ventas);
             frmCliente.ShowDialog();
+            frmCliente.Dispose();
             // Only the labels and atrPropietarioMascota are updated. atrcNombreMascota keeps the
             // loaded name, so the PDF file name uses the pet name from the last load.
             if (frmCliente.DialogResult == DialogResult.OK) { 

@@ -67,6 +67,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             if (e.RowIndex < 0) return;
             frmDetalleCotizacion frmDetalle = new frmDetalleCotizacion(Convert.ToInt64(dgvCotizaciones.Rows[e.RowIndex].Cells["nCotizacion"].Value), atrEstablecimiento, atrUsuarioMovimiento);
             frmDetalle.ShowDialog(this);
+            frmDetalle.Dispose();
             PlCargarCotizaciones();
         }
     }

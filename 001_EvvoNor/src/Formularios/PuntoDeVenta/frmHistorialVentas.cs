@@ -80,6 +80,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             DataGridViewRow dr = dgvVentas.Rows[e.RowIndex];
             frmDetalleVenta frmDetalle = new frmDetalleVenta(Convert.ToInt64(dr.Cells["nVenta"].Value), atrCajero, atrEstablecimiento, atrUsuarioMovimiento, dr.Cells["cEstatusVenta"].Value.ToString());
             frmDetalle.ShowDialog(this);
+            frmDetalle.Dispose();
             PlCargarVentas();
         }
 
@@ -90,6 +91,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             {
                 PlCargarVentas();
             }
+            frmVenta.Dispose();
         }
     }
 }

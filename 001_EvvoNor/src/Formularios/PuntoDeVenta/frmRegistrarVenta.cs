@@ -341,7 +341,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
                 return;
             }
             frmConfirmarCotizacion frmConfirmar = new frmConfirmarCotizacion(string.Empty);
-            if (frmConfirmar.ShowDialog(this) != DialogResult.OK) return;
+            using (frmConfirmar) if (frmConfirmar.ShowDialog(this) != DialogResult.OK) return;
 
             PlClienteElegido();
             E_Cotizaciones eCotizacion = new E_Cotizaciones

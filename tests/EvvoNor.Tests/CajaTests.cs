@@ -125,8 +125,6 @@ namespace EvvoNor.Tests
                 reloj.Start();
                 Pantalla.Clic(frm, "btnCorteCaja_Click");
                 reloj.Dispose();
-                // Una ventana de ShowDialog no se desecha al cerrarse; bajo Mono su finalizador falla si su dueña ya se desecho.
-                frmCorte.Dispose();
                 Assert.Equal("CERRADO", Pantalla.Control<Label>(frm, "lblStatusCaja").Text);
                 Assert.False(Pantalla.Control<Guna.UI2.WinForms.Guna2Button>(frm, "btnCorteCaja").Enabled);
                 frm.Close();

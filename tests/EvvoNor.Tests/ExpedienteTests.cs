@@ -43,24 +43,19 @@ namespace EvvoNor.Tests
             return frm;
         }
 
-        /// <summary>
-        /// Corre el disparo mientras un reloj espera la ventana modal cNombre y le aplica la accion;
-        /// regresa la ventana para desecharla (ShowDialog no la desecha al cerrarse).
-        /// </summary>
-        internal static Form FlModal(string cNombre, Action<Form> accion, Action disparo)
+        /// <summary>Corre el disparo mientras un reloj espera la ventana modal cNombre y le aplica la accion.</summary>
+        internal static void PlModal(string cNombre, Action<Form> accion, Action disparo)
         {
-            Form frmModal = null;
             Timer reloj = new Timer { Interval = 100 };
             reloj.Tick += (s, e) =>
             {
-                frmModal = Pantalla.Abierta(cNombre);
+                Form frmModal = Pantalla.Abierta(cNombre);
                 if (frmModal == null) return;
                 reloj.Stop();
                 accion(frmModal);
             };
             reloj.Start();
             try { disparo(); } finally { reloj.Dispose(); }
-            return frmModal;
         }
 
         /// <summary>Contesta "Si" a cada cuadro de mensaje de la accion; da el texto del ultimo.</summary>
@@ -110,12 +105,12 @@ namespace EvvoNor.Tests
                 DataGridView dgv = Pantalla.Control<DataGridView>(frm, "dgvTransacciones");
                 Assert.Equal("No hay registros de Vacunas", Pantalla.Control<Label>(frm, "lblRegistro").Text);
 
-                FlModal("frmVacunas", frmVacuna =>
+                PlModal("frmVacunas", frmVacuna =>
                 {
                     Pantalla.Control<SearchLookUpEdit>(frmVacuna, "cbVacuna").EditValue = nProducto;
                     Pantalla.Control<MemoEdit>(frmVacuna, "meObservaciones").Text = "Sin reacción";
                     Pantalla.Clic(frmVacuna, "btnGuardar_Click");
-                }, () => Pantalla.Clic(frm, "btnNuevoRegistro_Click"))?.Dispose();
+                }, () => Pantalla.Clic(frm, "btnNuevoRegistro_Click"));
 
                 long nVacuna = FlUltimoFolio("Vacunas", "nVacuna");
                 DataGridViewRow drVacuna = Assert.Single(dgv.Rows.Cast<DataGridViewRow>());
@@ -125,12 +120,12 @@ namespace EvvoNor.Tests
 
                 long nFolioAbierto = 0;
                 string cObservaciones = null;
-                FlModal("frmVacunas", frmVacuna =>
+                PlModal("frmVacunas", frmVacuna =>
                 {
                     nFolioAbierto = Pantalla.Control<long>(frmVacuna, "atrVacuna");
                     cObservaciones = Pantalla.Control<MemoEdit>(frmVacuna, "meObservaciones").Text;
                     frmVacuna.Close();
-                }, () => PlClicCelda(frm, 0))?.Dispose();
+                }, () => PlClicCelda(frm, 0));
                 Assert.Equal(nVacuna, nFolioAbierto);
                 Assert.Equal("Sin reacción", cObservaciones);
 
@@ -149,12 +144,12 @@ namespace EvvoNor.Tests
                 frmRegistroMascotas frm = FlRegistro(eRegistroMascotas.Cirugias, "Cirugías");
                 DataGridView dgv = Pantalla.Control<DataGridView>(frm, "dgvTransacciones");
 
-                FlModal("frmCirugias", frmCirugia =>
+                PlModal("frmCirugias", frmCirugia =>
                 {
                     Pantalla.Control<SearchLookUpEdit>(frmCirugia, "cbTipoCirugia").EditValue = 2;
                     Pantalla.Control<MemoEdit>(frmCirugia, "meDescripcionQuirurgica").Text = "Sin incidentes";
                     Pantalla.Clic(frmCirugia, "btnGuardar_Click");
-                }, () => Pantalla.Clic(frm, "btnNuevoRegistro_Click"))?.Dispose();
+                }, () => Pantalla.Clic(frm, "btnNuevoRegistro_Click"));
 
                 long nCirugia = FlUltimoFolio("Cirugias", "nCirugia");
                 DataGridViewRow drCirugia = Assert.Single(dgv.Rows.Cast<DataGridViewRow>());
@@ -163,13 +158,13 @@ namespace EvvoNor.Tests
 
                 long nFolioAbierto = 0;
                 string cDescripcion = null;
-                FlModal("frmCirugias", frmCirugia =>
+                PlModal("frmCirugias", frmCirugia =>
                 {
                     nFolioAbierto = Pantalla.Control<long>(frmCirugia, "atrCirugia");
                     cDescripcion = Pantalla.Control<MemoEdit>(frmCirugia, "meDescripcionQuirurgica").Text;
                     frmCirugia.Close();
                 }, () => typeof(frmRegistroMascotas).GetMethod("dgvTransacciones_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(frm, new object[] { null, new KeyEventArgs(Keys.Enter) }))?.Dispose();
+                    .Invoke(frm, new object[] { null, new KeyEventArgs(Keys.Enter) }));
                 Assert.Equal(nCirugia, nFolioAbierto);
                 Assert.Equal("Sin incidentes", cDescripcion);
 

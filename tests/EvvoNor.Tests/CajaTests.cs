@@ -102,29 +102,21 @@ namespace EvvoNor.Tests
             int nCajero = FlCajeroOperando(nUsuario, 200m);
             PlPagoVenta(nCajero, 1, 150m, 9003);
             string cFormatoInvalido = null, cGuardado = null;
-            Form frmCorte = null;
 
             Pantalla.Ejecutar(() =>
             {
                 frmCaja frm = new frmCaja(nUsuario, 1);
                 frm.Show();
-                // frmCorteCaja se abre con ShowDialog: se captura desde un reloj mientras esta abierta.
-                Timer reloj = new Timer { Interval = 100 };
-                reloj.Tick += (s, e) =>
+                // frmCorteCaja se abre con ShowDialog: se llena mientras esta abierta.
+                Pantalla.Modal("frmCorteCaja", frmCorte =>
                 {
-                    frmCorte = Pantalla.Abierta("frmCorteCaja");
-                    if (frmCorte == null) return;
-                    reloj.Stop();
                     Guna.UI2.WinForms.Guna2TextBox txtEfectivo = Pantalla.Control<Guna.UI2.WinForms.Guna2TextBox>(frmCorte, "txtContadoEfectivo");
                     txtEfectivo.Text = "3O0";
                     cFormatoInvalido = Pantalla.Mensaje(() => Pantalla.Clic(frmCorte, "btnGuardar_Click"));
                     txtEfectivo.Text = "340";
                     Assert.Equal((-10m).ToString("c2"), Pantalla.Control<DevExpress.XtraEditors.LabelControl>(frmCorte, "lblDiferenciaEfectivo").Text);
                     cGuardado = Pantalla.Mensaje(() => Pantalla.Clic(frmCorte, "btnGuardar_Click"));
-                };
-                reloj.Start();
-                Pantalla.Clic(frm, "btnCorteCaja_Click");
-                reloj.Dispose();
+                }, () => Pantalla.Clic(frm, "btnCorteCaja_Click"));
                 Assert.Equal("CERRADO", Pantalla.Control<Label>(frm, "lblStatusCaja").Text);
                 Assert.False(Pantalla.Control<Guna.UI2.WinForms.Guna2Button>(frm, "btnCorteCaja").Enabled);
                 frm.Close();

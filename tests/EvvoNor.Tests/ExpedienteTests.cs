@@ -43,21 +43,6 @@ namespace EvvoNor.Tests
             return frm;
         }
 
-        /// <summary>Corre el disparo mientras un reloj espera la ventana modal cNombre y le aplica la accion.</summary>
-        internal static void PlModal(string cNombre, Action<Form> accion, Action disparo)
-        {
-            Timer reloj = new Timer { Interval = 100 };
-            reloj.Tick += (s, e) =>
-            {
-                Form frmModal = Pantalla.Abierta(cNombre);
-                if (frmModal == null) return;
-                reloj.Stop();
-                accion(frmModal);
-            };
-            reloj.Start();
-            try { disparo(); } finally { reloj.Dispose(); }
-        }
-
         /// <summary>Contesta "Si" a cada cuadro de mensaje de la accion; da el texto del ultimo.</summary>
         private static string FlResponderSi(Action accion)
         {
@@ -105,7 +90,7 @@ namespace EvvoNor.Tests
                 DataGridView dgv = Pantalla.Control<DataGridView>(frm, "dgvTransacciones");
                 Assert.Equal("No hay registros de Vacunas", Pantalla.Control<Label>(frm, "lblRegistro").Text);
 
-                PlModal("frmVacunas", frmVacuna =>
+                Pantalla.Modal("frmVacunas", frmVacuna =>
                 {
                     Pantalla.Control<SearchLookUpEdit>(frmVacuna, "cbVacuna").EditValue = nProducto;
                     Pantalla.Control<MemoEdit>(frmVacuna, "meObservaciones").Text = "Sin reacción";
@@ -120,7 +105,7 @@ namespace EvvoNor.Tests
 
                 long nFolioAbierto = 0;
                 string cObservaciones = null;
-                PlModal("frmVacunas", frmVacuna =>
+                Pantalla.Modal("frmVacunas", frmVacuna =>
                 {
                     nFolioAbierto = Pantalla.Control<long>(frmVacuna, "atrVacuna");
                     cObservaciones = Pantalla.Control<MemoEdit>(frmVacuna, "meObservaciones").Text;
@@ -144,7 +129,7 @@ namespace EvvoNor.Tests
                 frmRegistroMascotas frm = FlRegistro(eRegistroMascotas.Cirugias, "Cirugías");
                 DataGridView dgv = Pantalla.Control<DataGridView>(frm, "dgvTransacciones");
 
-                PlModal("frmCirugias", frmCirugia =>
+                Pantalla.Modal("frmCirugias", frmCirugia =>
                 {
                     Pantalla.Control<SearchLookUpEdit>(frmCirugia, "cbTipoCirugia").EditValue = 2;
                     Pantalla.Control<MemoEdit>(frmCirugia, "meDescripcionQuirurgica").Text = "Sin incidentes";
@@ -158,7 +143,7 @@ namespace EvvoNor.Tests
 
                 long nFolioAbierto = 0;
                 string cDescripcion = null;
-                PlModal("frmCirugias", frmCirugia =>
+                Pantalla.Modal("frmCirugias", frmCirugia =>
                 {
                     nFolioAbierto = Pantalla.Control<long>(frmCirugia, "atrCirugia");
                     cDescripcion = Pantalla.Control<MemoEdit>(frmCirugia, "meDescripcionQuirurgica").Text;

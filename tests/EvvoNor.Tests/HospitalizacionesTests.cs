@@ -70,21 +70,15 @@ namespace EvvoNor.Tests
                 Pantalla.Control<TextEdit>(ctrl, "txtFrecuenciaRespiratoria").Text = "30";
                 Pantalla.Control<CheckBox>(ctrl, "checkVomito").Checked = true;
 
-                // El dialogo modal de medicamento se llena desde un reloj mientras esta abierto.
-                Timer reloj = new Timer { Interval = 100 };
-                reloj.Tick += (s, e) =>
+                // El dialogo modal de medicamento se llena mientras esta abierto.
+                Pantalla.Modal("frmAgregarMedicamento", frmMedicamento =>
                 {
-                    if (!(Pantalla.Abierta("frmAgregarMedicamento") is frmAgregarMedicamento frmMedicamento)) return;
-                    reloj.Stop();
                     Pantalla.Control<SearchLookUpEdit>(frmMedicamento, "slueMedicamento").EditValue = nProducto;
                     Pantalla.Control<TextBox>(frmMedicamento, "txtCantidad").Text = "2";
                     Pantalla.Control<NumericUpDown>(frmMedicamento, "nudFrecuencia").Value = 8;
                     Pantalla.Control<NumericUpDown>(frmMedicamento, "nudDuracion").Value = 3;
                     Pantalla.Clic(frmMedicamento, "btnAgregar_Click");
-                };
-                reloj.Start();
-                Pantalla.Clic(ctrl, "btnAgregarMedicamento_Click");
-                reloj.Dispose();
+                }, () => Pantalla.Clic(ctrl, "btnAgregarMedicamento_Click"));
 
                 Assert.Equal("Información guardada correctamente", Pantalla.Mensaje(() => Pantalla.Clic(ctrl, "btnGuardar_Click")));
                 nRegistro = Pantalla.Control<int>(ctrl, "atrRegistro");

@@ -64,6 +64,21 @@ namespace EvvoNor.Tests
             frm.GetType().GetMethod(cManejador, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { null, EventArgs.Empty });
         }
 
+        /// <summary>Corre el disparo mientras un reloj espera la ventana modal cNombre y le aplica la accion.</summary>
+        public static void Modal(string cNombre, Action<Form> accion, Action disparo)
+        {
+            System.Windows.Forms.Timer reloj = new System.Windows.Forms.Timer { Interval = 100 };
+            reloj.Tick += (s, e) =>
+            {
+                Form frmModal = Abierta(cNombre);
+                if (frmModal == null) return;
+                reloj.Stop();
+                accion(frmModal);
+            };
+            reloj.Start();
+            try { disparo(); } finally { reloj.Dispose(); }
+        }
+
         public static Form Abierta(string cNombre)
         {
             foreach (Form frm in Application.OpenForms) if (frm.Name == cNombre) return frm;

@@ -155,7 +155,7 @@ namespace EvvoNor.Tests
                     for (Control cHijo; (cHijo = cEnPunto.GetChildAtPoint(cEnPunto.PointToClient(pCentro), GetChildAtPointSkip.Invisible)) != null;) cEnPunto = cHijo;
                     Assert.Same(btnNuevoRegistro, cEnPunto);
 
-                    ExpedienteTests.PlModal("frmVacunas", frmVacuna =>
+                    Pantalla.Modal("frmVacunas", frmVacuna =>
                     {
                         C<SearchLookUpEdit>(frmVacuna, "cbVacuna").EditValue = nVacuna;
                         Pantalla.Clic(frmVacuna, "btnGuardar_Click");

@@ -78,7 +78,7 @@ namespace EvvoNor.Clases
                     Serie = dsComprobante.Tables[0].Rows[0]["cSerie"]?.ToString().Trim(),
                     Folio = cFolioFactura,
                     Fecha = Convert.ToDateTime(clsLeer.PgObtenFechaActualServidor().AddHours(-5).ToString("yyyy-MM-ddTHH:mm:ss")),
-                    NoCertificado = cbase64Cert,
+                    NoCertificado = cNoCertificadoEmisor,
                     SubTotal = Convert.ToDecimal(PgEsNull(dsComprobante.Tables[0].Rows[0]["nSubTotal"])),
                     Total = Convert.ToDecimal(PgEsNull(dsComprobante.Tables[0].Rows[0]["nTotal"])),
                     Descuento = 0,

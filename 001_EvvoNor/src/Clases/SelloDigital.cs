@@ -14,22 +14,22 @@ namespace EvvoNor.Clases
     public class SelloDigital
     {
         /// <summary>
-        /// Version, vigencia (inicio y fin, aaaa-mm-ddThh:mm:ss) y numero de certificado del .cer;
-        /// el numero es el de serie leido como texto ASCII, como lo publica el SAT (20 digitos).
+        /// Version, numero de certificado, numero de serie y el .cer en Base64. El numero de
+        /// certificado es el de serie leido como texto ASCII, como lo publica el SAT (20 digitos);
+        /// el numero de serie va en hexadecimal, como lo trae el certificado.
         /// </summary>
-        public static void leerCER(string cRutaCER, out string cVersion, out string cInicio, out string cFinal, out string cNoCertificado)
+        public static void leerCER(string cRutaCER, out string cVersion, out string cNoCertificado, out string cNoSerie, out string cBase64)
         {
             using (X509Certificate2 xCertificado = new X509Certificate2(cRutaCER))
             {
                 cVersion = xCertificado.Version.ToString();
-                cInicio = xCertificado.NotBefore.ToString("yyyy-MM-ddTHH:mm:ss");
-                cFinal = xCertificado.NotAfter.ToString("yyyy-MM-ddTHH:mm:ss");
+                cNoSerie = xCertificado.SerialNumber;
+                cBase64 = Convert.ToBase64String(xCertificado.RawData);
 
-                string cSerie = xCertificado.SerialNumber;
                 StringBuilder sbNumero = new StringBuilder();
-                for (int i = 0; i + 1 < cSerie.Length; i += 2)
+                for (int i = 0; i + 1 < cNoSerie.Length; i += 2)
                 {
-                    sbNumero.Append((char)Convert.ToByte(cSerie.Substring(i, 2), 16));
+                    sbNumero.Append((char)Convert.ToByte(cNoSerie.Substring(i, 2), 16));
                 }
                 cNoCertificado = sbNumero.ToString();
             }

@@ -12,13 +12,9 @@ namespace EvvoNor.Clases.Models
     {
         string url = clsLeer.PgObtenParametroAdministrado("urlWhatsApp");
         string token = clsLeer.PgObtenParametroAdministrado("tokenWhatsapp");
-        /// <summary>
-        /// Static, so every instance shares this value and the last constructor call wins for all
-        /// of them.
-        /// </summary>
-        public static string atrNombreTemplante = "";
-        public static string atrNombreDocumento = "";
-        public static string atrNumeroTelefono = "";
+        public string atrNombreTemplante = "";
+        public string atrNombreDocumento = "";
+        public string atrNumeroTelefono = "";
         List<string> atrParametrosEncabezado = new List<string>();
         List<string> atrParametrosCuerpo = new List<string>();
         List<dynamic> atr_dynamic_ParametrosEncabezado = new List<dynamic>();

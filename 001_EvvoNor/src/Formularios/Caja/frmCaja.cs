@@ -107,6 +107,8 @@ namespace EvvoNor.Formularios.Caja
             // Reloads before opening the cash count so the totals passed on are current, not the
             // ones read when the form loaded; sales may have been recorded since.
             PlCargarCaja();
+            if (!btnCorteCaja.Visible || !btnCorteCaja.Enabled)
+                return;
             Caja.frmCorteCaja frmResumen = new Caja.frmCorteCaja(atrEstablecimiento, atrUsuarioMovimiento, atrCajero, atrCaja, atrFondoInicial, atrTotalIngresos, atrTotalEgresos, atrTotalVentasEfectivo, atrTotalVentasTarjeta, atrTotalVentasTranferencia, atrTotalVentasCredito, atrTotalEfectivo, atrTotalTarjeta, atrTotalTransferencia, atrTotalCredito, atrDevolucionesVenta, 0L);
             frmResumen.ShowDialog();
             frmResumen.Dispose();

@@ -55,12 +55,12 @@ namespace EvvoNor.Formularios.Configuracion
             N_Consultas Nconsultas = new N_Consultas();
             DataSet Dsdatos = Nconsultas.RPT_ObtenRecetaConsulta(Convert.ToInt64(nConsulta.Value));
 
-            // No header row means the consultation has no prescription, so the report is disposed
+            // No header row means the consultation has no prescription, so printing is cancelled
             // instead of filled.
             if (Dsdatos.Tables[0].Rows.Count == 0)
             {
                 MessageBox.Show("Consulta sin receta, favor de verificar");
-                this.Dispose();
+                e.Cancel = true;
             }
             else
             {
@@ -92,11 +92,15 @@ namespace EvvoNor.Formularios.Configuracion
                 lblCedulaProf.Text = Dsdatos.Tables[0].Rows[0]["cCedulaProfecional"].ToString();
 
                 Image imglogo;
-                // The cast requires the logo column to hold a byte array.
-                MemoryStream mslogo = new MemoryStream((byte[])Dsdatos.Tables[0].Rows[0]["cLogoEmpresa"]);
-                imglogo = System.Drawing.Image.FromStream(mslogo);
-                DevExpress.XtraPrinting.Drawing.ImageSource ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource(new Bitmap(imglogo));
-                xrpbLogo.ImageSource = ImageSource;
+                // The cast requires the logo column to hold a byte array; with no logo the box is
+                // left as it is.
+                if (Dsdatos.Tables[0].Rows[0]["cLogoEmpresa"] != DBNull.Value)
+                {
+                    MemoryStream mslogo = new MemoryStream((byte[])Dsdatos.Tables[0].Rows[0]["cLogoEmpresa"]);
+                    imglogo = System.Drawing.Image.FromStream(mslogo);
+                    DevExpress.XtraPrinting.Drawing.ImageSource ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource(new Bitmap(imglogo));
+                    xrpbLogo.ImageSource = ImageSource;
+                }
 
 
 
@@ -105,7 +109,7 @@ namespace EvvoNor.Formularios.Configuracion
                 {
                     // A signature is drawn only for a non-empty array with at least one non-zero
                     // byte; anything else clears the picture box.
-                    using (MemoryStream ms = new MemoryStream(rawFirma))
+                    MemoryStream ms = new MemoryStream(rawFirma);
                     {
                         Image imgFirma = Image.FromStream(ms);
                         xrpbFirma.ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource((DevExpress.Drawing.DXImage)imgFirma);

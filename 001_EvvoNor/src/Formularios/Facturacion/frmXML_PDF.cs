@@ -53,6 +53,9 @@ namespace EvvoNor.Formularios.Facturacion
             // as dragged text, so both null and a count other than one are turned away here.
             string [ ] Archivos = ( string [ ] )e.Data.GetData( DataFormats.FileDrop , false ) ;
 
+            // A finished drop does not raise DragLeave, so the picker is re-enabled here.
+            btnSubirArchivoManual.Enabled = true;
+
             if ( Archivos == null || Archivos.Length != 1 )
             {
                 MessageBox.Show( "Por favor, arrastra únicamente un archivo." , "Advertencia" , MessageBoxButtons.OK , MessageBoxIcon.Warning ) ;
@@ -81,7 +84,7 @@ namespace EvvoNor.Formularios.Facturacion
             e.Effect = DragDropEffects.All;
 
             // Keeps the picker from being used while a drag is over the drop area. It is
-            // re-enabled by DragLeave or after a load.
+            // re-enabled by DragLeave or when the drop ends.
             btnSubirArchivoManual.Enabled = false;
 
             btnSubirArchivo.FillColor = Color.FromArgb ( 224 , 224 , 224 ) ;

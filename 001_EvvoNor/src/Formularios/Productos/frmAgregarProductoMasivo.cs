@@ -172,25 +172,35 @@ namespace EvvoNor.Formularios.Productos
                 return;
             }
 
-            foreach (DataRow row in productos.Rows)
+            try
             {
-                // Rows with a blank description are skipped, and their other cells are not
-                // checked.
-                if (row["Descripción"].ToString().Trim() != string.Empty)
+                foreach (DataRow row in productos.Rows)
                 {
-                    // A non-numeric price, stock or cost cell makes Convert.ToDecimal throw before
-                    // anything is sent to the catalogue.
-                    PlAgregarProducto(
-                        row["Descripción"].ToString().Trim(),
-                        Convert.ToDecimal(EvvoNor.Clases.ClsHerramientas.PgEsNull(row["Precio Público"])),
-                        Convert.ToDecimal(EvvoNor.Clases.ClsHerramientas.PgEsNull(row["Existencia Actual"])),
-                        row["Clave SAT"].ToString(),
-                        row["UDM SAT"].ToString(),
-                        Convert.ToDecimal(EvvoNor.Clases.ClsHerramientas.PgEsNull(row["Costo"]))
-                        );
+                    // Rows with a blank description are skipped, and their other cells are not
+                    // checked.
+                    if (row["Descripción"].ToString().Trim() != string.Empty)
+                    {
+                        // A non-numeric price, stock or cost cell makes Convert.ToDecimal throw before
+                        // anything is sent to the catalogue.
+                        PlAgregarProducto(
+                            row["Descripción"].ToString().Trim(),
+                            Convert.ToDecimal(EvvoNor.Clases.ClsHerramientas.PgEsNull(row["Precio Público"])),
+                            Convert.ToDecimal(EvvoNor.Clases.ClsHerramientas.PgEsNull(row["Existencia Actual"])),
+                            row["Clave SAT"].ToString(),
+                            row["UDM SAT"].ToString(),
+                            Convert.ToDecimal(EvvoNor.Clases.ClsHerramientas.PgEsNull(row["Costo"]))
+                            );
+
+                    }
 
                 }
 
+            }
+            catch
+            {
+                dtProductos.Rows.Clear();
+                btnImportar.Enabled = true;
+                throw;
             }
 
             dt = N_Productos.GuardarProductosMasivos(dtProductos,

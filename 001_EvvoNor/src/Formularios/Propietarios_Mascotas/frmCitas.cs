@@ -328,8 +328,8 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                this.AppointmentsTableAdapter.Adapter.DeleteCommand.Parameters.AddWithValue("@nUsuarioMovimiento", atrUsuarioMovimiento);
-                this.AppointmentsTableAdapter.Adapter.DeleteCommand.Parameters.RemoveAt("@nUsuarioMovimiento");
+                if (this.AppointmentsTableAdapter.Adapter.DeleteCommand.Parameters.Contains("@nUsuarioMovimiento"))
+                    this.AppointmentsTableAdapter.Adapter.DeleteCommand.Parameters.RemoveAt("@nUsuarioMovimiento");
             }
         }
 

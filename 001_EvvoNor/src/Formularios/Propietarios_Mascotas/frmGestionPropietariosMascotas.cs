@@ -374,9 +374,12 @@ public partial class frmGestionPropietariosMascotas : Form
 			txtApPaterno.Text = dataTable.Rows[0]["cApellidoPaterno"].ToString();
 			txtApMaterno.Text = dataTable.Rows[0]["cApellidoMaterno"].ToString();
 			cbSexo.SelectedValue = dataTable.Rows[0]["nSexo"].ToString();
-			// Convert.ToDateTime throws on a DBNull birth date. Unlike the pet's birth date, this
-			// one is not checked first.
-			dtpFechaNacimiento.EditValue = Convert.ToDateTime(dataTable.Rows[0]["dFechaNacimiento"]);
+			// Convert.ToDateTime throws on a DBNull birth date. Like the pet's birth date, this
+			// one is checked first.
+			if (dataTable.Rows[0]["dFechaNacimiento"] != DBNull.Value)
+			{
+				dtpFechaNacimiento.EditValue = Convert.ToDateTime(dataTable.Rows[0]["dFechaNacimiento"]);
+			}
 			txtDomicilio.Text = dataTable.Rows[0]["cDireccion"].ToString();
 			cbTipoDocumento.SelectedValue = dataTable.Rows[0]["nTipoDocumento"].ToString();
 			txtDocumento.Text = dataTable.Rows[0]["cDocumento"].ToString();

@@ -69,7 +69,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                 clienteFTP.Disconnect();
             }
 
-            return true;
+            return false;
         }
 
         /// <summary>

@@ -325,7 +325,7 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
                 {
                     // The wait form is closed before the modal WhatsApp window opens, so the two
                     // do not overlap. If the upload fails or an exception is thrown, this line is
-                    // skipped and the wait form stays open.
+                    // skipped and the wait form is closed in the finally block.
                     SplashScreenManager.CloseForm(false);
 
                     // atrNombreMascota must already be loaded; a null value throws here.
@@ -340,6 +340,8 @@ namespace EvvoNor.Formularios.Propietarios_Mascotas
             }
             finally
             {
+                SplashScreenManager.CloseForm(false);
+
                 // Asegurarnos de limpiar la carpeta temporal al final
                 try
                 {

@@ -22,6 +22,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta.Cotizacion
         {
             InitializeComponent();
             atrNotas = cNota;
+            txtNotas.Text = cNota;
         }
 
         void btnGuardar_Click(object sender, EventArgs e)

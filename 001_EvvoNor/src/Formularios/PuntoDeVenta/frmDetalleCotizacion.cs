@@ -51,9 +51,8 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             if (ds.Tables[0].Rows.Count == 0)
             {
                 MessageBox.Show("No se encontró la cotización, favor de verificar", "Cotización", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                // Disposing here closes the form from its Load handler. The return is needed so
-                // nothing touches the disposed controls.
-                this.Dispose();
+                // The form is closed once its Load handler ends, and nothing else is filled.
+                this.BeginInvoke(new MethodInvoker(this.Close));
                 return;
             }
 
@@ -126,12 +125,15 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             // REFRESCAR EL FORMULARIO CON LA INFORMACION ACTUALIZADA
             if (frmCliente.DialogResult == DialogResult.OK)
             {
-                // Only the labels and atrPropietarioMascota are refreshed. atrcNombreMascota, used
-                // in the saved file name, and the phone used for WhatsApp keep the values loaded
-                // when the form opened.
+                // The labels, atrPropietarioMascota and the phone used for WhatsApp are refreshed.
+                // atrcNombreMascota, used in the saved file name, keeps the value loaded when the
+                // form opened.
                 lblNombreCliente.Text = frmCliente.atrcPropietario;
                 lblNombreMascota.Text = frmCliente.atrcMascota;
                 atrPropietarioMascota = frmCliente.atrPropietarioMascota;
+                DataSet dsCliente = new N_Cotizaciones().ObtenDetalleCotizacion(atrCotizacion);
+                if (dsCliente.Tables[0].Rows.Count > 0)
+                    atrTelefonoPropietario = Convert.ToString(ClsHerramientas.PgEsNull(dsCliente.Tables[0].Rows[0]["cTelefonoPropietario"]));
             }
         }
         /// <summary>
@@ -197,7 +199,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             {
                 ftp.Disconnect();
             }
-            return true;
+            return false;
         }
         internal void PlEnviarCotizacionWhatsApp()
         {
@@ -234,6 +236,8 @@ namespace EvvoNor.Formularios.PuntoDeVenta
             }
             finally
             {
+                SplashScreenManager.CloseForm(false);
+
                 // Cleanup errors are ignored so a locked temp file cannot replace the outcome or
                 // exception of the send.
                 try

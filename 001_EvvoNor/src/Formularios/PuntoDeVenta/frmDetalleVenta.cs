@@ -236,11 +236,11 @@ namespace EvvoNor.Formularios.PuntoDeVenta
         /// </summary>
         void PlCargarDetalleVenta() {
             DataSet ds = new N_Ventas().ObtenDetalleVenta(atrVenta);
-            // When the sale is not found, the form is disposed and nothing else is filled.
+            // When the sale is not found, the form is closed and nothing else is filled.
             if (ds.Tables[0].Rows.Count == 0)
             {
                 MessageBox.Show("No se encontró la venta, favor de verificar", "Venta", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.Dispose();
+                this.BeginInvoke(new MethodInvoker(this.Close));
                 return;
             }
 
@@ -284,6 +284,9 @@ namespace EvvoNor.Formularios.PuntoDeVenta
                 lblStatusFacturacion.ForeColor = System.Drawing.Color.Black;
                 lblStatusFacturacion.BackColor = System.Drawing.Color.PaleGreen;
                 lblStatusFacturacion.Text = "Facturada";
+                bool bPlanFacturacion = Convert.ToBoolean(clsLeer.PgObtenParametroAdministrado("bPlanFacturacion"));
+                generarPDFFacturaToolStripMenuItem.Visible = bPlanFacturacion;
+                descargarXMLFacturaToolStripMenuItem.Visible = bPlanFacturacion;
                 generarPDFFacturaToolStripMenuItem.Enabled = true;
                 descargarXMLFacturaToolStripMenuItem.Enabled = true;
                 cancelarFacturaToolStripMenuItem.Enabled = true;

@@ -264,6 +264,7 @@ namespace EvvoNor.Formularios.PuntoDeVenta
                                     ret.Timbre?.UUID,
                                     ClsHerramientas.PgEsNull(fechaTimbrado)))
                 {
+                    SplashScreenManager.CloseForm(false);
                     return false;
                 }
 

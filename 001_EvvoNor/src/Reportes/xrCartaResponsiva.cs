@@ -33,12 +33,12 @@ namespace EvvoNor.Reportes
             // Their types must match these conversions.
             DataSet ds = ntnegocio.RPT_CartaResponsiva(Convert.ToInt64(nMascota.Value), Convert.ToInt32(nUsuarioMovimiento.Value), Convert.ToInt32(nEstablecimiento.Value), Convert.ToString(cPropietario.Value));
 
-            // An empty first table shows the warning, disposes the report and returns before any
+            // An empty first table shows the warning, cancels printing and returns before any
             // label is filled. Otherwise only row 0 is read.
             if (ds.Tables[0].Rows.Count == 0)
             {
                 MessageBox.Show("No existe información para mostrar, favor de revisar", "Certificado de salud", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.Dispose();
+                e.Cancel = true;
                 return;
             }
 
@@ -60,9 +60,12 @@ namespace EvvoNor.Reportes
             lblCedulaProf.Text = ds.Tables[0].Rows[0]["cCedulaProfecional"].ToString();
             lblNombrePropietario.Text = ds.Tables[0].Rows[0]["cPropietario"].ToString();
 
-            // The logo column must hold image bytes. A DBNull value fails the byte[] cast.
-            ImageSource isLogo = new ImageSource(new Bitmap(Image.FromStream(new MemoryStream((byte[])ds.Tables[0].Rows[0]["cLogoEmpresa"]))));
-            xrpbLogo.ImageSource = isLogo;
+            // The logo column must hold image bytes. A DBNull value leaves the logo box as it is.
+            if (ds.Tables[0].Rows[0]["cLogoEmpresa"] != DBNull.Value)
+            {
+                ImageSource isLogo = new ImageSource(new Bitmap(Image.FromStream(new MemoryStream((byte[])ds.Tables[0].Rows[0]["cLogoEmpresa"]))));
+                xrpbLogo.ImageSource = isLogo;
+            }
 
             // Markup must be enabled before the text is assigned, or the <b> and </br> tags print
             // literally instead of bolding the pet data and breaking lines.

@@ -40,11 +40,11 @@ namespace EvvoNor.Reportes
             N_Mascotas _Mascotas = new N_Mascotas();
             DataSet ds = _Mascotas.RPT_CertificadoSalud(Convert.ToInt64(nMascota.Value), Convert.ToInt32(nUsuarioMovimiento.Value), Convert.ToInt32(nEstablecimiento.Value));
 
-            // With no row the report is disposed and the rest of BeforePrint is skipped.
+            // With no row printing is cancelled and the rest of BeforePrint is skipped.
             if (ds.Tables[0].Rows.Count == 0)
             {
                 MessageBox.Show("No existe información para mostrar, favor de revisar", "Certificado de salud", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.Dispose();
+                e.Cancel = true;
                 return;
             }
 
@@ -80,7 +80,7 @@ namespace EvvoNor.Reportes
             {
                 using (var ms = new MemoryStream(fotoBytes))
                 {
-                    xpbFotoMascota.ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource(Image.FromStream(ms));
+                    xpbFotoMascota.ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource(new Bitmap(Image.FromStream(ms)));
                 }
             }
             else
@@ -94,16 +94,19 @@ namespace EvvoNor.Reportes
             }
 
             byte[] Logo = new byte[0];
-            // Unlike the photo and signature, the logo has no empty check: a DBNull value makes
-            // the cast throw, and bytes that are not an image make Image.FromStream throw.
-            Logo = (byte[])ds.Tables[0].Rows[0]["cLogoEmpresa"];
+            // A missing or empty logo leaves the logo box as it is; bytes that are not an image
+            // make Image.FromStream throw.
+            Logo = ds.Tables[0].Rows[0]["cLogoEmpresa"] as byte[];
 
-            var stream = new MemoryStream(Logo);
-            // Copying into a new Bitmap lets the image outlive the stream, which GDI+ needs to
-            // stay open for an Image made by FromStream.
-            var bImage = new Bitmap(Image.FromStream(stream));
-            var iSource = new DevExpress.XtraPrinting.Drawing.ImageSource(bImage);
-            xrpbLogo.ImageSource = iSource;
+            if (Logo != null && Logo.Length > 0)
+            {
+                var stream = new MemoryStream(Logo);
+                // Copying into a new Bitmap lets the image outlive the stream, which GDI+ needs to
+                // stay open for an Image made by FromStream.
+                var bImage = new Bitmap(Image.FromStream(stream));
+                var iSource = new DevExpress.XtraPrinting.Drawing.ImageSource(bImage);
+                xrpbLogo.ImageSource = iSource;
+            }
 
             lblMensajeCertificado.AllowMarkupText = true;
             // Pet fields go into the text unescaped while markup is on, so a field that contains
@@ -116,7 +119,7 @@ namespace EvvoNor.Reportes
             {
                 using (var ms = new MemoryStream(firmaBytes))
                 {
-                    xrpbFirma.ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource(Image.FromStream(ms));
+                    xrpbFirma.ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource(new Bitmap(Image.FromStream(ms)));
                 }
             }
             else

@@ -22,8 +22,8 @@ namespace EvvoNor.Reportes
 
         /// <summary>
         /// Runs each time the report prints. It fills the header from row 0 of the first result
-        /// table and appends one table row per record of the second table, so a second print adds
-        /// the detail rows again.
+        /// table and appends one table row per record of the second table, after removing the
+        /// detail rows left by an earlier print.
         /// </summary>
         private void xrDetalleCotizacion_BeforePrint(object sender, CancelEventArgs e)
         {
@@ -34,9 +34,9 @@ namespace EvvoNor.Reportes
             if (dtDetalleCotizacion.Tables[0].Rows.Count == 0)
             {
                 MessageBox.Show($"No existe información para mostrar, favor de revisar", "Detalle venta", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                // Disposing inside BeforePrint ends the report without printing an empty quote.
+                // Cancelling BeforePrint ends the report without printing an empty quote.
                 // Header labels then keep their designer defaults.
-                Dispose();
+                e.Cancel = true;
                 return;
             }
 
@@ -55,12 +55,19 @@ namespace EvvoNor.Reportes
 
 
             //Asignando logo
-            ImageSource imagenSource = new ImageSource(new
-            System.Drawing.Bitmap(Image.FromStream(new System.IO.MemoryStream((byte[])dtDetalleCotizacion.Tables[0].Rows[0]["cLogoEmpresa"]))));
-            xrpbLogo.ImageSource = imagenSource;
+            if (dtDetalleCotizacion.Tables[0].Rows[0]["cLogoEmpresa"] != DBNull.Value)
+            {
+                ImageSource imagenSource = new ImageSource(new
+                System.Drawing.Bitmap(Image.FromStream(new System.IO.MemoryStream((byte[])dtDetalleCotizacion.Tables[0].Rows[0]["cLogoEmpresa"]))));
+                xrpbLogo.ImageSource = imagenSource;
+            }
 
             // Agregando filas
             XRTableRow filaPrincipal = xrProductosServicios.Rows[0];
+            while (xrProductosServicios.Rows.Count > 1)
+            {
+                xrProductosServicios.Rows.Remove(xrProductosServicios.Rows[xrProductosServicios.Rows.Count - 1]);
+            }
             // Each record becomes a new row placed after the header row. Row count follows the
             // data, while column count follows the header, which has four cells.
             for (int row = 0; row < dtDetalleCotizacion.Tables[1].Rows.Count; row++)

@@ -352,7 +352,8 @@ namespace EvvoNor.Datos
             {
                 // Any failure after the transaction began undoes the procedure's work before the
                 // exception is rethrown.
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw ex;
             }
             finally
@@ -399,7 +400,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw ex;
             }
             finally
@@ -652,8 +654,8 @@ namespace EvvoNor.Datos
                         // Each cell is converted before sending. A DBNull cell makes the
                         // conversion throw, which rolls back the whole batch.
                         SQLComand.Parameters.AddWithValue("@nMetodoPago", Convert.ToInt64(dr["nMetodoPago"]));
-                        SQLComand.Parameters.AddWithValue("@nImporte", Convert.ToString(dr["nImporte"]));
-                        SQLComand.Parameters.AddWithValue("@nConceptoPago", Convert.ToDecimal(dr["nConceptoPago"]));
+                        SQLComand.Parameters.AddWithValue("@nImporte", Convert.ToDecimal(dr["nImporte"]));
+                        SQLComand.Parameters.AddWithValue("@nConceptoPago", Convert.ToInt32(dr["nConceptoPago"]));
                         SQLComand.Parameters.AddWithValue("@nEstablecimiento", nEstablecimiento);
                         // Nothing is read from the procedure here. Success is judged only by the
                         // absence of an exception.
@@ -676,7 +678,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw ex;
             }
             finally
@@ -741,7 +744,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw ex;
             }
             finally
@@ -804,7 +808,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw ex;
             }
             finally
@@ -905,7 +910,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw ex;
             }
             finally
@@ -1031,7 +1037,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw ex;
             }
             finally

@@ -38,7 +38,7 @@ namespace EvvoNor.Datos
 
         /// <summary>
         /// Returns the first column of the first row; no row or a NULL value gives 0 because
-        /// Convert.ToInt64 maps null and DBNull to 0, so 0 also means "no folio".
+        /// null and DBNull are both mapped to 0, so 0 also means "no folio".
         /// </summary>
         public long ObtenFolioTransaccionCita(long nCita) 
         {
@@ -52,7 +52,8 @@ namespace EvvoNor.Datos
                 comando.CommandType = CommandType.StoredProcedure;
                 comando.Parameters.AddWithValue("@nCita", nCita);
                 conexion.Open();
-                folio = Convert.ToInt64(comando.ExecuteScalar());
+                object resultado = comando.ExecuteScalar();
+                folio = resultado is DBNull ? 0 : Convert.ToInt64(resultado);
             }
             catch (Exception ex)
             {

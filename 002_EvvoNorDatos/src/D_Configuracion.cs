@@ -185,7 +185,7 @@ namespace EvvoNor.Datos
                 // Rollback.
                 sqltra.Commit();
             }
-            catch (Exception ex) { sqltra.Rollback(); throw ex; }
+            catch (Exception ex) { if (sqltra != null) sqltra.Rollback(); throw ex; }
             finally { if (cnx.State == ConnectionState.Open) cnx.Close(); }
             return bResultado;
         }
@@ -218,7 +218,7 @@ namespace EvvoNor.Datos
                 dt.Load(sdr);
                 sqltra.Commit();
             }
-            catch (Exception ex) { sqltra.Rollback(); throw ex; }
+            catch (Exception ex) { if (sqltra != null) sqltra.Rollback(); throw ex; }
             finally { if (cnx.State == ConnectionState.Open) cnx.Close();  }
             return dt;
         }
@@ -332,7 +332,7 @@ namespace EvvoNor.Datos
                 bResultado = Convert.ToBoolean(cmd.ExecuteScalar());
                 sqltra.Commit();
             }
-            catch (Exception ex) { sqltra.Rollback(); throw ex; }
+            catch (Exception ex) { if (sqltra != null) sqltra.Rollback(); throw ex; }
             finally { if (cnx.State == ConnectionState.Open) cnx.Close(); }
             return bResultado;
         }
@@ -404,7 +404,7 @@ namespace EvvoNor.Datos
                 bResultado = Convert.ToBoolean(cmd.ExecuteScalar());
                 sqltra.Commit();
             }
-            catch (Exception ex) { sqltra.Rollback(); throw ex; }
+            catch (Exception ex) { if (sqltra != null) sqltra.Rollback(); throw ex; }
             finally { if (cnx.State == ConnectionState.Open) cnx.Close(); }
             return bResultado;
         }

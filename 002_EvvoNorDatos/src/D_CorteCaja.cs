@@ -68,9 +68,11 @@ namespace EvvoNor.Datos
             catch (Exception ex)
             {
                 // trans is still null if CrearConexion, Open or BeginTransaction threw. In that
-                // case this line raises a NullReferenceException, which replaces the original
-                // exception.
-                trans.Rollback();
+                // case the rollback is skipped, so the original exception reaches the caller.
+                if (trans != null)
+                {
+                    trans.Rollback();
+                }
                 throw ex;
             }
             finally

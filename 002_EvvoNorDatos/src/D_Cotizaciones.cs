@@ -90,9 +90,9 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                // trans is null if the failure came before BeginTransaction. Rollback then throws
-                // a NullReferenceException that hides the real error.
-                trans.Rollback();
+                // trans is null if the failure came before BeginTransaction. Rollback is then
+                // skipped so the real error reaches the caller.
+                if (trans != null) trans.Rollback();
                 throw ex;
             }
             finally
@@ -200,7 +200,7 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null) trans.Rollback();
                 throw ex;
             }
             finally

@@ -60,9 +60,9 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                // If the failure happened before BeginTransaction, trans is null and this line
-                // throws a NullReferenceException.
-                trans.Rollback();
+                // If the failure happened before BeginTransaction, trans is null and there is
+                // nothing to roll back.
+                if (trans != null) trans.Rollback();
                 throw ex;
             }
             finally

@@ -23,9 +23,10 @@ namespace EvvoNor.Datos
                 Comando.CommandType = CommandType.StoredProcedure;
                 Comando.Parameters.AddWithValue("@cNombreEspecialidad", cNombreEspecialidad);
                 Sql.Open();
-                // If the procedure returns no rows, ExecuteScalar gives null and ToString throws a
-                // NullReferenceException.
-                nEspecialidad = Comando.ExecuteScalar().ToString();
+                // If the procedure returns no rows, ExecuteScalar gives null and the method
+                // returns null.
+                object oResultado = Comando.ExecuteScalar();
+                nEspecialidad = oResultado == null ? null : oResultado.ToString();
             }
             catch (Exception ex)
             {

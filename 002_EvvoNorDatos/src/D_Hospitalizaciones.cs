@@ -53,7 +53,7 @@ namespace EvvoNor.Datos
             {
                 // The rollback runs inside the catch, so the error rethrown to the caller is
                 // always raised after the save has been undone.
-                transaction.Rollback();
+                if (transaction != null) { transaction.Rollback(); }
                 throw ex;
             }
             finally
@@ -91,7 +91,7 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaction.Rollback();
+                if (transaction != null) { transaction.Rollback(); }
                 throw ex;
             }
             finally

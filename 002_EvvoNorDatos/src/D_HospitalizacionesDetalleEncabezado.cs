@@ -227,19 +227,19 @@ namespace EvvoNor.Datos
                     bCambioLote = false;
                     cLoteViejo = string.Empty; //Esta informacion se manda cuando existe un cambio de lote
 
-                    // With no earlier prescription the whole dose counts as a new outflow, for
-                    // example "1/2" gives 0.50.
-                    if (dtRecetaAnterior.Rows.Count == 0)
+                    // With no earlier row for this medication the whole dose counts as a new
+                    // outflow, for example "1/2" gives 0.50.
+                    if (!dtRecetaAnterior.Rows.Cast<DataRow>().Any(r => r["nMedicamento"].ToString() == row["nMedicamento"].ToString()))
                     {
                         diferencia = Convert.ToDecimal(fraction);
                     }
                     // Every earlier row is checked, and the last one that qualifies sets the
                     // movement. A row qualifies when it has the same medication with a different
-                    // dose, or when its lot differs, whatever its medication.
+                    // dose or a different lot.
                     foreach (DataRow rowAnterior in dtRecetaAnterior.Rows)
                     {
-                        if ((rowAnterior["nMedicamento"].ToString() == row["nMedicamento"].ToString() &&
-                            fraction != FlConvertirFraccion(rowAnterior["cCantidad"].ToString())) || row["cLote"].ToString() != rowAnterior["cLote"].ToString())
+                        if (rowAnterior["nMedicamento"].ToString() == row["nMedicamento"].ToString() &&
+                            (fraction != FlConvertirFraccion(rowAnterior["cCantidad"].ToString()) || row["cLote"].ToString() != rowAnterior["cLote"].ToString()))
                         {
                             // The earlier dose minus the new one. Old 0.50 and new 2 give -1.50,
                             // so 1.50 more goes out.

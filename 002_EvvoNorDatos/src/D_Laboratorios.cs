@@ -45,9 +45,9 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                // If opening the connection failed, no transaction exists yet and this line throws
-                // a NullReferenceException.
-                GuardaLaboratoriosTransaction.Rollback();
+                // If opening the connection failed, no transaction exists yet and there is
+                // nothing to roll back.
+                GuardaLaboratoriosTransaction?.Rollback();
                 throw ex;
             }
             finally

@@ -391,7 +391,8 @@ namespace EvvoNor.Datos
             {
                 // Rollback undoes the partial save before the original exception is passed on to
                 // the caller.
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw exe;
             }
             finally
@@ -437,7 +438,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception exe)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw exe;
             }
             finally
@@ -486,7 +488,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception exe)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw exe;
             }
             finally
@@ -540,7 +543,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception exe)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw exe;
             }
             finally

@@ -132,9 +132,8 @@ namespace EvvoNor.Datos
             SqlConnection Conexion = new SqlConnection();
             SqlTransaction transaction = null;
 
-            // Gets one row per processed product: true and its id on success, or false and 0 where
-            // the run stopped. If a later row fails, the earlier true rows stay in the table even
-            // though the rollback undid them.
+            // Gets one row per processed product: true and its id on success. If any row fails,
+            // the table holds a single row with false and 0, since the rollback undid them all.
             DataTable dtSalida = new DataTable("Respuesta");
             dtSalida.Columns.Add("bOk", typeof(bool));
             dtSalida.Columns.Add("nProducto", typeof(long)); // nuevo campo
@@ -241,6 +240,8 @@ namespace EvvoNor.Datos
                 // Si hubo excepción, hacemos rollback
                 if (transaction != null && transaction.Connection != null)
                     transaction.Rollback();
+                dtSalida.Rows.Clear();
+                dtSalida.Rows.Add(false, 0);
                 System.Console.WriteLine(ex.Message);
             }
             finally

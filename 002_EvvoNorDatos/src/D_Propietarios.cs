@@ -208,8 +208,8 @@ namespace EvvoNor.Datos
                 command.Parameters.AddWithValue("@cApellidoMaterno", Propietario.cApellidoMaterno);
                 command.Parameters.AddWithValue("@cNombre_Completo", Propietario.cNombre_Completo);
                 command.Parameters.AddWithValue("@nTipoDocumento", Propietario.nTipoDocumento);
-                // @cDocumento gets nTipoDocumento, the same value sent as @nTipoDocumento.
-                command.Parameters.AddWithValue("@cDocumento", Propietario.nTipoDocumento);
+                // @cDocumento gets the owner's document number, cDocumento.
+                command.Parameters.AddWithValue("@cDocumento", Propietario.cDocumento);
                 command.Parameters.AddWithValue("@nSexo", Propietario.nSexo);
                 command.Parameters.AddWithValue("@dFechaNacimiento", Propietario.dFechaNacimiento);
                 command.Parameters.AddWithValue("@cDireccion", Propietario.cDireccion);

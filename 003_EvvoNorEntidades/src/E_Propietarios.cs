@@ -17,6 +17,7 @@ namespace EvvoNor.Entidades
         /// </summary>
         public string cNombre_Completo { get; set; }
         public int nTipoDocumento { get; set; }
+        public string cDocumento { get; set; }
         public int nSexo { get; set; }        
         /// <summary>
         /// This date is not nullable, so an unknown birth date can only appear as

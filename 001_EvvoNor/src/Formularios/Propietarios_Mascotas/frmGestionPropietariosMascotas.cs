@@ -746,6 +746,7 @@ public partial class frmGestionPropietariosMascotas : Form
 				cApellidoMaterno = txtApMaterno.Text.Trim(),
 				cNombre_Completo = (txtNombre.Text.Trim() + " " + txtApPaterno.Text.Trim() + " " + txtApMaterno.Text.Trim()).Trim(),
 				nTipoDocumento = Convert.ToInt32(ClsHerramientas.PgEsNull(cbTipoDocumento.SelectedValue)),
+				cDocumento = txtDocumento.Text.Trim(),
 				nSexo = Convert.ToInt32(ClsHerramientas.PgEsNull(cbSexo.SelectedValue)),
 				dFechaNacimiento = dtpFechaNacimiento.EditValue == null ? clsLeer.PgObtenFechaActualServidor().Date : dtpFechaNacimiento.DateTime,
 				cDireccion = txtDomicilio.Text.Trim(),

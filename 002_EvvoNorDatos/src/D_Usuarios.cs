@@ -360,7 +360,10 @@ namespace EvvoNor.Datos
             }
             catch (Exception)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                {
+                    transaccion.Rollback();
+                }
                 // Returning false means callers cannot tell "not an admin" from "could not check".
                 return false;
             }

@@ -55,7 +55,7 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaccion.Rollback();
+                if (transaccion != null) transaccion.Rollback();
                 throw ex;
             }
             finally

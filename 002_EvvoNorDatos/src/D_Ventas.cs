@@ -88,29 +88,27 @@ namespace EvvoNor.Datos
                         // not the first.
                         foreach (DataRow item2 in dtVentaAnterior.Rows)
                         {
-                            // A row matches when it is the same product with a different quantity,
-                            // or when its lot differs from this line's lot, whatever the product;
-                            // a row for another product with a different lot also matches.
-                            if(    (item2["nProducto"].ToString() == item["Código"].ToString() 
-                                && nCantidad != Convert.ToDecimal(item2["nCantidad"]))
-                                || item["Lote"].ToString() != item2["cLote"].ToString())
+                            // A row matches when it is the same product with a different quantity
+                            // or with a lot that differs from this line's lot.
+                            if(    item2["nProducto"].ToString() == item["Código"].ToString() 
+                                && (nCantidad != Convert.ToDecimal(item2["nCantidad"])
+                                || item["Lote"].ToString() != item2["cLote"].ToString()))
                             {
                                 // Earlier quantity minus new quantity. Example: earlier 5, now 8
                                 // gives -3, so 3 more units go out as type 2; earlier 8, now 5
                                 // gives 3, and 3 units come back as type 1.
                                 decimal nTotalAnterior = Convert.ToDecimal(item2["nCantidad"]) - Convert.ToDecimal(nCantidad);
-                                if (nTotalAnterior < 0)
+                                if (nTotalAnterior < 0 && item["Lote"].ToString() == item2["cLote"].ToString())
                                 {
-                                    // The new quantity is larger, so only the extra units move,
-                                    // and a lot difference in this case is not flagged as a lot
-                                    // change.
+                                    // The new quantity is larger on the same lot, so only the
+                                    // extra units move.
                                     nCantidadHistorial = nTotalAnterior * -1;
                                     nTipoMovimiento = 2;
                                 }
                                 else
                                 {
-                                    // With the quantity unchanged or smaller, a different lot
-                                    // takes precedence: the full earlier quantity is moved and the
+                                    // A different lot takes precedence whatever the quantities:
+                                    // the full earlier quantity is moved and the
                                     // old lot is passed on, and the movement type stays 2.
                                     if (item["Lote"].ToString() != item2["cLote"].ToString()) 
                                     {
@@ -168,7 +166,7 @@ namespace EvvoNor.Datos
                         cmd.Parameters.AddWithValue("@nVenta", nVenta);
                         cmd.Parameters.AddWithValue("@nCajero", Venta.Cajero);
                         cmd.Parameters.AddWithValue("@nMetodoPago", Convert.ToInt64(item3["nMetodoPago"]));
-                        cmd.Parameters.AddWithValue("@nImporte", Convert.ToString(item3["nImporte"]));
+                        cmd.Parameters.AddWithValue("@nImporte", Convert.ToDecimal(item3["nImporte"]));
                         cmd.Parameters.AddWithValue("@nConceptoPago", Convert.ToDecimal(item3["nConceptoPago"]));
                         cmd.Parameters.AddWithValue("@nEstablecimiento", Venta.Establecimiento);
                         cmd.Parameters.AddWithValue("@cReferencia", string.Empty);

@@ -87,7 +87,8 @@ namespace EvvoNor.Datos
             catch (Exception ex)
             {
                 // Rolls back the stay and rethrows, so the caller sees the original exception.
-                trans.Rollback();
+                if (trans != null)
+                    trans.Rollback();
                 throw ex;
             }
             finally

@@ -28,7 +28,7 @@ namespace EvvoNor.Reportes
             if (dsDetalleCotizacion.Tables[0].Rows.Count == 0)
             {
                 MessageBox.Show($"No existe información para mostrar, favor de revisar", "Detalle cotización", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                Dispose();
+                e.Cancel = true;
                 return;
             }
 
@@ -53,6 +53,10 @@ namespace EvvoNor.Reportes
 
             // Agregando filas: concepto, cantidad, precio y subtotal
             XRTableRow filaPrincipal = xrProductosServicios.Rows[0];
+            while (xrProductosServicios.Rows.Count > 1)
+            {
+                xrProductosServicios.Rows.Remove(xrProductosServicios.Rows[xrProductosServicios.Rows.Count - 1]);
+            }
             foreach (DataRow filaDatos in dsDetalleCotizacion.Tables[1].Rows)
             {
                 XRTableRow newRow = new XRTableRow();

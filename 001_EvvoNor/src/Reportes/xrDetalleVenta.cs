@@ -27,7 +27,7 @@ namespace EvvoNor.Reportes
             if (dsDetalleVenta.Tables[0].Rows.Count == 0)
             {
                 MessageBox.Show($"No existe información para mostrar, favor de revisar", "Detalle venta", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                Dispose();
+                e.Cancel = true;
                 return;
             }
 
@@ -52,6 +52,10 @@ namespace EvvoNor.Reportes
 
             // Agregando filas: concepto, cantidad, precio y subtotal
             XRTableRow filaPrincipal = xrProductosServicios.Rows[0];
+            while (xrProductosServicios.Rows.Count > 1)
+            {
+                xrProductosServicios.Rows.Remove(xrProductosServicios.Rows[xrProductosServicios.Rows.Count - 1]);
+            }
             foreach (DataRow filaDatos in dsDetalleVenta.Tables[1].Rows)
             {
                 XRTableRow newRow = new XRTableRow();

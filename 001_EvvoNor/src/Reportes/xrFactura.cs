@@ -33,7 +33,7 @@ namespace EvvoNor.Reportes
                 if (dsFactura.Tables.Count == 0 || dsFactura.Tables[0].Rows.Count == 0)
                 {
                     MessageBox.Show($"No existe información para mostrar, favor de revisar", "Factura", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    Dispose();
+                    e.Cancel = true;
                     return;
                 }
                 cRuta = dsFactura.Tables[0].Rows[0]["cRutaXML"].ToString();
@@ -66,6 +66,10 @@ namespace EvvoNor.Reportes
 
             // Agregando filas: un renglon por concepto
             XRTableRow filaPrincipal = xrConceptos.Rows[0];
+            while (xrConceptos.Rows.Count > 1)
+            {
+                xrConceptos.Rows.Remove(xrConceptos.Rows[xrConceptos.Rows.Count - 1]);
+            }
             foreach (ComprobanteConcepto concepto in comprobante.Conceptos)
             {
                 string[] valores = { concepto.Descripcion, concepto.ClaveProdServ, concepto.ClaveUnidad, concepto.Cantidad.ToString("n"), concepto.ValorUnitario.ToString("n"), concepto.Importe.ToString("n") };

@@ -29,7 +29,7 @@ namespace EvvoNor.Reportes
             if (dsHospitalizaciones.Tables[0].Rows.Count == 0)
             {
                 MessageBox.Show($"No existe información para mostrar, favor de revisar", "Hospitalizaciones", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                Dispose();
+                e.Cancel = true;
                 return;
             }
 
@@ -44,11 +44,18 @@ namespace EvvoNor.Reportes
             lblTotalRegistros.Text = $"Número de registros: {dsHospitalizaciones.Tables[1].Rows.Count}";
 
             //Asignando logo
-            xrpbLogo.ImageSource = new ImageSource(new Bitmap(Image.FromStream(new System.IO.MemoryStream((byte[])drEncabezado["cLogoEmpresa"]))));
+            if (drEncabezado["cLogoEmpresa"] != DBNull.Value)
+            {
+                xrpbLogo.ImageSource = new ImageSource(new Bitmap(Image.FromStream(new System.IO.MemoryStream((byte[])drEncabezado["cLogoEmpresa"]))));
+            }
 
             // Agregando filas: una celda por columna del encabezado de la tabla, leída por su nombre.
             string[] cColumnas = { "Folio", "Mascota", "Propietario", "Fecha ingreso", "Fecha salida", "Tipo", "Estatus", "Responsable" };
             XRTableRow filaPrincipal = xrtHospitalizaciones.Rows[0];
+            while (xrtHospitalizaciones.Rows.Count > 1)
+            {
+                xrtHospitalizaciones.Rows.Remove(xrtHospitalizaciones.Rows[xrtHospitalizaciones.Rows.Count - 1]);
+            }
             foreach (DataRow filaDatos in dsHospitalizaciones.Tables[1].Rows)
             {
                 XRTableRow newRow = new XRTableRow();

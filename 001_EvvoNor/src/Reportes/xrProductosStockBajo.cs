@@ -28,7 +28,7 @@ namespace EvvoNor.Reportes
             if (dsProductos.Tables[1].Rows.Count == 0)
             {
                 MessageBox.Show($"No existe información para mostrar, favor de revisar", "Productos con stock bajo", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                Dispose();
+                e.Cancel = true;
                 return;
             }
 
@@ -48,6 +48,10 @@ namespace EvvoNor.Reportes
             lblTotalRegistros.Text = $"Número de productos: {dsProductos.Tables[1].Rows.Count}";
 
             // Agregando filas: código, código de barras, producto, existencia y stock mínimo.
+            while (xrtProductos.Rows.Count > 1)
+            {
+                xrtProductos.Rows.Remove(xrtProductos.Rows[xrtProductos.Rows.Count - 1]);
+            }
             foreach (DataRow filaDatos in dsProductos.Tables[1].Rows)
             {
                 PlAgregarFila(false, filaDatos["Código"].ToString(), filaDatos["Código de barras"].ToString(), filaDatos["Producto"].ToString(),

@@ -25,7 +25,7 @@ namespace EvvoNor.Reportes
             if (dsTicket.Tables[0].Rows.Count == 0)
             {
                 MessageBox.Show($"No existe información para mostrar, favor de revisar", "Ticket venta", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                Dispose();
+                e.Cancel = true;
                 return;
             }
 
@@ -50,6 +50,10 @@ namespace EvvoNor.Reportes
 
             // Agregando filas: producto, cantidad e importe
             XRTableRow filaPrincipal = xrProductos.Rows[0];
+            while (xrProductos.Rows.Count > 1)
+            {
+                xrProductos.Rows.Remove(xrProductos.Rows[xrProductos.Rows.Count - 1]);
+            }
             foreach (DataRow filaDatos in dsTicket.Tables[1].Rows)
             {
                 XRTableRow newRow = new XRTableRow();

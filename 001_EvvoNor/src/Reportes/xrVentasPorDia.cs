@@ -29,7 +29,7 @@ namespace EvvoNor.Reportes
             if (dsVentas.Tables[1].Rows.Count == 0)
             {
                 MessageBox.Show($"No existe información para mostrar, favor de revisar", "Ventas por día", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                Dispose();
+                e.Cancel = true;
                 return;
             }
 
@@ -51,6 +51,10 @@ namespace EvvoNor.Reportes
 
             // Agregando filas: fecha, número de ventas y total.
             DataTable dtVentas = dsVentas.Tables[1];
+            while (xrtVentas.Rows.Count > 1)
+            {
+                xrtVentas.Rows.Remove(xrtVentas.Rows[xrtVentas.Rows.Count - 1]);
+            }
             foreach (DataRow filaDatos in dtVentas.Rows)
             {
                 PlAgregarFila(false, Convert.ToDateTime(filaDatos["Fecha"]).ToString("dd/MM/yyyy"), filaDatos["Ventas"].ToString(), Convert.ToDecimal(filaDatos["Total"]).ToString("n2"));

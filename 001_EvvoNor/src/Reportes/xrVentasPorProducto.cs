@@ -29,7 +29,7 @@ namespace EvvoNor.Reportes
             if (dsVentas.Tables[1].Rows.Count == 0)
             {
                 MessageBox.Show($"No existe información para mostrar, favor de revisar", "Ventas por producto", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                Dispose();
+                e.Cancel = true;
                 return;
             }
 
@@ -51,6 +51,10 @@ namespace EvvoNor.Reportes
 
             // Agregando filas: código, producto, cantidad vendida y total.
             DataTable dtVentas = dsVentas.Tables[1];
+            while (xrtVentas.Rows.Count > 1)
+            {
+                xrtVentas.Rows.Remove(xrtVentas.Rows[xrtVentas.Rows.Count - 1]);
+            }
             foreach (DataRow filaDatos in dtVentas.Rows)
             {
                 PlAgregarFila(false, filaDatos["Código"].ToString(), filaDatos["Producto"].ToString(), Convert.ToDecimal(filaDatos["Cantidad"]).ToString("n2"), Convert.ToDecimal(filaDatos["Total"]).ToString("n2"));

@@ -306,7 +306,7 @@ namespace EvvoNor.Datos
                 // succeed.
                 sqltra.Commit();
             }
-            catch (Exception ex) { sqltra.Rollback(); throw ex; }
+            catch (Exception ex) { if (sqltra != null) sqltra.Rollback(); throw ex; }
             finally { if (cnx.State == ConnectionState.Open) cnx.Close(); }
             return dt;
         }

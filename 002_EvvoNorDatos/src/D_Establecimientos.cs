@@ -247,7 +247,8 @@ namespace EvvoNor.Datos
             catch (Exception ex)
             {
                 // The rollback undoes the insert when loading or committing fails.
-                trans.Rollback();
+                if (trans != null)
+                    trans.Rollback();
                 throw ex;
             }
             finally

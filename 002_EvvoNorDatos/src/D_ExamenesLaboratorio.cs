@@ -81,7 +81,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw ex;
             }
             finally

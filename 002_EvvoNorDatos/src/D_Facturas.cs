@@ -75,7 +75,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                trans.Rollback();
+                if (trans != null)
+                    trans.Rollback();
                 throw ex;
             }
             finally

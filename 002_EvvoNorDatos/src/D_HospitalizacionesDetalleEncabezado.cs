@@ -120,7 +120,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 throw ex;
             }
             finally
@@ -317,7 +318,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 throw ex;
             }
             finally

@@ -68,7 +68,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaction.Rollback();
+                if (transaction != null)
+                    transaction.Rollback();
                 throw ex;
             }
             finally

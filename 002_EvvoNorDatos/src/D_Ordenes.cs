@@ -118,8 +118,9 @@ namespace EvvoNor.Datos
             catch (Exception ex)
             {
                 // If the failure came before BeginTransaction, sqlTransaccion is still null and
-                // Rollback throws, replacing the original exception.
-                sqlTransaccion.Rollback();
+                // there is nothing to roll back, so the original exception is rethrown.
+                if (sqlTransaccion != null)
+                    sqlTransaccion.Rollback();
                 throw ex;
             }
             finally

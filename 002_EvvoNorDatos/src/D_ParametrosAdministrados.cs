@@ -51,9 +51,10 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                // A failure opening the connection leaves sqlTransaccion null, so Rollback throws
-                // in place of the first error.
-                sqlTransaccion.Rollback();
+                // A failure opening the connection leaves sqlTransaccion null, so there is nothing
+                // to roll back and the first error is rethrown.
+                if (sqlTransaccion != null)
+                    sqlTransaccion.Rollback();
                 throw ex;
             }
             finally

@@ -95,7 +95,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                sqlTransaccion.Rollback();
+                if (sqlTransaccion != null)
+                    sqlTransaccion.Rollback();
                 throw ex;
             }
             finally
@@ -144,7 +145,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                sqlTransaccion.Rollback();
+                if (sqlTransaccion != null)
+                    sqlTransaccion.Rollback();
                 throw ex;
             }
             finally

@@ -233,9 +233,10 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex){
                 // transaccion stays null if CrearConexion, Open or BeginTransaction throws, and
-                // Rollback on null then throws a NullReferenceException that replaces the first
-                // error.
-                transaccion.Rollback();
+                // then the transaction is null and there is nothing to roll back, so the first
+                // error reaches the caller.
+                if (transaccion != null)
+                    transaccion.Rollback();
                 // throw ex resets the stack trace to this line, so callers see the error as coming
                 // from here.
                 throw ex;
@@ -273,7 +274,8 @@ namespace EvvoNor.Datos
                 transaccion.Commit();
             }
             catch (Exception ex){
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw ex;
             }
             finally { if(conexion.State == ConnectionState.Open) { conexion.Close(); } }

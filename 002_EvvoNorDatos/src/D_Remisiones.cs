@@ -44,7 +44,7 @@ namespace EvvoNor.Datos
                 leer = command.ExecuteReader();
                 result.Load(leer);
                 transaccion.Commit();
-            } catch (Exception ex) { transaccion.Rollback(); throw ex; }
+            } catch (Exception ex) { if (transaccion != null) transaccion.Rollback(); throw ex; }
             finally { if (conexion.State == ConnectionState.Open) { conexion.Close(); } }
 
             return result;

@@ -233,8 +233,8 @@ namespace EvvoNor.Datos
 
             SqlConnection cnn = new SqlConnection();
             // This is set to null first so the catch can reach it. If Open or BeginTransaction
-            // throws, transaccion is still null and Rollback raises NullReferenceException, which
-            // hides the original error.
+            // throws, transaccion is still null and there is nothing to roll back, so the catch
+            // skips the rollback and the original error reaches the caller.
             SqlTransaction transaccion = null;
 
             try
@@ -263,7 +263,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw ex;
             }
             finally
@@ -312,7 +313,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw ex;
             }
             finally
@@ -552,7 +554,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw ex;
             }
             finally
@@ -642,7 +645,8 @@ namespace EvvoNor.Datos
             }
             catch (Exception ex)
             {
-                transaccion.Rollback();
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw ex;
             }
             finally

@@ -160,6 +160,8 @@ namespace EvvoNor.Tests
         {
             string cLiga = "ftp://127.0.0.1/recetas/" + Guid.NewGuid().ToString("N") + ".pdf";
             clsEnviarWhatsAppDocumento envio = new clsEnviarWhatsAppDocumento("receta_consulta", new List<string> { cLiga }, new List<string> { "Firulais" }, "Receta.pdf", "5512345678");
+            // Un segundo envio armado antes de que salga el primero no le cambia el destinatario.
+            new clsEnviarWhatsAppDocumento("cotizacion", new List<string> { cLiga }, new List<string> { "Otro" }, "Cotizacion.pdf", "5587654321");
 
             Assert.True(envio.FlEnviarDocumento());
 

@@ -51,6 +51,8 @@ namespace EvvoNor.Tests
             E_Productos eProducto = new E_Productos { cNombre = "Metronidazol Rocky", cNombreCorto = "Metronidazol", cCodigoBarras = string.Empty, nTipo = 1, nSubTipo = 1,
                 cInstruccionesProducto = string.Empty, nUnidadMedida = 1, bActivo = true, nEstablecimiento = 1, nExistencia = 10m, nUsuarioMovmiento = 1, cSAT_ClaveProdServ = "51101800", cSAT_Unidad = "H87" };
             long nProducto = Convert.ToInt64(N_Productos.GuardarProducto(eProducto, new DataTable()).Rows[0][1]);
+            eProducto.cNombre = "Omeprazol Rocky";
+            long nProductoAgregado = Convert.ToInt64(N_Productos.GuardarProducto(eProducto, new DataTable()).Rows[0][1]);
             long nHospitalizacion = 0;
             int nRegistro = 0;
 
@@ -82,6 +84,15 @@ namespace EvvoNor.Tests
 
                 Assert.Equal("Información guardada correctamente", Pantalla.Mensaje(() => Pantalla.Clic(ctrl, "btnGuardar_Click")));
                 nRegistro = Pantalla.Control<int>(ctrl, "atrRegistro");
+
+                // Un medicamento que se agrega al registro ya guardado tambien sale del inventario.
+                Pantalla.Modal("frmAgregarMedicamento", frmMedicamento =>
+                {
+                    Pantalla.Control<SearchLookUpEdit>(frmMedicamento, "slueMedicamento").EditValue = nProductoAgregado;
+                    Pantalla.Control<TextBox>(frmMedicamento, "txtCantidad").Text = "1";
+                    Pantalla.Clic(frmMedicamento, "btnAgregar_Click");
+                }, () => Pantalla.Clic(ctrl, "btnAgregarMedicamento_Click"));
+                Assert.Equal("Información guardada correctamente", Pantalla.Mensaje(() => Pantalla.Clic(ctrl, "btnGuardar_Click")));
                 frm.Close();
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
             });
@@ -92,10 +103,12 @@ namespace EvvoNor.Tests
             Assert.Equal(38.5m, Convert.ToDecimal(dsRegistro.Tables[0].Rows[0]["nTemperatura"]));
             Assert.Equal(120m, Convert.ToDecimal(dsRegistro.Tables[0].Rows[0]["nFC"]));
             Assert.True(Convert.ToBoolean(dsRegistro.Tables[0].Rows[0]["bVomito"]));
-            DataRow drMedicamento = dsRegistro.Tables[1].Rows.Cast<DataRow>().Single();
+            Assert.Equal(2, dsRegistro.Tables[1].Rows.Count);
+            DataRow drMedicamento = dsRegistro.Tables[1].Rows.Cast<DataRow>().First();
             Assert.Equal(nProducto, Convert.ToInt64(drMedicamento["nMedicamento"]));
             Assert.Equal("2 TABLETA VIA ORAL CADA 8 HORAS DURANTE 3 DÍAS.", drMedicamento["cInstrucciones"]);
             Assert.Equal(8m, N_Productos.ObtenerExistenciaProducto(nProducto, 1, ""));
+            Assert.Equal(9m, N_Productos.ObtenerExistenciaProducto(nProductoAgregado, 1, ""));
         }
 
         [Fact]

@@ -42,6 +42,9 @@ namespace EvvoNor.Tests
             reporte.Parameters["nEstablecimiento"].Value = 1;
             reporte.Parameters["nCotizacion"].Value = nCotizacion;
             reporte.RequestParameters = false;
+            // El documento se vuelve a crear, como al enviar de nuevo los parametros en la vista previa.
+            reporte.CreateDocument();
+            reporte.CreateDocument();
             reporte.ExportToPdf(cRuta);
 
             string cTexto;
@@ -56,6 +59,7 @@ namespace EvvoNor.Tests
             Assert.Contains("PUBLICO EN GENERAL", cTexto);
             // Los renglones que agrega BeforePrint: concepto, cantidad, precio y subtotal con formato "n".
             Assert.Contains("Croquetas adulto 2 kg2.00349.90699.80", cTexto);
+            Assert.Equal(1, cTexto.Split(new[] { "Croquetas adulto 2 kg" }, StringSplitOptions.None).Length - 1);
             Assert.Contains("Consulta de valoración1.00250.00250.00", cTexto);
             Assert.Contains("949.80", cTexto);
             Assert.Contains("Precios sujetos a cambio sin previo aviso", cTexto);

@@ -5,6 +5,6 @@ set -e
 RAIZ="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
 cd "$RAIZ"
 source scripts/servicios.sh
-dotnet build 001_EvvoNor/EvvoNor.csproj -v q -nologo
-cd 001_EvvoNor/bin/Debug/net48
+dotnet build EvvoNor/EvvoNor.csproj -v q -nologo
+cd EvvoNor/bin/Debug/net48
 exec mono EvvoNor.exe

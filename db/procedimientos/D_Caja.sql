@@ -1,4 +1,4 @@
--- Procedimientos y funciones que llama 002_EvvoNorDatos/src/D_Caja.cs (menos SP_AplicaPagoVenta,
+-- Procedimientos y funciones que llama EvvoNor.Datos/src/D_Caja.cs (menos SP_AplicaPagoVenta,
 -- SP_ObtenDetallePagoVenta y SP_ListarMetodosPago, del punto de venta).
 -- Una asignacion es una apertura de caja de un cajero con su fondo; esta abierta mientras no tiene dFechaCierre.
 -- Los metodos de pago de los totales son los de frmTotalEsperadoCaja.eMetodosPago: 1 efectivo,

@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Catalogos.cs (ExisteValorTabla y el alias van como texto).
+-- Procedimientos que llama EvvoNor.Datos/src/D_Catalogos.cs (ExisteValorTabla y el alias van como texto).
 DELIMITER //
 
 -- nCatalogo 0: la lista de catalogos; otro: los renglones de su tabla.

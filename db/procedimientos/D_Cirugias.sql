@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Cirugias.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_Cirugias.cs
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE SP_ListarTiposCirugias()

@@ -1,5 +1,5 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Citas.cs y los adaptadores de dsEvvoNor
--- (001_EvvoNor/src/dsEvvoNor.cs) de la agenda de frmCitas.
+-- Procedimientos que llama EvvoNor.Datos/src/D_Citas.cs y los adaptadores de dsEvvoNor
+-- (EvvoNor/src/dsEvvoNor.cs) de la agenda de frmCitas.
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE SP_ListarCitasEstatus()

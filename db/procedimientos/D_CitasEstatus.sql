@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_CitasEstatus.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_CitasEstatus.cs
 DELIMITER //
 
 -- nCitaEstatus 0: estatus nuevo del catalogo.

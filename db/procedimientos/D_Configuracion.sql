@@ -1,4 +1,4 @@
--- Procedimientos y funciones que llama 002_EvvoNorDatos/src/D_Configuracion.cs
+-- Procedimientos y funciones que llama EvvoNor.Datos/src/D_Configuracion.cs
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE SP_ObtenValorParametroAdministrado(IN cNombreParametroAdministrado VARCHAR(100))

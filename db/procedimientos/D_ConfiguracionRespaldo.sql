@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_ConfiguracionRespaldo.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_ConfiguracionRespaldo.cs
 DELIMITER //
 
 -- nRespaldo 0: configuracion nueva. Devuelve la configuracion guardada.

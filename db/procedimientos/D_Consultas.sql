@@ -1,4 +1,4 @@
--- Procedimientos y funciones que llama 002_EvvoNorDatos/src/D_Consultas.cs
+-- Procedimientos y funciones que llama EvvoNor.Datos/src/D_Consultas.cs
 DELIMITER //
 
 -- nConsulta 0: consulta nueva. Sin proxima cita (@dFechaProximoControl no llega) la deja en NULL.

@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_CorteCaja.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_CorteCaja.cs
 DELIMITER //
 
 -- Guarda el corte de la caja abierta del cajero y la cierra.

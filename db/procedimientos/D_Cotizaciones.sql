@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Cotizaciones.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_Cotizaciones.cs
 DELIMITER //
 
 -- nCotizacion 0: cotizacion nueva. Devuelve el folio y el numero (D_Cotizaciones lee la columna 1).

@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Dashboard.cs (graficas del tablero). Las ventas canceladas
+-- Procedimientos que llama EvvoNor.Datos/src/D_Dashboard.cs (graficas del tablero). Las ventas canceladas
 -- (nEstatus 4) no cuentan.
 DELIMITER //
 

@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Desparasitacion.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_Desparasitacion.cs
 DELIMITER //
 
 -- nDesparisitacion 0: desparasitacion nueva. La ultima fecha y la proxima aplicacion (fecha y

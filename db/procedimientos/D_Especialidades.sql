@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Especialidades.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_Especialidades.cs
 DELIMITER //
 
 -- Sin nombre: todas; con nombre: la que se llama asi (D_Especialidades lee la primera columna).

@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Establecimientos.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_Establecimientos.cs
 DELIMITER //
 
 -- Alta (establecimiento que no existe) o cambio; devuelve el numero de establecimiento.

@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_ExamenesLaboratorio.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_ExamenesLaboratorio.cs
 DELIMITER //
 
 -- nExamenLaboratorio 0: examen nuevo. Devuelve el folio y el numero (columna 1).

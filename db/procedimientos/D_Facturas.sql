@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Facturas.cs (SP_ObtenCredencialesTimbrado esta en
+-- Procedimientos que llama EvvoNor.Datos/src/D_Facturas.cs (SP_ObtenCredencialesTimbrado esta en
 -- D_Establecimientos.sql, que lo llama tambien).
 DELIMITER //
 

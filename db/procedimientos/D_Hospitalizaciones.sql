@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Hospitalizaciones.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_Hospitalizaciones.cs
 DELIMITER //
 
 -- nHospitalizacion 0: estancia nueva.

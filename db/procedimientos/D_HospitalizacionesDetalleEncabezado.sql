@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_HospitalizacionesDetalleEncabezado.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_HospitalizacionesDetalleEncabezado.cs
 DELIMITER //
 
 -- Texto del boton de cada registro (ctrlRegistroHospitalizacion).

@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_ImagenesDiagnosticas.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_ImagenesDiagnosticas.cs
 DELIMITER //
 
 -- nImagenDiagnostica 0: estudio nuevo. Devuelve el folio y el numero (columna 1).

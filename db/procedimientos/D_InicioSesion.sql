@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_InicioSesion.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_InicioSesion.cs
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE SP_InicioSesion(IN cDescripcion VARCHAR(50), IN cClave VARCHAR(100))

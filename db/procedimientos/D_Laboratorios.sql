@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Laboratorios.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_Laboratorios.cs
 DELIMITER //
 
 -- nLaboratorio 0: laboratorio nuevo. Devuelve su numero.

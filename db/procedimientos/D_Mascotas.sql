@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Mascotas.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_Mascotas.cs
 
 -- Todos los registros del expediente de las mascotas: tipo (numero de frmRegistroMascotas.eRegistroMascotas
 -- y la clave que lee frmGestionPropietariosMascotas), folio, mascota, propietario, fecha y si sigue activo.

@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Ordenes.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_Ordenes.cs
 DELIMITER //
 
 -- nOrden 0: orden nueva. Devuelve el folio y el numero (D_Ordenes lee la columna 1).

@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_ParametrosAdministrados.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_ParametrosAdministrados.cs
 DELIMITER //
 
 -- nParametroAdministrado 0: parametro nuevo. Devuelve el renglon guardado.

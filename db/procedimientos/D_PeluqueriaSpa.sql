@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_PeluqueriaSpa.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_PeluqueriaSpa.cs
 DELIMITER //
 
 -- nPeluqueriaSpa 0: visita nueva. La proxima cita solo llega cuando se agenda (si no, NULL).

@@ -1,4 +1,4 @@
--- Procedimientos y funciones que llama 002_EvvoNorDatos/src/D_Productos.cs
+-- Procedimientos y funciones que llama EvvoNor.Datos/src/D_Productos.cs
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE SP_ObtenCostosPreciosEstablecimiento(IN nEstablecimiento INT)

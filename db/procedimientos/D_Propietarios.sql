@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Propietarios.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_Propietarios.cs
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE SP_ListarTiposDocumentosPropietario()

@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Remisiones.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_Remisiones.cs
 DELIMITER //
 
 -- nRemision 0: remision nueva.

@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Roles.cs (su consulta de administrador va como texto).
+-- Procedimientos que llama EvvoNor.Datos/src/D_Roles.cs (su consulta de administrador va como texto).
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE SP_ListarRoles()

@@ -1,4 +1,4 @@
--- Procedimientos y funciones que llama 002_EvvoNorDatos/src/D_Usuarios.cs
+-- Procedimientos y funciones que llama EvvoNor.Datos/src/D_Usuarios.cs
 DELIMITER //
 
 CREATE OR REPLACE FUNCTION FUN_EncriptaClave(cClave VARCHAR(100)) RETURNS VARBINARY(64) DETERMINISTIC

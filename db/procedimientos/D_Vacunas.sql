@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Vacunas.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_Vacunas.cs
 DELIMITER //
 
 -- nVacuna 0: vacuna nueva. La proxima vacuna (fecha y producto) llega solo si se programa.

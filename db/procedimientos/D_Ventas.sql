@@ -1,4 +1,4 @@
--- Procedimientos que llama 002_EvvoNorDatos/src/D_Ventas.cs
+-- Procedimientos que llama EvvoNor.Datos/src/D_Ventas.cs
 DELIMITER //
 
 -- Lo pagado de una venta: sus entradas de caja menos sus salidas (reembolsos), sin las canceladas.

@@ -1,4 +1,4 @@
--- Procedimientos que llama EvvoNor.Datos/src/EvvoNor.Datos.FormulasMedicas.cs (D_FormulasMedicas)
+-- Procedimientos que llama EvvoNor.Datos/src/D_FormulasMedicas.cs
 DELIMITER //
 
 -- nFormulaMedica 0: formula nueva. Devuelve el folio y el numero (D_FormulasMedicas lee la columna 1).

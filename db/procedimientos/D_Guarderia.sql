@@ -1,4 +1,4 @@
--- Procedimientos que llama EvvoNor.Datos/src/EvvoNor.Datos.Guarderia.cs (D_Guarderia)
+-- Procedimientos que llama EvvoNor.Datos/src/D_Guarderia.cs
 DELIMITER //
 
 CREATE OR REPLACE PROCEDURE SP_ListarTiposAlimentosGuarderia()

@@ -525,7 +525,7 @@ CREATE TABLE SAT_MetodosPago (
   nombre VARCHAR(200) NOT NULL
 );
 INSERT INTO SAT_MetodosPago VALUES ('PUE', 'Pago en una sola exhibición'), ('PPD', 'Pago en parcialidades o diferido');
--- Productos e inventario (issue 16): subtipo 0 = sin subtipo (la carga masiva lo usa), el nombre
+-- Productos e inventario: subtipo 0 = sin subtipo (la carga masiva lo usa), el nombre
 -- corto de hasta 100 caracteres que arma la carga masiva, unidades de medida, catalogos del SAT y
 -- el producto de acceso rapido de cada tipo de registro.
 SET SESSION sql_mode = CONCAT(@@sql_mode, ',NO_AUTO_VALUE_ON_ZERO');
@@ -561,7 +561,7 @@ CREATE TABLE ProductosAccesoRapido (
   dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
 );
 
--- Caja (issue 15): roles de cajero, motivos de retiros e ingresos de efectivo y cortes de caja.
+-- Caja: roles de cajero, motivos de retiros e ingresos de efectivo y cortes de caja.
 -- En MovimientosCaja, nMotivo es el motivo del retiro o del ingreso y cReferencia su texto libre.
 CREATE TABLE CTL_RolesCaja (
   nRolCaja INT AUTO_INCREMENT PRIMARY KEY,
@@ -794,7 +794,7 @@ CREATE TABLE Guarderias (
   dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
 );
 
--- Expediente I (issue 9): vacunas, formulas medicas (con sus medicamentos), desparasitaciones,
+-- Expediente: vacunas, formulas medicas (con sus medicamentos), desparasitaciones,
 -- cirugias y remisiones. Cada registro lleva mascota, propietario, establecimiento, su folio,
 -- bActivo, el usuario que lo movio y sus fechas.
 CREATE TABLE Vacunas (
@@ -970,7 +970,7 @@ CREATE TABLE HistorialPesosMascotas (
   dFechaMovimiento DATETIME NOT NULL DEFAULT NOW()
 );
 
--- Consultas (issue 12): la consulta con sus signos vitales y examen fisico, y su receta (un renglon
+-- Consultas: la consulta con sus signos vitales y examen fisico, y su receta (un renglon
 -- por medicamento, con el lote del que sale). nTipoMovimiento de la receta: 2 sale de inventario, 1 regresa.
 CREATE TABLE Consultas (
   nConsulta BIGINT AUTO_INCREMENT PRIMARY KEY,
@@ -1042,7 +1042,7 @@ CREATE TABLE RecetasConsultas (
   FOREIGN KEY (nMedicamento) REFERENCES CTL_Productos (nProducto)
 );
 
--- Hospitalizaciones (issue 10): tipos, niveles de atencion, cada estancia, sus registros de
+-- Hospitalizaciones: tipos, niveles de atencion, cada estancia, sus registros de
 -- revision (signos vitales) y la medicacion de cada registro; catalogos de la receta (unidades y
 -- vias de administracion) que usa frmAgregarMedicamento.
 CREATE TABLE CTL_TiposHospitalizaciones (
@@ -1113,7 +1113,7 @@ CREATE TABLE HospitalizacionesDetalle (
   FOREIGN KEY (nHospitalizacion, nRegistro) REFERENCES HospitalizacionesDetalleEncabezado (nHospitalizacion, nRegistro)
 );
 
--- Citas (issue 14): la agenda de frmCitas (tablas del DataSet dsEvvoNor: Appointments, Resources,
+-- Citas: la agenda de frmCitas (tablas del DataSet dsEvvoNor: Appointments, Resources,
 -- CTL_Citas_Estatus y el color de cada tipo de registro en CTL_Transacciones), y el historial de
 -- estatus de cada cita. Label de la agenda es nTransaccion.
 ALTER TABLE CTL_Transacciones ADD COLUMN Color VARCHAR(20);
@@ -1181,7 +1181,7 @@ CREATE TABLE CTL_EstatusVentas (
 INSERT INTO CTL_EstatusVentas (nEstatus, cDescripcion) VALUES
   (1, 'Pendiente de pago'), (2, 'Pago Parcial'), (3, 'Pagada'), (4, 'Cancelada');
 
--- Facturacion (issue 19): las facturas timbradas de las ventas y los datos de facturacion del
+-- Facturacion: las facturas timbradas de las ventas y los datos de facturacion del
 -- establecimiento. El CSD de prueba del SAT (CSD/, clave 12345678a) y la carpeta de los XML
 -- (Facturas/) van junto al programa; las rutas son relativas a su carpeta, como RutaCadenaOriginal40.
 -- El usuario y la clave de la API son los del sustituto de timbrado (127.0.0.1:5082).
@@ -1227,7 +1227,7 @@ SET e.cRutaCertificado = 'CSD/EKU9003173C9.cer', e.cRutaKey = 'CSD/EKU9003173C9.
     e.cUsuarioAPI_Timbrado = 'evvonor', e.cClaveAPI_Timbrado = 'clave'
 WHERE e.nEstablecimiento = 1;
 
--- Expediente de la mascota (issue 13): catalogos del examen fisico de la consulta y la configuracion
+-- Expediente de la mascota: catalogos del examen fisico de la consulta y la configuracion
 -- de la rejilla de cada tipo de registro en frmRegistroMascotas (nGrid de su eGridTransacciones;
 -- nColumna cuenta las columnas colEditar y colBorrar, asi que el folio es la 2).
 CREATE TABLE CTL_EstadosExamenFisico (
@@ -1259,7 +1259,7 @@ INSERT INTO CONFIG_ColumnasGrid (nGrid, nColumna, nLongigutdColumna, cNombreColu
   (18, 2, 70, 'Folio', 0, 1), (18, 3, 90, 'Fecha', 0, 1), (18, 4, 60, 'Hora', 0, 1), (18, 5, 180, 'Tipo de cirugía', 0, 1), (18, 6, 300, 'Descripción quirúrgica', 0, 1),
   (19, 2, 70, 'Folio', 0, 1), (19, 3, 90, 'Fecha', 0, 1), (19, 4, 200, 'Unidad receptora', 0, 1), (19, 5, 250, 'Razón', 0, 1), (19, 6, 180, 'Responsable', 0, 1);
 
--- Cotizaciones (issue 18): los estatus de una cotizacion. Se guarda PENDIENTE; una pendiente cuya
+-- Cotizaciones: los estatus de una cotizacion. Se guarda PENDIENTE; una pendiente cuya
 -- fecha de expiracion ya paso se lee como VENCIDA.
 CREATE TABLE CTL_EstatusCotizaciones (
   nEstatus SMALLINT PRIMARY KEY,

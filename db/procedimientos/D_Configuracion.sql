@@ -76,7 +76,7 @@ BEGIN
   DEALLOCATE PREPARE vSentencia;
 END//
 
--- Expediente (issue 13): cancela un registro de la mascota (bActivo = 0) segun su tipo
+-- Expediente: cancela un registro de la mascota (bActivo = 0) segun su tipo
 -- (frmRegistroMascotas.eRegistroMascotas). Regresa si se cancelo y el mensaje que muestra la pantalla.
 CREATE OR REPLACE PROCEDURE SP_DesactivarTransaccion_Historico(IN nTransaccion INT, IN nFolio BIGINT, IN nUsuarioMovimiento INT)
 BEGIN

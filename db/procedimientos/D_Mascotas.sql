@@ -146,7 +146,7 @@ END//
 
 DELIMITER ;
 
--- Estancias de hospitalizacion buscadas por mascota o propietario (issue 10). bTodos: sin filtro de
+-- Estancias de hospitalizacion buscadas por mascota o propietario. bTodos: sin filtro de
 -- estatus; si no, las de ese alta y esa defuncion.
 DELIMITER //
 
@@ -165,7 +165,7 @@ BEGIN
   ORDER BY h.dFechaIngreso DESC;
 END//
 
--- Citas (issue 14). La nomenclatura de una cita (cMascotaPropietario) es "Mascota - Propietario (nMascota)":
+-- Citas. La nomenclatura de una cita (cMascotaPropietario) es "Mascota - Propietario (nMascota)":
 -- la lista de mascotas de frmAgendarCita la muestra y las consultas de abajo la leen.
 CREATE OR REPLACE FUNCTION FN_NomenclaturaMascotaCita(nMascota BIGINT) RETURNS VARCHAR(500)
 READS SQL DATA
@@ -254,7 +254,7 @@ BEGIN
   SELECT 1 AS bGuardado;
 END//
 
--- Expediente (issue 13): los registros activos de la mascota de un tipo (frmRegistroMascotas.eRegistroMascotas).
+-- Expediente: los registros activos de la mascota de un tipo (frmRegistroMascotas.eRegistroMascotas).
 -- La primera columna es el folio con el nombre que lee la edicion de cada tipo; las demas son las que
 -- nombra la configuracion de rejilla del tipo (CONFIG_ColumnasGrid).
 CREATE OR REPLACE PROCEDURE SP_ListarTransacciones(IN nTransaccion INT, IN nPropietario BIGINT, IN nMascota BIGINT)

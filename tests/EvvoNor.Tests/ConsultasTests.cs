@@ -142,7 +142,7 @@ namespace EvvoNor.Tests
         [Fact]
         public void ElPdfSubidoPorFtpQuedaEnLaDireccionPublicaDeLasRecetas()
         {
-            // FlSubiReceta (FluentFTP) esta en frmRegistroConsultas, fuera de la compilacion: la subida va por
+            // FlSubiReceta (FluentFTP) es privado de frmRegistroConsultas: la subida va por
             // ClsHerramientas.PgSubirArchivoFTP con los mismos parametros.
             string cArchivo = Path.GetTempFileName();
             File.WriteAllText(cArchivo, "%PDF-1.4 receta de prueba");

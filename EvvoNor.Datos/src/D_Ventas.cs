@@ -80,7 +80,7 @@ namespace EvvoNor.Datos
                         // the stock movement, as a type 2 movement with no lot change.
                         if (dtVentaAnterior.Rows.Count == 0)
                         {
-                            nCantidadHistorial = Convert.ToDecimal(nCantidad);
+                            nCantidadHistorial = nCantidad;
                         }
 
                         // Every earlier row is compared with this line and the last row that
@@ -97,7 +97,7 @@ namespace EvvoNor.Datos
                                 // Earlier quantity minus new quantity. Example: earlier 5, now 8
                                 // gives -3, so 3 more units go out as type 2; earlier 8, now 5
                                 // gives 3, and 3 units come back as type 1.
-                                decimal nTotalAnterior = Convert.ToDecimal(item2["nCantidad"]) - Convert.ToDecimal(nCantidad);
+                                decimal nTotalAnterior = Convert.ToDecimal(item2["nCantidad"]) - nCantidad;
                                 if (nTotalAnterior < 0 && item["Lote"].ToString() == item2["cLote"].ToString())
                                 {
                                     // The new quantity is larger on the same lot, so only the

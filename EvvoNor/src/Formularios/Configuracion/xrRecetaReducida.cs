@@ -109,11 +109,10 @@ namespace EvvoNor.Formularios.Configuracion
                 {
                     // A signature is drawn only for a non-empty array with at least one non-zero
                     // byte; anything else clears the picture box.
+                    // The stream stays open: GDI+ reads it for as long as the image is drawn.
                     MemoryStream ms = new MemoryStream(rawFirma);
-                    {
-                        Image imgFirma = Image.FromStream(ms);
-                        xrpbFirma.ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource((DevExpress.Drawing.DXImage)imgFirma);
-                    }
+                    Image imgFirma = Image.FromStream(ms);
+                    xrpbFirma.ImageSource = new DevExpress.XtraPrinting.Drawing.ImageSource((DevExpress.Drawing.DXImage)imgFirma);
                 }
                 else
                 {

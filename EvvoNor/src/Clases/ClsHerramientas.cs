@@ -270,6 +270,17 @@ namespace EvvoNor.Clases
             }
             return items;
         }
+        /// <summary>
+        /// Quita de la tabla de un reporte los renglones que agrego una impresion anterior, para que al
+        /// volver a crear el documento cada registro salga una sola vez. Queda el renglon del encabezado.
+        /// </summary>
+        public static void PlQuitarRenglonesAgregados(DevExpress.XtraReports.UI.XRTable tabla)
+        {
+            while (tabla.Rows.Count > 1)
+            {
+                tabla.Rows.Remove(tabla.Rows[tabla.Rows.Count - 1]);
+            }
+        }
         public static string PgObtenValoresCheckedComboBoxEdit(DevExpress.XtraEditors.CheckedComboBoxEdit checkcombo)
         {
             return string.Join(", ", GetCheckedItems(checkcombo));

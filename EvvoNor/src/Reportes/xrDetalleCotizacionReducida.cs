@@ -64,10 +64,7 @@ namespace EvvoNor.Reportes
 
             // Agregando filas
             XRTableRow filaPrincipal = xrProductosServicios.Rows[0];
-            while (xrProductosServicios.Rows.Count > 1)
-            {
-                xrProductosServicios.Rows.Remove(xrProductosServicios.Rows[xrProductosServicios.Rows.Count - 1]);
-            }
+            EvvoNor.Clases.ClsHerramientas.PlQuitarRenglonesAgregados(xrProductosServicios);
             // Each record becomes a new row placed after the header row. Row count follows the
             // data, while column count follows the header, which has four cells.
             for (int row = 0; row < dtDetalleCotizacion.Tables[1].Rows.Count; row++)

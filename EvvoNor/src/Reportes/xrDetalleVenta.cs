@@ -52,10 +52,7 @@ namespace EvvoNor.Reportes
 
             // Agregando filas: concepto, cantidad, precio y subtotal
             XRTableRow filaPrincipal = xrProductosServicios.Rows[0];
-            while (xrProductosServicios.Rows.Count > 1)
-            {
-                xrProductosServicios.Rows.Remove(xrProductosServicios.Rows[xrProductosServicios.Rows.Count - 1]);
-            }
+            EvvoNor.Clases.ClsHerramientas.PlQuitarRenglonesAgregados(xrProductosServicios);
             foreach (DataRow filaDatos in dsDetalleVenta.Tables[1].Rows)
             {
                 XRTableRow newRow = new XRTableRow();

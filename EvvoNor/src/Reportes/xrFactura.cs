@@ -66,10 +66,7 @@ namespace EvvoNor.Reportes
 
             // Agregando filas: un renglon por concepto
             XRTableRow filaPrincipal = xrConceptos.Rows[0];
-            while (xrConceptos.Rows.Count > 1)
-            {
-                xrConceptos.Rows.Remove(xrConceptos.Rows[xrConceptos.Rows.Count - 1]);
-            }
+            EvvoNor.Clases.ClsHerramientas.PlQuitarRenglonesAgregados(xrConceptos);
             foreach (ComprobanteConcepto concepto in comprobante.Conceptos)
             {
                 string[] valores = { concepto.Descripcion, concepto.ClaveProdServ, concepto.ClaveUnidad, concepto.Cantidad.ToString("n"), concepto.ValorUnitario.ToString("n"), concepto.Importe.ToString("n") };

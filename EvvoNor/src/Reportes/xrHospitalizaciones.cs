@@ -52,10 +52,7 @@ namespace EvvoNor.Reportes
             // Agregando filas: una celda por columna del encabezado de la tabla, leída por su nombre.
             string[] cColumnas = { "Folio", "Mascota", "Propietario", "Fecha ingreso", "Fecha salida", "Tipo", "Estatus", "Responsable" };
             XRTableRow filaPrincipal = xrtHospitalizaciones.Rows[0];
-            while (xrtHospitalizaciones.Rows.Count > 1)
-            {
-                xrtHospitalizaciones.Rows.Remove(xrtHospitalizaciones.Rows[xrtHospitalizaciones.Rows.Count - 1]);
-            }
+            EvvoNor.Clases.ClsHerramientas.PlQuitarRenglonesAgregados(xrtHospitalizaciones);
             foreach (DataRow filaDatos in dsHospitalizaciones.Tables[1].Rows)
             {
                 XRTableRow newRow = new XRTableRow();

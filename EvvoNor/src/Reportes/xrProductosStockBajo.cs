@@ -48,10 +48,7 @@ namespace EvvoNor.Reportes
             lblTotalRegistros.Text = $"Número de productos: {dsProductos.Tables[1].Rows.Count}";
 
             // Agregando filas: código, código de barras, producto, existencia y stock mínimo.
-            while (xrtProductos.Rows.Count > 1)
-            {
-                xrtProductos.Rows.Remove(xrtProductos.Rows[xrtProductos.Rows.Count - 1]);
-            }
+            EvvoNor.Clases.ClsHerramientas.PlQuitarRenglonesAgregados(xrtProductos);
             foreach (DataRow filaDatos in dsProductos.Tables[1].Rows)
             {
                 PlAgregarFila(false, filaDatos["Código"].ToString(), filaDatos["Código de barras"].ToString(), filaDatos["Producto"].ToString(),

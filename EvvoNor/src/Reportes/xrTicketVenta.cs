@@ -50,10 +50,7 @@ namespace EvvoNor.Reportes
 
             // Agregando filas: producto, cantidad e importe
             XRTableRow filaPrincipal = xrProductos.Rows[0];
-            while (xrProductos.Rows.Count > 1)
-            {
-                xrProductos.Rows.Remove(xrProductos.Rows[xrProductos.Rows.Count - 1]);
-            }
+            EvvoNor.Clases.ClsHerramientas.PlQuitarRenglonesAgregados(xrProductos);
             foreach (DataRow filaDatos in dsTicket.Tables[1].Rows)
             {
                 XRTableRow newRow = new XRTableRow();

@@ -51,10 +51,7 @@ namespace EvvoNor.Reportes
 
             // Agregando filas: fecha, número de ventas y total.
             DataTable dtVentas = dsVentas.Tables[1];
-            while (xrtVentas.Rows.Count > 1)
-            {
-                xrtVentas.Rows.Remove(xrtVentas.Rows[xrtVentas.Rows.Count - 1]);
-            }
+            EvvoNor.Clases.ClsHerramientas.PlQuitarRenglonesAgregados(xrtVentas);
             foreach (DataRow filaDatos in dtVentas.Rows)
             {
                 PlAgregarFila(false, Convert.ToDateTime(filaDatos["Fecha"]).ToString("dd/MM/yyyy"), filaDatos["Ventas"].ToString(), Convert.ToDecimal(filaDatos["Total"]).ToString("n2"));

@@ -51,10 +51,7 @@ namespace EvvoNor.Reportes
 
             // Agregando filas: año, mes, número de ventas y total.
             DataTable dtVentas = dsVentas.Tables[1];
-            while (xrtVentas.Rows.Count > 1)
-            {
-                xrtVentas.Rows.Remove(xrtVentas.Rows[xrtVentas.Rows.Count - 1]);
-            }
+            EvvoNor.Clases.ClsHerramientas.PlQuitarRenglonesAgregados(xrtVentas);
             foreach (DataRow filaDatos in dtVentas.Rows)
             {
                 PlAgregarFila(false, filaDatos["Año"].ToString(), filaDatos["Mes"].ToString(), filaDatos["Ventas"].ToString(), Convert.ToDecimal(filaDatos["Total"]).ToString("n2"));

@@ -51,10 +51,7 @@ namespace EvvoNor.Reportes
 
             // Agregando filas: código, producto, cantidad vendida y total.
             DataTable dtVentas = dsVentas.Tables[1];
-            while (xrtVentas.Rows.Count > 1)
-            {
-                xrtVentas.Rows.Remove(xrtVentas.Rows[xrtVentas.Rows.Count - 1]);
-            }
+            EvvoNor.Clases.ClsHerramientas.PlQuitarRenglonesAgregados(xrtVentas);
             foreach (DataRow filaDatos in dtVentas.Rows)
             {
                 PlAgregarFila(false, filaDatos["Código"].ToString(), filaDatos["Producto"].ToString(), Convert.ToDecimal(filaDatos["Cantidad"]).ToString("n2"), Convert.ToDecimal(filaDatos["Total"]).ToString("n2"));

@@ -2,6 +2,7 @@ using EvvoNor.Entidades;
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 
 namespace EvvoNor.Datos
 {
@@ -185,8 +186,8 @@ namespace EvvoNor.Datos
                         decimal Dcantidad = cantidad1 / cantidad2;
                         cCantidad = Dcantidad.ToString("N2"); // N2 indica que trabaja hasta 2 decimales.
                     }
-                    // Defaults: quantity 0, operation 2, no lot change; a line not matching the
-                    // previous receta keeps these unless there is no previous receta at all.
+                    // Defaults: quantity 0, operation 2, no lot change; a line whose medicine is in
+                    // the previous receta keeps these unless a matching row changes them.
                     decimal nNuevaCantidad = 0;
                     short nOperacion = 2;
                     bool bCambioLote = false;
@@ -197,9 +198,9 @@ namespace EvvoNor.Datos
                     // Evitando regsitrar de más al movimiento de inventario. 
                     // 1.- Comparar si el mismo producto existe en ambas tablas, si es así, verifica si el nuevo valor es mayor o menor al anterior.
 
-                    if (dtRecetaAnterior.Rows.Count == 0)
+                    if (!dtRecetaAnterior.Rows.Cast<DataRow>().Any(r => r["nMedicamento"].ToString() == row["nMedicamento"].ToString()))
                     {
-                        // With no previous receta the full quantity is the stock movement.
+                        // With no previous line for this medicine the full quantity is the stock movement.
                         nNuevaCantidad = Convert.ToDecimal(cCantidad);
                     }
 
@@ -208,17 +209,16 @@ namespace EvvoNor.Datos
                     foreach (DataRow row2 in dtRecetaAnterior.Rows)
                     {
 
-                        // A lot difference alone triggers the block even when the medicine
-                        // differs, because the lot test is outside the medicine test.
-                        if ((row["nMedicamento"].ToString() == row2["nMedicamento"].ToString() && cCantidad != row2["cCantidad"].ToString()) || row["cLote"].ToString() != row2["cLote"].ToString())
+                        // Only a previous line of the same medicine with another quantity or lot counts.
+                        if (row["nMedicamento"].ToString() == row2["nMedicamento"].ToString() && (cCantidad != row2["cCantidad"].ToString() || row["cLote"].ToString() != row2["cLote"].ToString()))
                         {
 
                             // Si los números fueran 3(Base de datos) y 5(tabla temporal) se obtiene -2 por la resta. 
                             // Si lo que hay en bd fuera 5 y lo nuevo fuera 3, se obtiene 2 por la resta.  
                             decimal resultado = Convert.ToDecimal(row2["cCantidad"]) - Convert.ToDecimal(cCantidad);
 
-                            //ERES MAYOR AL ANTERIOR
-                            if (resultado < 0)
+                            //ERES MAYOR AL ANTERIOR, en el mismo lote
+                            if (resultado < 0 && row["cLote"].ToString() == row2["cLote"].ToString())
                             {
                                 // Example: previous 3, new 5 gives -2, so 2 more units move with
                                 // operation 2.

@@ -246,7 +246,7 @@ namespace EvvoNor.Datos
                             // so 1.50 more goes out.
                             decimal resultado = Convert.ToDecimal(FlConvertirFraccion(rowAnterior["cCantidad"].ToString())) - Convert.ToDecimal(fraction);
 
-                            if (resultado < 0)
+                            if (resultado < 0 && row["cLote"].ToString() == rowAnterior["cLote"].ToString())
                             {
                                 diferencia = resultado * -1;
                                 nTipoMovimiento = 2;

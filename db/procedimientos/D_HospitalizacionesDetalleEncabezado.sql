@@ -55,7 +55,8 @@ BEGIN
 END//
 
 -- Guarda un medicamento del registro y mueve el inventario por la diferencia que calcula la capa de
--- datos: tipo 2 salida, tipo 1 entrada; con cambio de lote la cantidad vuelve al lote viejo y sale del nuevo.
+-- datos: tipo 2 salida, tipo 1 entrada; con cambio de lote la cantidad anterior vuelve al lote viejo y la
+-- nueva (cCantidad, quizá fracción como 1/2) sale del nuevo.
 CREATE OR REPLACE PROCEDURE SP_GuardaHospitalizacionDetalle(IN nEstablecimiento INT, IN nHospitalizacion BIGINT, IN nRegistro INT, IN nMedicamento BIGINT,
   IN cInstrucciones VARCHAR(1000), IN cCantidad VARCHAR(20), IN nUnidades INT, IN nViaAdmin INT, IN nFrecuencia INT, IN cFrecuencia VARCHAR(30),
   IN nDuracion INT, IN cDuracion VARCHAR(30), IN cComentario VARCHAR(1000), IN nTipoMovimiento SMALLINT, IN bCambioLote TINYINT(1),
@@ -70,7 +71,8 @@ BEGIN
     cFrecuencia, nDuracion, cDuracion, cComentario, IFNULL(cLote, ''));
   IF bCambioLote = 1 THEN
     CALL SP_INV_RegistraMovimiento(nEstablecimiento, nMedicamento, cLoteViejo, nCantidadExistencia, vDescripcion, vUsuario);
-    CALL SP_INV_RegistraMovimiento(nEstablecimiento, nMedicamento, cLote, -nCantidadExistencia, vDescripcion, vUsuario);
+    CALL SP_INV_RegistraMovimiento(nEstablecimiento, nMedicamento, cLote,
+      -IF(LOCATE('/', cCantidad) > 0, SUBSTRING_INDEX(cCantidad, '/', 1) / SUBSTRING_INDEX(cCantidad, '/', -1), cCantidad), vDescripcion, vUsuario);
   ELSEIF nCantidadExistencia <> 0 THEN
     CALL SP_INV_RegistraMovimiento(nEstablecimiento, nMedicamento, cLote, IF(nTipoMovimiento = 1, nCantidadExistencia, -nCantidadExistencia), vDescripcion, vUsuario);
   END IF;

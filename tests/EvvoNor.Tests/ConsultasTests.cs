@@ -114,6 +114,16 @@ namespace EvvoNor.Tests
             FlGuardarConsulta(nConsulta, mascota, FlReceta(new[] { "1", "Desparasitante", "1.50", "Con alimento", cLote }), FlBorrados(new object[] { 2L, 2m, "" }));
             Assert.Single(new N_Consultas().ObtenInformacionConsulta(nConsulta).Tables[1].Rows);
             Assert.Equal(nCroquetas, FlExistencia(2, ""));
+            Assert.Equal(8.5m, FlExistencia(1, cLote));
+
+            // Un medicamento nuevo en la receta guardada sale del inventario; el que cambia de lote y sube
+            // su cantidad regresa lo anterior a su lote y saca lo nuevo del otro.
+            string cLoteNuevo = cLote + "N";
+            FlEscalar("INSERT INTO ProductosLotes (nProducto, nEstablecimiento, cLote, nExistenciaInicial, nExistenciaActual) VALUES (1, 1, @p0, 10, 10)", cLoteNuevo);
+            FlGuardarConsulta(nConsulta, mascota, FlReceta(new[] { "1", "Desparasitante", "2", "Con alimento", cLoteNuevo }, new[] { "2", "Croquetas 2 kg", "1", "", "" }), FlBorrados());
+            Assert.Equal(10m, FlExistencia(1, cLote));
+            Assert.Equal(8m, FlExistencia(1, cLoteNuevo));
+            Assert.Equal(nCroquetas - 1, FlExistencia(2, ""));
         }
 
         [Fact]

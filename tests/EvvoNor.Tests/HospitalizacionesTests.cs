@@ -9,6 +9,7 @@ using EvvoNor.Formularios.Propietarios_Mascotas.Hospitalizaciones;
 using EvvoNor.Negocio;
 using EvvoNor.Reportes;
 using EvvoNor.Reportes.Formularios;
+using Guna.UI2.WinForms;
 using System;
 using System.Data;
 using System.Data.SqlClient;
@@ -53,6 +54,18 @@ namespace EvvoNor.Tests
             long nProducto = Convert.ToInt64(N_Productos.GuardarProducto(eProducto, new DataTable()).Rows[0][1]);
             eProducto.cNombre = "Omeprazol Rocky";
             long nProductoAgregado = Convert.ToInt64(N_Productos.GuardarProducto(eProducto, new DataTable()).Rows[0][1]);
+            eProducto.cNombre = "Ranitidina Rocky";
+            long nProductoLotes = Convert.ToInt64(N_Productos.GuardarProducto(eProducto, new DataTable()).Rows[0][1]);
+            string cLote1 = "R1-" + nProductoLotes, cLote2 = "R2-" + nProductoLotes;
+            using (SqlConnection cnn = Conexion.ObtenerInstancia().CrearConexion())
+            {
+                cnn.Open();
+                SqlCommand cmd = new SqlCommand("INSERT INTO ProductosLotes (nProducto, nEstablecimiento, cLote, cDescripcion, nExistenciaInicial, nExistenciaActual) VALUES (@nProducto, 1, @cLote1, @cLote1, 10, 10), (@nProducto, 1, @cLote2, @cLote2, 10, 10)", cnn);
+                cmd.Parameters.AddWithValue("@nProducto", nProductoLotes);
+                cmd.Parameters.AddWithValue("@cLote1", cLote1);
+                cmd.Parameters.AddWithValue("@cLote2", cLote2);
+                cmd.ExecuteNonQuery();
+            }
             long nHospitalizacion = 0;
             int nRegistro = 0;
 
@@ -93,6 +106,19 @@ namespace EvvoNor.Tests
                     Pantalla.Clic(frmMedicamento, "btnAgregar_Click");
                 }, () => Pantalla.Clic(ctrl, "btnAgregarMedicamento_Click"));
                 Assert.Equal("Información guardada correctamente", Pantalla.Mensaje(() => Pantalla.Clic(ctrl, "btnGuardar_Click")));
+
+                // Con otro lote y mas cantidad, lo anterior regresa a su lote y lo nuevo sale del otro.
+                foreach (string[] cLoteCantidad in new[] { new[] { cLote1, "1" }, new[] { cLote2, "3" } })
+                {
+                    Pantalla.Modal("frmAgregarMedicamento", frmMedicamento =>
+                    {
+                        Pantalla.Control<SearchLookUpEdit>(frmMedicamento, "slueMedicamento").EditValue = nProductoLotes;
+                        Pantalla.Control<Guna2ComboBox>(frmMedicamento, "cbLote").SelectedValue = cLoteCantidad[0];
+                        Pantalla.Control<TextBox>(frmMedicamento, "txtCantidad").Text = cLoteCantidad[1];
+                        Pantalla.Clic(frmMedicamento, "btnAgregar_Click");
+                    }, () => Pantalla.Mensaje(() => Pantalla.Clic(ctrl, "btnAgregarMedicamento_Click")));
+                    Assert.Equal("Información guardada correctamente", Pantalla.Mensaje(() => Pantalla.Clic(ctrl, "btnGuardar_Click")));
+                }
                 frm.Close();
                 Assert.Equal(DialogResult.OK, frm.DialogResult);
             });
@@ -103,12 +129,14 @@ namespace EvvoNor.Tests
             Assert.Equal(38.5m, Convert.ToDecimal(dsRegistro.Tables[0].Rows[0]["nTemperatura"]));
             Assert.Equal(120m, Convert.ToDecimal(dsRegistro.Tables[0].Rows[0]["nFC"]));
             Assert.True(Convert.ToBoolean(dsRegistro.Tables[0].Rows[0]["bVomito"]));
-            Assert.Equal(2, dsRegistro.Tables[1].Rows.Count);
+            Assert.Equal(3, dsRegistro.Tables[1].Rows.Count);
             DataRow drMedicamento = dsRegistro.Tables[1].Rows.Cast<DataRow>().First();
             Assert.Equal(nProducto, Convert.ToInt64(drMedicamento["nMedicamento"]));
             Assert.Equal("2 TABLETA VIA ORAL CADA 8 HORAS DURANTE 3 DÍAS.", drMedicamento["cInstrucciones"]);
             Assert.Equal(8m, N_Productos.ObtenerExistenciaProducto(nProducto, 1, ""));
             Assert.Equal(9m, N_Productos.ObtenerExistenciaProducto(nProductoAgregado, 1, ""));
+            Assert.Equal(10m, N_Productos.ObtenerExistenciaProducto(nProductoLotes, 1, cLote1));
+            Assert.Equal(7m, N_Productos.ObtenerExistenciaProducto(nProductoLotes, 1, cLote2));
         }
 
         [Fact]

@@ -215,10 +215,10 @@ namespace EvvoNor.Datos
                 // Text command with named placeholders. The procedure's parameters are bound in
                 // the order listed here, so changing this order changes which value goes where.
                 SqlDataAdapter verReader = new SqlDataAdapter("SP_RPT_HospitalizacionPacientes @dFechaInicio, @dFechaFinal, @nEstatus, @cUsuarios, @nUsuarioMovimiento, @nEstablecimiento", cnn);
-                // Both dates are sent as text in the pattern written here, not as date values. The
-                // time of day is dropped.
-                verReader.SelectCommand.Parameters.AddWithValue("@dFechaInicio", dFechaInicio.ToString("yyyy - MM - dd"));
-                verReader.SelectCommand.Parameters.AddWithValue("@dFechaFinal", dFechaFinal.ToString("yyyy - MM - dd"));
+                // Both dates are sent as ISO text (yyyy-MM-dd), not as date values. The time of
+                // day is dropped.
+                verReader.SelectCommand.Parameters.AddWithValue("@dFechaInicio", dFechaInicio.ToString("yyyy-MM-dd"));
+                verReader.SelectCommand.Parameters.AddWithValue("@dFechaFinal", dFechaFinal.ToString("yyyy-MM-dd"));
                 verReader.SelectCommand.Parameters.AddWithValue("@nEstatus", nEstatus);
                 // A null user list is sent as an empty string rather than DBNull.
                 verReader.SelectCommand.Parameters.AddWithValue("@cUsuarios", (object)cUsuarios ?? string.Empty);

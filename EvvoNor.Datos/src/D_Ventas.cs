@@ -534,8 +534,8 @@ namespace EvvoNor.Datos
         }
 
         /// <summary>
-        /// The dates are put into the command text with the format "yyyy - MM - dd", spaces
-        /// included, so the procedure gets text such as '2024 - 03 - 05' and not a plain date.
+        /// The dates are put into the command text with the format "yyyy-MM-dd", so the
+        /// procedure gets text such as '2024-03-05' and not a date value.
         /// </summary>
         public DataSet RPT_ObtenReporteVentaPorProducto(int nEstablecimiento, DateTime dFechaInicio, DateTime dFechaFinal, int nUsuarioMovimiento)
         {
@@ -545,7 +545,7 @@ namespace EvvoNor.Datos
             try
             {
                 cn = Conexion.ObtenerInstancia().CrearConexion();
-                SqlDataAdapter ventaDA = new SqlDataAdapter($"SP_RPT_ObtenReporteVentasProductos {nEstablecimiento}, '{dFechaInicio.ToString("yyyy - MM - dd")}', '{dFechaFinal.ToString("yyyy - MM - dd")}', {nUsuarioMovimiento}", cn);
+                SqlDataAdapter ventaDA = new SqlDataAdapter($"SP_RPT_ObtenReporteVentasProductos {nEstablecimiento}, '{dFechaInicio.ToString("yyyy-MM-dd")}', '{dFechaFinal.ToString("yyyy-MM-dd")}', {nUsuarioMovimiento}", cn);
                 cn.Open();
                 ventaDA.Fill(dt);
             }
@@ -572,7 +572,7 @@ namespace EvvoNor.Datos
             try
             {
                 cn = Conexion.ObtenerInstancia().CrearConexion();
-                SqlDataAdapter ventaDA = new SqlDataAdapter($"SP_RPT_ObtenReporteVentasPorDia {nEstablecimiento}, '{dFechaInicio.ToString("yyyy - MM - dd")}', '{dFechaFinal.ToString("yyyy - MM - dd")}', {nUsuarioMovimiento}", cn);
+                SqlDataAdapter ventaDA = new SqlDataAdapter($"SP_RPT_ObtenReporteVentasPorDia {nEstablecimiento}, '{dFechaInicio.ToString("yyyy-MM-dd")}', '{dFechaFinal.ToString("yyyy-MM-dd")}', {nUsuarioMovimiento}", cn);
                 cn.Open();
                 ventaDA.Fill(dt);
             }
@@ -599,7 +599,7 @@ namespace EvvoNor.Datos
             try
             {
                 cn = Conexion.ObtenerInstancia().CrearConexion();
-                SqlDataAdapter ventaDA = new SqlDataAdapter($"SP_RPT_ObtenReporteVentasPorMes {nEstablecimiento}, '{dFechaInicio.ToString("yyyy - MM - dd")}', '{dFechaFinal.ToString("yyyy - MM - dd")}', {nUsuarioMovimiento}", cn);
+                SqlDataAdapter ventaDA = new SqlDataAdapter($"SP_RPT_ObtenReporteVentasPorMes {nEstablecimiento}, '{dFechaInicio.ToString("yyyy-MM-dd")}', '{dFechaFinal.ToString("yyyy-MM-dd")}', {nUsuarioMovimiento}", cn);
                 cn.Open();
                 ventaDA.Fill(dt);
             }

@@ -89,12 +89,12 @@ BEGIN
   ORDER BY h.dFechaIngreso DESC;
 END//
 
--- Las fechas llegan como texto "yyyy - MM - dd". Tabla 0: encabezado del reporte; tabla 1: renglones.
-CREATE OR REPLACE PROCEDURE SP_RPT_HospitalizacionPacientes(IN dFechaInicio VARCHAR(20), IN dFechaFinal VARCHAR(20), IN nEstatus SMALLINT, IN cUsuarios VARCHAR(2000),
+-- Las fechas llegan como texto "yyyy-MM-dd". Tabla 0: encabezado del reporte; tabla 1: renglones.
+CREATE OR REPLACE PROCEDURE SP_RPT_HospitalizacionPacientes(IN dFechaInicio DATE, IN dFechaFinal DATE, IN nEstatus SMALLINT, IN cUsuarios VARCHAR(2000),
   IN nUsuarioMovimiento INT, IN nEstablecimiento INT)
 BEGIN
-  DECLARE vInicio DATE DEFAULT STR_TO_DATE(REPLACE(dFechaInicio, ' ', ''), '%Y-%m-%d');
-  DECLARE vFinal DATE DEFAULT STR_TO_DATE(REPLACE(dFechaFinal, ' ', ''), '%Y-%m-%d');
+  DECLARE vInicio DATE DEFAULT dFechaInicio;
+  DECLARE vFinal DATE DEFAULT dFechaFinal;
   SELECT e.cNombre AS cEstablecimiento, e.cDomicilio, e.cTelefono, e.cLogoEmpresa,
          CONCAT(DATE_FORMAT(vInicio, '%d/%m/%Y'), ' - ', DATE_FORMAT(vFinal, '%d/%m/%Y')) AS cPeriodo,
          CASE nEstatus WHEN 0 THEN 'Defunción' WHEN 1 THEN 'Dado de alta' WHEN 2 THEN 'En observación' ELSE 'Todos' END AS cEstatus,

@@ -266,7 +266,7 @@ BEGIN
   ORDER BY Total DESC, Producto;
 END//
 
--- xrVentasPorDia, xrVentasPorMes y xrVentasPorProducto. Las fechas llegan como texto "yyyy - MM - dd".
+-- xrVentasPorDia, xrVentasPorMes y xrVentasPorProducto. Las fechas llegan como texto "yyyy-MM-dd".
 -- Tabla 0: encabezado del reporte (uso interno: SP_RPT_EncabezadoReporteVentas); tabla 1: los renglones de la pantalla.
 CREATE OR REPLACE PROCEDURE SP_RPT_EncabezadoReporteVentas(IN nEstablecimiento INT, IN vInicio DATE, IN vFinal DATE, IN nUsuarioMovimiento INT)
 BEGIN
@@ -278,26 +278,26 @@ BEGIN
   WHERE e.nEstablecimiento = nEstablecimiento;
 END//
 
-CREATE OR REPLACE PROCEDURE SP_RPT_ObtenReporteVentasPorDia(IN nEstablecimiento INT, IN dFechaInicio VARCHAR(20), IN dFechaFinal VARCHAR(20), IN nUsuarioMovimiento INT)
+CREATE OR REPLACE PROCEDURE SP_RPT_ObtenReporteVentasPorDia(IN nEstablecimiento INT, IN dFechaInicio DATE, IN dFechaFinal DATE, IN nUsuarioMovimiento INT)
 BEGIN
-  DECLARE vInicio DATE DEFAULT STR_TO_DATE(REPLACE(dFechaInicio, ' ', ''), '%Y-%m-%d');
-  DECLARE vFinal DATE DEFAULT STR_TO_DATE(REPLACE(dFechaFinal, ' ', ''), '%Y-%m-%d');
+  DECLARE vInicio DATE DEFAULT dFechaInicio;
+  DECLARE vFinal DATE DEFAULT dFechaFinal;
   CALL SP_RPT_EncabezadoReporteVentas(nEstablecimiento, vInicio, vFinal, nUsuarioMovimiento);
   CALL SP_ObtenReporteVentas(vInicio, vFinal, nEstablecimiento);
 END//
 
-CREATE OR REPLACE PROCEDURE SP_RPT_ObtenReporteVentasPorMes(IN nEstablecimiento INT, IN dFechaInicio VARCHAR(20), IN dFechaFinal VARCHAR(20), IN nUsuarioMovimiento INT)
+CREATE OR REPLACE PROCEDURE SP_RPT_ObtenReporteVentasPorMes(IN nEstablecimiento INT, IN dFechaInicio DATE, IN dFechaFinal DATE, IN nUsuarioMovimiento INT)
 BEGIN
-  DECLARE vInicio DATE DEFAULT STR_TO_DATE(REPLACE(dFechaInicio, ' ', ''), '%Y-%m-%d');
-  DECLARE vFinal DATE DEFAULT STR_TO_DATE(REPLACE(dFechaFinal, ' ', ''), '%Y-%m-%d');
+  DECLARE vInicio DATE DEFAULT dFechaInicio;
+  DECLARE vFinal DATE DEFAULT dFechaFinal;
   CALL SP_RPT_EncabezadoReporteVentas(nEstablecimiento, vInicio, vFinal, nUsuarioMovimiento);
   CALL SP_ObtenReporteVentasPorMes(vInicio, vFinal, nEstablecimiento);
 END//
 
-CREATE OR REPLACE PROCEDURE SP_RPT_ObtenReporteVentasProductos(IN nEstablecimiento INT, IN dFechaInicio VARCHAR(20), IN dFechaFinal VARCHAR(20), IN nUsuarioMovimiento INT)
+CREATE OR REPLACE PROCEDURE SP_RPT_ObtenReporteVentasProductos(IN nEstablecimiento INT, IN dFechaInicio DATE, IN dFechaFinal DATE, IN nUsuarioMovimiento INT)
 BEGIN
-  DECLARE vInicio DATE DEFAULT STR_TO_DATE(REPLACE(dFechaInicio, ' ', ''), '%Y-%m-%d');
-  DECLARE vFinal DATE DEFAULT STR_TO_DATE(REPLACE(dFechaFinal, ' ', ''), '%Y-%m-%d');
+  DECLARE vInicio DATE DEFAULT dFechaInicio;
+  DECLARE vFinal DATE DEFAULT dFechaFinal;
   CALL SP_RPT_EncabezadoReporteVentas(nEstablecimiento, vInicio, vFinal, nUsuarioMovimiento);
   CALL SP_ObtenReporteVentasProductos(vInicio, vFinal, nEstablecimiento);
 END//

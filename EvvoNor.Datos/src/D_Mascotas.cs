@@ -356,10 +356,10 @@ namespace EvvoNor.Datos
                 cmd.Parameters.AddWithValue("@nRaza", Mascota.nRaza);
                 cmd.Parameters.AddWithValue("@nSexoMascota", Mascota.nSexoMascota);
                 // An unset birth date is DateTime.MinValue, which is year 1. SQL Server's datetime
-                // type starts in 1753, so that value cannot be sent. AddYears(DateTime.Now.Year)
-                // moves it forward: with Now in 2024, 0001-01-01 becomes 2025-01-01.
+                // type starts in 1753, so that value cannot be sent; today's date is stored
+                // instead, as the owner screen does for an owner without one.
                 if (Mascota.dFechaNacimiento == DateTime.MinValue)
-                    cmd.Parameters.AddWithValue("@dFechaNacimiento", Mascota.dFechaNacimiento.AddYears(DateTime.Now.Year));
+                    cmd.Parameters.AddWithValue("@dFechaNacimiento", DateTime.Now.Date);
                 else
                     cmd.Parameters.AddWithValue("@dFechaNacimiento", Mascota.dFechaNacimiento);
 

@@ -39,9 +39,9 @@ namespace EvvoNor.Tests
         public void ElPropietarioYSuMascotaNuevosSeLeenConLaCargaDeLaPantalla()
         {
             string cApellido = "Alta" + DateTime.Now.Ticks;
+            long nPropietario = 0;
             Pantalla.Ejecutar(() =>
             {
-                long nPropietario;
                 using (frmGestionPropietariosMascotas frm = new frmGestionPropietariosMascotas(true, 1, 0, 1, 1))
                 {
                     frm.Show();
@@ -49,7 +49,7 @@ namespace EvvoNor.Tests
                     C<Guna2TextBox>(frm, "txtApPaterno").Text = cApellido;
                     C<Guna2TextBox>(frm, "txtTelefono1").Text = "5512345678";
                     Assert.Contains("guardó", Pantalla.Mensaje(() => Pantalla.Clic(frm, "btnGuardar_Click")));
-                    nPropietario = frmGestionPropietariosMascotas.atrPropietario;
+                    nPropietario = frm.atrPropietario;
 
                     Pantalla.Clic(frm, "btnNuevaMascota_Click");
                     C<Guna2TextBox>(frm, "txtNombreMascota").Text = "Bombón";
@@ -76,6 +76,11 @@ namespace EvvoNor.Tests
                     frm.Close();
                 }
             });
+
+            // Una mascota sin fecha de nacimiento no queda nacida en el futuro.
+            E_Mascotas mascota = new E_Mascotas { nPorpietario = nPropietario, cNombreMascota = "Sin fecha", nEspecie = 1, nRaza = 1, nSexoMascota = 1, bActivo = true };
+            long nMascota = Convert.ToInt64(new N_Mascotas().GuardarMascota(mascota, 1).Rows[0]["nMascota"]);
+            Assert.True(Convert.ToDateTime(N_Mascotas.ObtenMascotaPropietario(nPropietario, nMascota).Rows[0]["dFechaNacimiento"]) <= DateTime.Today);
         }
 
         [Fact]
@@ -88,7 +93,7 @@ namespace EvvoNor.Tests
                     frm.Show();
                     C<Guna2TextBox>(frm, "txtApPaterno").Text = "SinNombre";
                     Assert.Equal("Favor de capturar el nombre del propietario", Pantalla.Mensaje(() => Pantalla.Clic(frm, "btnGuardar_Click")));
-                    Assert.Equal(0L, frmGestionPropietariosMascotas.atrPropietario);
+                    Assert.Equal(0L, frm.atrPropietario);
                     frm.Close();
                 }
             });
@@ -136,6 +141,7 @@ namespace EvvoNor.Tests
         public void LaLineaDeTiempoAcompanaLosDatosDeLaMascotaYElExpedienteActualizaSusConteos()
         {
             long nMascota = FlMascota(out long nPropietario);
+            long nOtraMascota = FlMascota(out long nOtroPropietario);
             long nVacuna = Convert.ToInt64(N_Productos.ObtenerListadoProductosPorTipo(1, 1).Rows.Cast<DataRow>().First(r => r["cNombre"].ToString() == "Vacuna antirrábica")["nProducto"]);
             Pantalla.Ejecutar(() =>
             {
@@ -161,6 +167,11 @@ namespace EvvoNor.Tests
                         Pantalla.Clic(frmVacuna, "btnGuardar_Click");
                     }, () => Pantalla.Clic(frmRegistro, "btnNuevoRegistro_Click"));
                     Assert.Equal("1", frm.lblConteoVacunas.Text);
+
+                    // Otra pantalla abierta con otra mascota no cambia la que muestra la primera.
+                    frmGestionPropietariosMascotas frmOtra = new frmGestionPropietariosMascotas(false, 1, nOtroPropietario, 1, 1, true, nOtraMascota);
+                    frmOtra.Show();
+                    frmOtra.Close();
 
                     // De vuelta a los datos de la mascota: el alta y la vacuna.
                     Pantalla.Clic(frm, "btnDatosGenerales_Click");

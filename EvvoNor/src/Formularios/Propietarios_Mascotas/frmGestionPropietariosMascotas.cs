@@ -32,18 +32,17 @@ public partial class frmGestionPropietariosMascotas : Form
 		private bool atrNuevaMascota;
 
 		/// <summary>
-		/// Static, so every open instance of this form shares it, and the static count loader reads
-		/// it. Opening a second form overwrites the owner the first one uses.
+		/// The owner this form shows; each open form keeps its own.
 		/// </summary>
-		public static long atrPropietario;
+		public long atrPropietario;
 
 		private int atrUsuarioMovimiento;
 
 		/// <summary>
-		/// Static like atrPropietario and shared the same way. PlCargarConteoTransaccionesMascotas
-		/// reads it to pick the pet whose counts are shown.
+		/// The pet this form shows. PlCargarConteoTransaccionesMascotas reads it to pick the pet
+		/// whose counts are shown.
 		/// </summary>
-		public static long atrMascota;
+		public long atrMascota;
 
 		private short atrFiltroActivo;
 
@@ -340,8 +339,7 @@ public partial class frmGestionPropietariosMascotas : Form
 		private static extern nint SendMessage(nint hWnd, int msg, nint wParam, nint lParam);
 
 		/// <summary>
-		/// Only stores the arguments. Nothing is loaded here. Because atrPropietario and atrMascota
-		/// are static, constructing the form also replaces them for any other instance.
+		/// Only stores the arguments. Nothing is loaded here.
 		/// </summary>
 		public frmGestionPropietariosMascotas(bool bNuevo, int nEstablecimientos, long nPropietario = 0L, short FiltroActivo = 1, int UsuarioMovimiento = 1, bool Mascota = false, long prmnMascota = 0L)
 		{
@@ -416,12 +414,12 @@ public partial class frmGestionPropietariosMascotas : Form
 			}
 		}
 		/// <summary>
-		/// Static, so it can refresh a given form from outside. It works on the static owner and
-		/// pet ids, not on anything stored in form.
+		/// Static, so it can refresh a given form from outside. It works on that form's owner and
+		/// pet ids.
 		/// </summary>
 		public static void PlCargarConteoTransaccionesMascotas(frmGestionPropietariosMascotas form)
 		{
-			DataTable dataTable = N_Mascotas.ObtenConteoTransaccionesMascotas(frmGestionPropietariosMascotas.atrPropietario, frmGestionPropietariosMascotas.atrMascota);
+			DataTable dataTable = N_Mascotas.ObtenConteoTransaccionesMascotas(form.atrPropietario, form.atrMascota);
 			// An empty result leaves every count label with whatever text it already had.
 			if (dataTable.Rows.Count == 0)
 			{

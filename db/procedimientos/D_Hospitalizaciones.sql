@@ -93,16 +93,14 @@ END//
 CREATE OR REPLACE PROCEDURE SP_RPT_HospitalizacionPacientes(IN dFechaInicio DATE, IN dFechaFinal DATE, IN nEstatus SMALLINT, IN cUsuarios VARCHAR(2000),
   IN nUsuarioMovimiento INT, IN nEstablecimiento INT)
 BEGIN
-  DECLARE vInicio DATE DEFAULT dFechaInicio;
-  DECLARE vFinal DATE DEFAULT dFechaFinal;
   SELECT e.cNombre AS cEstablecimiento, e.cDomicilio, e.cTelefono, e.cLogoEmpresa,
-         CONCAT(DATE_FORMAT(vInicio, '%d/%m/%Y'), ' - ', DATE_FORMAT(vFinal, '%d/%m/%Y')) AS cPeriodo,
+         CONCAT(DATE_FORMAT(dFechaInicio, '%d/%m/%Y'), ' - ', DATE_FORMAT(dFechaFinal, '%d/%m/%Y')) AS cPeriodo,
          CASE nEstatus WHEN 0 THEN 'Defunción' WHEN 1 THEN 'Dado de alta' WHEN 2 THEN 'En observación' ELSE 'Todos' END AS cEstatus,
          (SELECT u.cNombreYApellidos FROM CTL_Usuarios u WHERE u.nUsuario = nUsuarioMovimiento) AS cUsuario,
          DATE_FORMAT(NOW(), '%d/%m/%Y %H:%i') AS cFechaGeneracion
   FROM CTL_Establecimientos e
   WHERE e.nEstablecimiento = nEstablecimiento;
-  CALL SP_HospitalizacionPacientes(vInicio, vFinal, nEstatus, cUsuarios);
+  CALL SP_HospitalizacionPacientes(dFechaInicio, dFechaFinal, nEstatus, cUsuarios);
 END//
 
 DELIMITER ;

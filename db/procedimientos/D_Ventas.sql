@@ -280,26 +280,20 @@ END//
 
 CREATE OR REPLACE PROCEDURE SP_RPT_ObtenReporteVentasPorDia(IN nEstablecimiento INT, IN dFechaInicio DATE, IN dFechaFinal DATE, IN nUsuarioMovimiento INT)
 BEGIN
-  DECLARE vInicio DATE DEFAULT dFechaInicio;
-  DECLARE vFinal DATE DEFAULT dFechaFinal;
-  CALL SP_RPT_EncabezadoReporteVentas(nEstablecimiento, vInicio, vFinal, nUsuarioMovimiento);
-  CALL SP_ObtenReporteVentas(vInicio, vFinal, nEstablecimiento);
+  CALL SP_RPT_EncabezadoReporteVentas(nEstablecimiento, dFechaInicio, dFechaFinal, nUsuarioMovimiento);
+  CALL SP_ObtenReporteVentas(dFechaInicio, dFechaFinal, nEstablecimiento);
 END//
 
 CREATE OR REPLACE PROCEDURE SP_RPT_ObtenReporteVentasPorMes(IN nEstablecimiento INT, IN dFechaInicio DATE, IN dFechaFinal DATE, IN nUsuarioMovimiento INT)
 BEGIN
-  DECLARE vInicio DATE DEFAULT dFechaInicio;
-  DECLARE vFinal DATE DEFAULT dFechaFinal;
-  CALL SP_RPT_EncabezadoReporteVentas(nEstablecimiento, vInicio, vFinal, nUsuarioMovimiento);
-  CALL SP_ObtenReporteVentasPorMes(vInicio, vFinal, nEstablecimiento);
+  CALL SP_RPT_EncabezadoReporteVentas(nEstablecimiento, dFechaInicio, dFechaFinal, nUsuarioMovimiento);
+  CALL SP_ObtenReporteVentasPorMes(dFechaInicio, dFechaFinal, nEstablecimiento);
 END//
 
 CREATE OR REPLACE PROCEDURE SP_RPT_ObtenReporteVentasProductos(IN nEstablecimiento INT, IN dFechaInicio DATE, IN dFechaFinal DATE, IN nUsuarioMovimiento INT)
 BEGIN
-  DECLARE vInicio DATE DEFAULT dFechaInicio;
-  DECLARE vFinal DATE DEFAULT dFechaFinal;
-  CALL SP_RPT_EncabezadoReporteVentas(nEstablecimiento, vInicio, vFinal, nUsuarioMovimiento);
-  CALL SP_ObtenReporteVentasProductos(vInicio, vFinal, nEstablecimiento);
+  CALL SP_RPT_EncabezadoReporteVentas(nEstablecimiento, dFechaInicio, dFechaFinal, nUsuarioMovimiento);
+  CALL SP_ObtenReporteVentasProductos(dFechaInicio, dFechaFinal, nEstablecimiento);
 END//
 
 DELIMITER ;

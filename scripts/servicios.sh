@@ -25,6 +25,9 @@ if ! mariadb-admin ping >/dev/null 2>&1; then
   (service mariadb start || service mysql start) >/dev/null 2>&1 || true
   for i in $(seq 1 30); do mariadb-admin ping >/dev/null 2>&1 && break; sleep 1; done
 fi
+# Una parada brusca de la maquina puede dejar danado el indice de mysql.proc; entonces CREATE OR REPLACE
+# PROCEDURE duplica filas y MySql.Data rechaza el procedimiento ("same name are not supported").
+mariadb -N -e "CHECK TABLE mysql.proc" 2>/dev/null | grep -q "status.OK" || mariadb -e "REPAIR TABLE mysql.proc EXTENDED" >/dev/null
 # scripts/test.sh pide una base nueva (EVVONOR_BASE_NUEVA=1); scripts/start.sh conserva los datos.
 if [ "$EVVONOR_BASE_NUEVA" = "1" ] || ! mariadb -e "USE EvvoNor" 2>/dev/null; then
   mariadb -e "DROP DATABASE IF EXISTS EvvoNor; DROP DATABASE IF EXISTS EvvoNorWeb;"
